@@ -1,0 +1,214 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using PHP.Core;
+using PHP.Library.Data;
+using PHP.Core.Reflection;
+
+[ImplementsType()]
+public class AlmacenesArticulosBean : PhpObject
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    private PhpReference dao;
+
+    /// <summary>
+    /// Global <see cref="PhpTypeDesc"/> descriptor.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public static readonly PhpTypeDesc/*!*/ AlmacenesBeanTypeDesc = PhpTypeDesc.Create(typeof(AlmacenesArticulosBean).TypeHandle);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal static object GetDao(object instance)
+    {
+        return ((AlmacenesArticulosBean)instance).dao;
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal static void SetDao(object instance, object value)
+    {
+        ((AlmacenesArticulosBean)instance).dao = (PhpReference)value;
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public static void __InitializeStaticFields(ScriptContext/*!*/ context)
+    {
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public AlmacenesArticulosBean(ScriptContext/*!*/ context, bool newInstance)
+      : base(context, newInstance)
+    {
+        if (this.GetType() == typeof(AlmacenesArticulosBean)) this.typeDesc = AlmacenesBeanTypeDesc;
+        InitializeInstanceFields(context);
+        __InitializeStaticFields(context);
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public AlmacenesArticulosBean(ScriptContext/*!*/ context, DTypeDesc/*!*/ caller) : this(context, true)
+    {
+        __construct(this, context.Stack);
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    protected AlmacenesArticulosBean(System.Runtime.Serialization.SerializationInfo/*!*/ info, System.Runtime.Serialization.StreamingContext context)
+      : base(info, context)
+    {
+        __InitializeStaticFields(ScriptContext.CurrentContext);
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    void InitializeInstanceFields(ScriptContext/*!*/ context)
+    {
+        this.dao = new PhpSmartReference();
+
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    static void __PopulateTypeDesc(PhpTypeDesc/*!*/ typeDesc)
+    {
+        typeDesc.AddMethod("__construct", PhpMemberAttributes.Constructor, @__construct);
+        typeDesc.AddMethod("getDtoPHP", PhpMemberAttributes.Public, @getDtoPHP);
+        typeDesc.AddMethod("listar", PhpMemberAttributes.Public, @listar);
+        typeDesc.AddMethod("buscar", PhpMemberAttributes.Public, @buscar);
+        typeDesc.AddMethod("nuevo", PhpMemberAttributes.Public, @nuevo);
+        typeDesc.AddMethod("modificar", PhpMemberAttributes.Public, @modificar);
+        typeDesc.AddMethod("eliminar", PhpMemberAttributes.Public, @eliminar);
+        typeDesc.AddProperty("dao", PhpMemberAttributes.Private, new GetterDelegate(GetDao), new SetterDelegate(SetDao));
+    }
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static object @__construct(object instance, PhpStack/*!*/ stack)
+    {
+        stack.CalleeName = "__construct";
+        var @this = (AlmacenesArticulosBean)instance;
+        var @context = stack.Context;
+        stack.RemoveFrame();
+        return @this.__construct(@context);
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public override object __construct(ScriptContext/*!*/ @context)
+    {
+        Operators.SetObjectFieldDirect(PhpVariable.Copy(DaoFactory.getDao(@context, "almacenartDao"), CopyReason.ReturnedByCopy), this, dao, "dao", AlmacenesBeanTypeDesc);
+        return null;
+    }
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static object @getDtoPHP(object instance, PhpStack/*!*/ stack)
+    {
+        stack.CalleeName = "getDtoPHP";
+        var @this = (AlmacenesArticulosBean)instance;
+        var @context = stack.Context;
+        stack.RemoveFrame();
+        return @this.getDtoPHP(@context);
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public override object getDtoPHP(ScriptContext/*!*/ @context)
+    {
+        return ArticulosBeanCallSites.ArticulosGetDtoPhpCall.Target(ArticulosBeanCallSites.ArticulosGetDtoPhpCall, Operators.GetObjectFieldDirect(this, dao, "dao", AlmacenesBeanTypeDesc, false), @context);
+    }
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static object @listar(object instance, PhpStack/*!*/ stack)
+    {
+        stack.CalleeName = "listar";
+        var @this = (AlmacenesArticulosBean)instance;
+        var @context = stack.Context;
+        var @DtoPHP = stack.PeekValue(1);
+        stack.RemoveFrame();
+        return @this.listar(@context, @DtoPHP);
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public override object listar(ScriptContext/*!*/ @context, object @DtoPHP)
+    {
+        var @DtoPHP_tmp = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
+        if (!(@DtoPHP_tmp is almacenDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "almacenDtoPHP");
+        var @DtoPHP1 = new PhpReference(@DtoPHP_tmp);
+        return ArticulosBeanCallSites.ArticulosBuscarCall.Target(ArticulosBeanCallSites.ArticulosBuscarCall, Operators.GetObjectFieldDirect(this, dao, "dao", AlmacenesBeanTypeDesc, false), @context, (object)@DtoPHP1);
+    }
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static object @buscar(object instance, PhpStack/*!*/ stack)
+    {
+        stack.CalleeName = "buscar";
+        var @this = (AlmacenesArticulosBean)instance;
+        var @context = stack.Context;
+        var @DtoPHP = stack.PeekValue(1);
+        stack.RemoveFrame();
+        return @this.buscar(@context, @DtoPHP);
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public override object buscar(ScriptContext/*!*/ @context, object @DtoPHP)
+    {
+        var @DtoPHP_tmp = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
+        if (!(@DtoPHP_tmp is almacenDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "almacenDtoPHP");
+        var @DtoPHP1 = new PhpReference(@DtoPHP_tmp);
+        return ArticulosBeanCallSites.ArticulosBuscarRepeatCall.Target(ArticulosBeanCallSites.ArticulosBuscarRepeatCall, Operators.GetObjectFieldDirect(this, dao, "dao", AlmacenesBeanTypeDesc, false), @context, (object)@DtoPHP1);
+    }
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static object @nuevo(object instance, PhpStack/*!*/ stack)
+    {
+        stack.CalleeName = "nuevo";
+        var @this = (AlmacenesArticulosBean)instance;
+        var @context = stack.Context;
+        var @DtoPHP = stack.PeekValue(1);
+        stack.RemoveFrame();
+        return @this.nuevo(@context, @DtoPHP);
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public override object nuevo(ScriptContext/*!*/ @context, object @DtoPHP)
+    {
+        var @DtoPHP_tmp = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
+        if (!(@DtoPHP_tmp is almacenDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "almacenDtoPHP");
+        var @DtoPHP1 = new PhpReference(@DtoPHP_tmp);
+        return ArticulosBeanCallSites.ArticulosNuevoCall.Target(ArticulosBeanCallSites.ArticulosNuevoCall, Operators.GetObjectFieldDirect(this, dao, "dao", AlmacenesBeanTypeDesc, false), @context, (object)@DtoPHP1);
+    }
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static object @modificar(object instance, PhpStack/*!*/ stack)
+    {
+        stack.CalleeName = "modificar";
+        var @this = (AlmacenesArticulosBean)instance;
+        var @context = stack.Context;
+        var @DtoPHP = stack.PeekValue(1);
+        stack.RemoveFrame();
+        return @this.modificar(@context, @DtoPHP);
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public override object modificar(ScriptContext/*!*/ @context, object @DtoPHP)
+    {
+        var @DtoPHP_tmp = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
+        if (!(@DtoPHP_tmp is almacenDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "almacenDtoPHP");
+        var @DtoPHP1 = new PhpReference(@DtoPHP_tmp);
+        return ArticulosBeanCallSites.ArticulosModificarCall.Target(ArticulosBeanCallSites.ArticulosModificarCall, Operators.GetObjectFieldDirect(this, dao, "dao", AlmacenesBeanTypeDesc, false), @context, (object)@DtoPHP1);
+    }
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static object @eliminar(object instance, PhpStack/*!*/ stack)
+    {
+        stack.CalleeName = "eliminar";
+        var @this = (AlmacenesArticulosBean)instance;
+        var @context = stack.Context;
+        var @DtoPHP = stack.PeekValue(1);
+        stack.RemoveFrame();
+        return @this.eliminar(@context, @DtoPHP);
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public override object eliminar(ScriptContext/*!*/ @context, object @DtoPHP)
+    {
+        var @DtoPHP_tmp = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
+        if (!(@DtoPHP_tmp is almacenDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "almacenDtoPHP");
+        var @DtoPHP1 = new PhpReference(@DtoPHP_tmp);
+        return ArticulosBeanCallSites.ArticulosEliminarCall.Target(ArticulosBeanCallSites.ArticulosEliminarCall, Operators.GetObjectFieldDirect(this, dao, "dao", AlmacenesBeanTypeDesc, false), @context, (object)@DtoPHP1);
+    }
+
+
+
+
+}

@@ -1,0 +1,267 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using PHP.Core;
+using PHP.Library;
+using PHP.Core.Reflection;
+ 
+
+#pragma warning disable 1591
+
+/// <summary>
+/// Factory that maps an entity name ending in "Dto" to its data-access object. Known names get a
+/// direct construction; any other name falls back to runtime class resolution.
+/// </summary>
+[ImplementsType]
+[Serializable]
+public class DaoFactory : PhpObject
+{
+/// <summary>
+/// Stack-based entry point used when the method is called dynamically. The argument must be read
+/// before RemoveFrame, because the frame holds it.
+/// </summary>
+static public object getDao(object instance, PHP.Core.PhpStack stack)
+	{
+		stack.CalleeName = "getDao";
+		PHP.Core.ScriptContext ctx = stack.Context;
+		object entidad = stack.PeekValue(1);
+		stack.RemoveFrame();
+		return getDao(ctx, entidad);
+	}
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+static public object getDao(PHP.Core.ScriptContext ctx, object entidad)
+		{
+		entidad = PHP.Core.PhpVariable.Copy(entidad, PHP.Core.CopyReason.PassedByCopy);
+		// The fallback class name is derived by replacing "Dto" with "Dao", so "impuestoDto"
+		// becomes "impuestoDao". Every occurrence is replaced, not only the suffix.
+		object DaoPHP = PhpStrings.Replace("Dto", "Dao", entidad);
+		// Names are compared with loose equality. Each branch creates the object without running
+		// the constructor, then calls __construct explicitly so the DAO sets up its database
+		// handle and column map before it is returned.
+		if (PHP.Core.PhpComparer.CompareEq(entidad, "empleadoDto"))
+		{
+			empleadoDao dao = new empleadoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "ticketDto"))
+		{
+			ticketDao dao = new ticketDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "carroDto"))
+		{
+			carroDao dao = new carroDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "ticketEstadoDto"))
+		{
+			ticketEstadoDao dao = new ticketEstadoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "fabricanteDto"))
+		{
+			fabricanteDao dao = new fabricanteDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "proveedorDto"))
+		{
+			proveedorDao dao = new proveedorDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "impuestoDto"))
+		{
+			impuestoDao dao = new impuestoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "categoriaDto"))
+		{
+			categoriaDao dao = new categoriaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "opcionDto"))
+		{
+			opcionDao dao = new opcionDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "valorDto"))
+		{
+			valorDao dao = new valorDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "articuloDto"))
+		{
+			articuloDao dao = new articuloDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "articuloDetDto"))
+		{
+			articuloDetDao dao = new articuloDetDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "almacenDto"))
+		{
+			almacenDao dao = new almacenDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "clienteDto"))
+		{
+			clienteDao dao = new clienteDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "almArtDto"))
+		{
+			WarehouseProductLocationDao dao = new WarehouseProductLocationDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "stockArtDto"))
+		{
+			stockArtDao dao = new stockArtDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "entradaDto"))
+		{
+			entradaDao dao = new entradaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "entradaLineaDto"))
+		{
+			entradaLineaDao dao = new entradaLineaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "artDetOpcValDto"))
+		{
+			artDetOpcValDao dao = new artDetOpcValDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "ticketLineaDto"))
+		{
+			ticketLineaDao dao = new ticketLineaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "traspasoDto"))
+		{
+			traspasoDao dao = new traspasoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "traspasoLineaDto"))
+		{
+			traspasoLineaDao dao = new traspasoLineaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "usuarioDto"))
+		{
+			usuarioDao dao = new usuarioDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "auditoriaDto"))
+		{
+			auditoriaDao dao = new auditoriaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "auditoriaBdDto"))
+		{
+			auditoriaBdDao dao = new auditoriaBdDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "menuDto"))
+		{
+			menuDao dao = new menuDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "submenuDto"))
+		{
+			submenuDao dao = new submenuDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "botonDto"))
+		{
+			botonDao dao = new botonDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "terminalDto"))
+		{
+			terminalDao dao = new terminalDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "cajaDto"))
+		{
+			cajaDao dao = new cajaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else
+		{
+			// Operators.New expects a pushed frame for constructor arguments. An empty one is
+			// added because no arguments are passed.
+			ctx.Stack.AddFrame();
+			// Resolves the derived class name with autoload. An unknown name raises an error
+			// rather than returning null.
+			return PHP.Core.Operators.New(PHP.Core.Convert.ObjectToTypeDesc(DaoPHP, PHP.Core.ResolveTypeFlags.UseAutoload | PHP.Core.ResolveTypeFlags.ThrowErrors, ClassDesc, ctx, null, null), ClassDesc, ctx, null);
+		}
+		}
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+public static readonly PhpTypeDesc ClassDesc = PhpTypeDesc.Create(typeof(DaoFactory).TypeHandle);
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+public static void __InitializeStaticFields(PHP.Core.ScriptContext context) {
+}
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+public DaoFactory(PHP.Core.ScriptContext context, bool newInstance)
+: base (context, newInstance) { 
+	// The type descriptor is assigned only for this exact type, so subclasses keep their own
+	// descriptor.
+	if (GetType() == typeof(DaoFactory)) this.typeDesc = ClassDesc;
+	InitializeInstanceFields(context); 
+	__InitializeStaticFields(context); 
+}
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+public DaoFactory(PHP.Core.ScriptContext context, DTypeDesc caller)
+: this(context, true)
+{
+	// The caller-aware constructor discards the argument frame pushed by the runtime, because this
+	// class has no PHP constructor to consume it.
+	context.Stack.RemoveFrame();
+}
+
+protected DaoFactory(SerializationInfo info, StreamingContext context) : base (info, context) { __InitializeStaticFields(PHP.Core.ScriptContext.CurrentContext); }
+private void InitializeInstanceFields(PHP.Core.ScriptContext ctx) { }
+private static void __PopulateTypeDesc(PhpTypeDesc type) {        type.AddMethod("getDao", PhpMemberAttributes.Public | PhpMemberAttributes.Static, new PHP.Core.RoutineDelegate(getDao));
+ }
+ }
+
+#pragma warning restore 1591
