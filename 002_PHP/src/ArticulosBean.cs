@@ -74,7 +74,7 @@ public partial class ArticulosBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object __construct( ScriptContext/*!*/ @static ) {
+   public virtual object __construct( ScriptContext/*!*/ @static ) {
       // The DAO for this bean is looked up by the "articuloDto" key and copied on assignment, so
       // later changes to the factory's value do not reach this field.
       Operators.SetObjectFieldDirect( PhpVariable.Copy( DaoFactory.getDao( @static, (object)"articuloDto" ), CopyReason.Assigned ), this, dao, "dao", TypeDesc );
@@ -91,7 +91,7 @@ public partial class ArticulosBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object getDtoPHP( ScriptContext/*!*/ @static ) {
+   public virtual object getDtoPHP( ScriptContext/*!*/ @static ) {
       return ArticulosBeanCalls.CallGetDto.Target.Invoke( ArticulosBeanCalls.CallGetDto, Operators.GetObjectFieldDirect( this, dao, "dao", TypeDesc, false ), @static );
    }
 
@@ -108,7 +108,7 @@ public partial class ArticulosBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object listar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554449 )] object DtoPHP ) {
+   public virtual object listar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554449 )] object DtoPHP ) {
       // The DTO is copied before use, so the DAO works on a value copy and the caller's variable
       // is not changed through it.
       DtoPHP = PhpVariable.Copy( DtoPHP, CopyReason.PassedByCopy );
@@ -131,7 +131,7 @@ public partial class ArticulosBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object buscar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554449 )] object DtoPHP ) {
+   public virtual object buscar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554449 )] object DtoPHP ) {
       DtoPHP = PhpVariable.Copy( DtoPHP, CopyReason.PassedByCopy );
       if( !( DtoPHP is articuloDtoPHP ) ) PhpException.InvalidArgumentType( "DtoPHP", "articuloDtoPHP" );
       PhpReference DtoPHP_ref = new PhpReference( DtoPHP );
@@ -159,7 +159,7 @@ public partial class ArticulosBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object modificar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554449 )] object DtoPHP ) {
+   public virtual object modificar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554449 )] object DtoPHP ) {
       DtoPHP = PhpVariable.Copy( DtoPHP, CopyReason.PassedByCopy );
       if( !( DtoPHP is articuloDtoPHP ) ) PhpException.InvalidArgumentType( "DtoPHP", "articuloDtoPHP" );
       PhpReference DtoPHP_ref = new PhpReference( DtoPHP );
@@ -177,7 +177,7 @@ public partial class ArticulosBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object eliminar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554449 )] object DtoPHP ) {
+   public virtual object eliminar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554449 )] object DtoPHP ) {
       DtoPHP = PhpVariable.Copy( DtoPHP, CopyReason.PassedByCopy );
       if( !( DtoPHP is articuloDtoPHP ) ) PhpException.InvalidArgumentType( "DtoPHP", "articuloDtoPHP" );
       PhpReference DtoPHP_ref = new PhpReference( DtoPHP );

@@ -65,7 +65,7 @@ public class ArticulosDetBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object __construct( ScriptContext/*!*/ @static ) {
+   public virtual object __construct( ScriptContext/*!*/ @static ) {
       // The DAO for product details is looked up by the "articuloDetDto" key and copied on
       // assignment.
       Operators.SetObjectFieldDirect( PhpVariable.Copy( DaoFactory.getDao( @static, (object)"articuloDetDto" ), CopyReason.Assigned ), this, dao, "dao", TypeDesc );
@@ -82,7 +82,7 @@ public class ArticulosDetBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object getDtoPHP( ScriptContext/*!*/ @static ) {
+   public virtual object getDtoPHP( ScriptContext/*!*/ @static ) {
       return ArticulosDetBeanCalls.CallGetDto.Target.Invoke( ArticulosDetBeanCalls.CallGetDto, Operators.GetObjectFieldDirect( this, dao, "dao", TypeDesc, false ), @static );
    }
 
@@ -98,7 +98,7 @@ public class ArticulosDetBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object listar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554448 )] object DtoPHP ) {
+   public virtual object listar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554448 )] object DtoPHP ) {
       // The DTO is copied so the DAO works on a value copy rather than the caller's variable.
       DtoPHP = PhpVariable.Copy( DtoPHP, CopyReason.PassedByCopy );
       // A DTO of the wrong type raises a PHP warning, but the call still reaches the DAO with that
@@ -119,7 +119,7 @@ public class ArticulosDetBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object buscar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554448 )] object DtoPHP ) {
+   public virtual object buscar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554448 )] object DtoPHP ) {
       DtoPHP = PhpVariable.Copy( DtoPHP, CopyReason.PassedByCopy );
       if( !( DtoPHP is articuloDetDtoPHP ) ) PhpException.InvalidArgumentType( "DtoPHP", "articuloDetDtoPHP" );
       PhpReference DtoPHP_ref = new PhpReference( DtoPHP );
@@ -141,7 +141,7 @@ public class ArticulosDetBean : PhpObject {
    /// at the new detail's id.
    /// </summary>
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object nuevo( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554448 )] object DtoPHP ) {
+   public virtual object nuevo( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554448 )] object DtoPHP ) {
       // One reference is reused for every option-value record, so each insert sees the DTO as last
       // updated in the loop.
       PhpReference art_det_arr_ref = new PhpReference();
@@ -192,7 +192,7 @@ public class ArticulosDetBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object getProximoId( ScriptContext/*!*/ @static ) {
+   public virtual object getProximoId( ScriptContext/*!*/ @static ) {
       // The next id comes straight from the DAO; nothing here reserves it, so two callers may get
       // the same value.
       return ArticulosDetBeanCalls.CallGetProximoId.Target.Invoke( ArticulosDetBeanCalls.CallGetProximoId, Operators.GetObjectFieldDirect( this, dao, "dao", TypeDesc, false ), @static );
@@ -209,7 +209,7 @@ public class ArticulosDetBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object modificar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554448 )] object DtoPHP ) {
+   public virtual object modificar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554448 )] object DtoPHP ) {
       DtoPHP = PhpVariable.Copy( DtoPHP, CopyReason.PassedByCopy );
       if( !( DtoPHP is articuloDetDtoPHP ) ) PhpException.InvalidArgumentType( "DtoPHP", "articuloDetDtoPHP" );
       PhpReference DtoPHP_ref = new PhpReference( DtoPHP );
@@ -227,7 +227,7 @@ public class ArticulosDetBean : PhpObject {
    }
 
    [ EditorBrowsable( EditorBrowsableState.Never ) ]
-   public override object eliminar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554448 )] object DtoPHP ) {
+   public virtual object eliminar( ScriptContext/*!*/ @static, [DTypeSpec( 3, 33554448 )] object DtoPHP ) {
       // Deletion is passed to the DAO with the whole DTO; option-value records written by nuevo
       // are not removed here.
       DtoPHP = PhpVariable.Copy( DtoPHP, CopyReason.PassedByCopy );

@@ -26,7 +26,7 @@ public class AuditoriaBean : PhpObject
         return phpThis.__construct(context);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object __construct(ScriptContext Context)
+    public virtual object __construct(ScriptContext Context)
     {
         // The DAO is fetched by the DTO name "auditoriaDto" and stored as a copy, so later
         // reassignments of the factory's return value do not reach this field.
@@ -44,7 +44,7 @@ public class AuditoriaBean : PhpObject
         return phpThis.getDtoPHP(context);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object getDtoPHP(ScriptContext/*!*/ context)
+    public virtual object getDtoPHP(ScriptContext/*!*/ context)
     {
         // The dao field is read through the type descriptor with quiet set to false, so an unset
         // dao reports like a normal PHP property read.
@@ -66,7 +66,7 @@ public class AuditoriaBean : PhpObject
         return phpThis.listar(context, DtoPHP);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object listar(ScriptContext/*!*/ context, [PHP.Core.DTypeSpec(3, 33554457)] object DtoPHP)
+    public virtual object listar(ScriptContext/*!*/ context, [PHP.Core.DTypeSpec(3, 33554457)] object DtoPHP)
     {
         // The DTO is copied as a by-value argument, so changes the DAO makes to its own parameter
         // copy do not alter the caller's variable.
@@ -98,7 +98,7 @@ public class AuditoriaBean : PhpObject
         return phpThis.buscar(context, DtoPHP);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object buscar(ScriptContext/*!*/ context, [PHP.Core.DTypeSpec(3, 33554457)] object DtoPHP)
+    public virtual object buscar(ScriptContext/*!*/ context, [PHP.Core.DTypeSpec(3, 33554457)] object DtoPHP)
     {
         DtoPHP = PhpVariable.Copy(DtoPHP, PHP.Core.CopyReason.PassedByCopy);
 
@@ -126,7 +126,7 @@ public class AuditoriaBean : PhpObject
         return phpThis.nuevo(context, DtoPHP);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object nuevo(ScriptContext/*!*/ context, [PHP.Core.DTypeSpec(3, 33554457)] object DtoPHP)
+    public virtual object nuevo(ScriptContext/*!*/ context, [PHP.Core.DTypeSpec(3, 33554457)] object DtoPHP)
     {
         DtoPHP = PhpVariable.Copy(DtoPHP, PHP.Core.CopyReason.PassedByCopy);
 
@@ -154,7 +154,7 @@ public class AuditoriaBean : PhpObject
         return phpThis.modificar(context, DtoPHP);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object modificar(ScriptContext/*!*/ context, [PHP.Core.DTypeSpec(3, 33554457)] object DtoPHP)
+    public virtual object modificar(ScriptContext/*!*/ context, [PHP.Core.DTypeSpec(3, 33554457)] object DtoPHP)
     {
         DtoPHP = PhpVariable.Copy(DtoPHP, PHP.Core.CopyReason.PassedByCopy);
 
@@ -182,7 +182,7 @@ public class AuditoriaBean : PhpObject
         return phpThis.eliminar(context, DtoPHP);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object eliminar(ScriptContext/*!*/ context, [PHP.Core.DTypeSpec(3, 33554457)] object DtoPHP)
+    public virtual object eliminar(ScriptContext/*!*/ context, [PHP.Core.DTypeSpec(3, 33554457)] object DtoPHP)
     {
         DtoPHP = PhpVariable.Copy(DtoPHP, PHP.Core.CopyReason.PassedByCopy);
 

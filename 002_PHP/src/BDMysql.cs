@@ -66,7 +66,7 @@ public partial class BDMysql : PhpObject, IDataBean, IPhpDestructable
 		return target.__construct(scriptCtx);
 	}
 
-	public override Object __construct(ScriptContext scriptCtx)
+	public virtual Object __construct(ScriptContext scriptCtx)
 	{
     Operators.SetStaticProperty(this.TypeDesc, "instancias", Operators.Increment(Operators.GetStaticProperty(this.TypeDesc, "instancias", TypeDescriptor, scriptCtx, false)), TypeDescriptor, scriptCtx);
     // Connects only when no usable link exists. A failed connect is stored as false, which is
@@ -98,7 +98,7 @@ public partial class BDMysql : PhpObject, IDataBean, IPhpDestructable
 		return target.__destruct(scriptCtx);
 	}
 
-	public override Object __destruct(ScriptContext scriptCtx)
+	public virtual Object __destruct(ScriptContext scriptCtx)
 	{
     // Decrements before the check, so the instance being destroyed is not counted.
     Operators.SetStaticProperty(this.TypeDesc, "instancias", Operators.Decrement(Operators.GetStaticProperty(this.TypeDesc, "instancias", TypeDescriptor, scriptCtx, false)), TypeDescriptor, scriptCtx);
@@ -210,7 +210,7 @@ public partial class BDMysql : PhpObject, IDataBean, IPhpDestructable
 	/// Reads column campo from row fila and converts it according to the column's tipo. An
 	/// unrecognised tipo returns the raw value unchanged.
 	/// </summary>
-	public override Object getValor(ScriptContext scriptCtx, Object fila, Object col, Object Columna)
+	public virtual Object getValor(ScriptContext scriptCtx, Object fila, Object col, Object Columna)
 	{
     fila = PhpVariable.Copy(fila, CopyReason.PassedByCopy);
     Columna = PhpVariable.Copy(Columna, CopyReason.PassedByCopy);
@@ -261,7 +261,7 @@ public partial class BDMysql : PhpObject, IDataBean, IPhpDestructable
 	/// Fetches the next row from a result as an associative array. It returns null when the result
 	/// is not a resource or has no more rows.
 	/// </summary>
-	public override Object getFila(ScriptContext scriptCtx, Object res, Object i)
+	public virtual Object getFila(ScriptContext scriptCtx, Object res, Object i)
 	{
     res = PhpVariable.Copy(res, CopyReason.PassedByCopy);
     PhpArray row = null;
@@ -286,7 +286,7 @@ public partial class BDMysql : PhpObject, IDataBean, IPhpDestructable
 		return target.getNumFilas(scriptCtx, res);
 	}
 
-	public override Object getNumFilas(ScriptContext scriptCtx, Object res)
+	public virtual Object getNumFilas(ScriptContext scriptCtx, Object res)
 	{
     res = PhpVariable.Copy(res, CopyReason.PassedByCopy);
     Object result = 0;
@@ -318,7 +318,7 @@ public partial class BDMysql : PhpObject, IDataBean, IPhpDestructable
 	/// Inserts the record, then reads it back by its generated id and returns that row. It stops
 	/// the script if the insert fails.
 	/// </summary>
-	public override Object nuevo(ScriptContext scriptCtx, Object insert)
+	public virtual Object nuevo(ScriptContext scriptCtx, Object insert)
 	{
     insert = PhpVariable.Copy(insert, CopyReason.PassedByCopy);
     // A non-Insert argument only raises a warning; execution continues with that value.

@@ -47,7 +47,7 @@ public class CajasBean : PhpObject
 	}
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ __construct(ScriptContext/*!*/ context)
+	public virtual object/*!*/ __construct(ScriptContext/*!*/ context)
 	{
 		// $this->dao = DaoFactory::getDao("cajaDto");
 		Operators.SetObjectFieldDirect(PhpVariable.Copy(DaoFactory.getDao(context, "cajaDto"), CopyReason.PassedByCopy), (DObject)this, this.dao, "dao", TypeDesc);
@@ -66,7 +66,7 @@ public class CajasBean : PhpObject
 	}
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ getDtoPHP(ScriptContext/*!*/ context)
+	public virtual object/*!*/ getDtoPHP(ScriptContext/*!*/ context)
 	{
 		// return $this->dao->DtoPHP( );
 		return CashBoxesBeanCallSites.InvokeGetDtoSite.Target(CashBoxesBeanCallSites.InvokeGetDtoSite, Operators.GetObjectFieldDirect((DObject)this, this.dao, "dao", TypeDesc, false), context);
@@ -86,7 +86,7 @@ public class CajasBean : PhpObject
 	}
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ listar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554464)] object DtoPHP)
+	public virtual object/*!*/ listar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554464)] object DtoPHP)
 	{
 		// The type check only reports a PHP warning through PhpException; execution goes on and
 		// the DAO is still called with the value.
@@ -113,7 +113,7 @@ public class CajasBean : PhpObject
 	}
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ buscar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554464)] object DtoPHP)
+	public virtual object/*!*/ buscar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554464)] object DtoPHP)
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.Assigned);
 		if (!(DtoPHP is cajaDtoPHP))
@@ -138,7 +138,7 @@ public class CajasBean : PhpObject
 	}
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ nuevo(ScriptContext/*!*/ context, [DTypeSpec(3, 33554464)] object DtoPHP)
+	public virtual object/*!*/ nuevo(ScriptContext/*!*/ context, [DTypeSpec(3, 33554464)] object DtoPHP)
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.Assigned);
 		if (!(DtoPHP is cajaDtoPHP))
@@ -163,7 +163,7 @@ public class CajasBean : PhpObject
 	}
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ modificar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554464)] object DtoPHP)
+	public virtual object/*!*/ modificar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554464)] object DtoPHP)
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.Assigned);
 		if (!(DtoPHP is cajaDtoPHP))
@@ -187,7 +187,7 @@ public class CajasBean : PhpObject
 	}
 	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ eliminar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554464)] object DtoPHP)
+	public virtual object/*!*/ eliminar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554464)] object DtoPHP)
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.Assigned);
 		if (!(DtoPHP is cajaDtoPHP))

@@ -34,7 +34,7 @@ public class CarrosBean : PhpObject
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override object __construct(ScriptContext context)
+		public virtual object __construct(ScriptContext context)
 		{
 			// The data-access object comes from DaoFactory keyed by "carroDto" and is copied on
 			// return, so the bean holds its own value rather than sharing the factory's reference.
@@ -53,7 +53,7 @@ public class CarrosBean : PhpObject
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override object getDtoPHP(ScriptContext context)
+		public virtual object getDtoPHP(ScriptContext context)
 		{
 			// Asks the data-access object for a fresh car DTO through a dynamic call site; the
 			// call fails if "dao" was never set by __construct.
@@ -74,7 +74,7 @@ public class CarrosBean : PhpObject
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override object listar(ScriptContext context, [DTypeSpec(3, 33554467)] object DtoPHP)
+		public virtual object listar(ScriptContext context, [DTypeSpec(3, 33554467)] object DtoPHP)
 		{
 			// Copied first to keep PHP pass-by-value semantics, then type-checked. A wrong type
 			// only raises a PHP warning through InvalidArgumentType and execution continues with
@@ -100,7 +100,7 @@ public class CarrosBean : PhpObject
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override object buscar(ScriptContext context, [DTypeSpec(3, 33554467)] object DtoPHP)
+		public virtual object buscar(ScriptContext context, [DTypeSpec(3, 33554467)] object DtoPHP)
 		{
 			DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 			if (!(DtoPHP is carroDtoPHP))
@@ -123,7 +123,7 @@ public class CarrosBean : PhpObject
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override object nuevo(ScriptContext context, [DTypeSpec(3, 33554467)] object DtoPHP)
+		public virtual object nuevo(ScriptContext context, [DTypeSpec(3, 33554467)] object DtoPHP)
 		{
 			DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 			if (!(DtoPHP is carroDtoPHP))
@@ -144,7 +144,7 @@ public class CarrosBean : PhpObject
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override object modificar(ScriptContext context, [DTypeSpec(3, 33554467)] object DtoPHP)
+		public virtual object modificar(ScriptContext context, [DTypeSpec(3, 33554467)] object DtoPHP)
 		{
 			DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 			if (!(DtoPHP is carroDtoPHP))
@@ -165,7 +165,7 @@ public class CarrosBean : PhpObject
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override object eliminar(ScriptContext context, [DTypeSpec(3, 33554467)] object DtoPHP)
+		public virtual object eliminar(ScriptContext context, [DTypeSpec(3, 33554467)] object DtoPHP)
 		{
 			DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 			if (!(DtoPHP is carroDtoPHP))

@@ -43,7 +43,7 @@ public class ClientesBean : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object __construct(ScriptContext/*!*/ context)
+	public virtual object __construct(ScriptContext/*!*/ context)
 	{
 		// dao is filled only here, from DaoFactory with the key "clienteDto". Until __construct
 		// runs, dao holds the empty reference from InitializeFields, and every other method reads
@@ -65,7 +65,7 @@ public class ClientesBean : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object getDtoPHP(ScriptContext/*!*/ context)
+	public virtual object getDtoPHP(ScriptContext/*!*/ context)
 	{
 		// Returns the call site's result as is; nothing is kept on this object.
 		return ClientesBeanCallSites.GetDtoSite.Target(ClientesBeanCallSites.GetDtoSite, Operators.GetObjectFieldDirect(this, dao, "dao", ClientesBean.ClassDesc, false), context);
@@ -87,7 +87,7 @@ public class ClientesBean : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object listar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554474)]object DtoPHP)
+	public virtual object listar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554474)]object DtoPHP)
 	{
 		#region Argument Copying/Retreiving
 
@@ -127,7 +127,7 @@ public class ClientesBean : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object buscar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554474)]object DtoPHP)
+	public virtual object buscar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554474)]object DtoPHP)
 	{
 		#region Argument Copying/Retreiving
 
@@ -164,7 +164,7 @@ public class ClientesBean : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object nuevo(ScriptContext/*!*/ context, [DTypeSpec(3, 33554474)]object DtoPHP)
+	public virtual object nuevo(ScriptContext/*!*/ context, [DTypeSpec(3, 33554474)]object DtoPHP)
 	{
 		#region Argument Copying/Retreiving
 
@@ -200,7 +200,7 @@ public class ClientesBean : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object modificar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554474)]object DtoPHP)
+	public virtual object modificar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554474)]object DtoPHP)
 	{
 		#region Argument Copying/Retreiving
 
@@ -236,7 +236,7 @@ public class ClientesBean : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object eliminar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554474)]object DtoPHP)
+	public virtual object eliminar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554474)]object DtoPHP)
 	{
 		#region Argument Copying/Retreiving
 

@@ -606,7 +606,7 @@ public abstract partial class Dao : PhpObject
     /// modificar_pre, this adds the WHERE clause without checking the Id's value.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    protected virtual object eliminar(ScriptContext context, [DTypeSpec(3, 33554439)] object @DtoPHP)
+    public virtual object eliminar(ScriptContext context, [DTypeSpec(3, 33554439)] object @DtoPHP)
     {
         var ret = new PhpReference();
         DtoPHP = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);

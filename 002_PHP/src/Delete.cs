@@ -45,7 +45,7 @@ public class Delete : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object from1(ScriptContext/*!*/ context, object table, [System.Runtime.InteropServices.Optional]object alias)
+	public virtual object from1(ScriptContext/*!*/ context, object table, [System.Runtime.InteropServices.Optional]object alias)
 	{
 		#region Argument Copying/Retreiving
 
@@ -85,7 +85,7 @@ public class Delete : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object getfrom1(ScriptContext/*!*/ context)
+	public virtual object getfrom1(ScriptContext/*!*/ context)
 	{
 		// Before any from1 call this returns the "" set in InitializeFields.
 		return Operators.GetItemExact(DeleteCallSites.QueryGetter.Target(DeleteCallSites.QueryGetter, this), "from", Operators.GetItemKinds.Get, -1539111511);
@@ -105,7 +105,7 @@ public class Delete : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object where(ScriptContext/*!*/ context, [DTypeSpec(3, 33554477)]object dato)
+	public virtual object where(ScriptContext/*!*/ context, [DTypeSpec(3, 33554477)]object dato)
 	{
 		#region Argument Copying/Retreiving
 
@@ -149,7 +149,7 @@ public class Delete : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object getWhere(ScriptContext/*!*/ context)
+	public virtual object getWhere(ScriptContext/*!*/ context)
 	{
 		// Conditions come back in the order where() was called. The list is empty until the first
 		// call.

@@ -28,7 +28,7 @@ public class EmpleadosBean : PhpObject
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object __construct(ScriptContext context)
+    public virtual object __construct(ScriptContext context)
     {
         // The value returned by DaoFactory.getDao is copied before it is stored, so this bean
         // holds its own value rather than sharing the factory's result; every other method reads
@@ -53,7 +53,7 @@ public class EmpleadosBean : PhpObject
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object getDtoPHP(ScriptContext context)
+    public virtual object getDtoPHP(ScriptContext context)
     {
         // Returns whatever the dao's getDtoPHP returns; this bean does not check the type of that
         // value.
@@ -77,7 +77,7 @@ public class EmpleadosBean : PhpObject
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object listar(ScriptContext context, [DTypeSpec(3, 33554480)] object DtoPHP)
+    public virtual object listar(ScriptContext context, [DTypeSpec(3, 33554480)] object DtoPHP)
     {
         // The record is copied first so that changes the dao makes to the object it gets do not
         // alter the caller's variable, matching PHP pass-by-value.
@@ -108,7 +108,7 @@ public class EmpleadosBean : PhpObject
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object buscar(ScriptContext context, [DTypeSpec(3, 33554480)] object DtoPHP)
+    public virtual object buscar(ScriptContext context, [DTypeSpec(3, 33554480)] object DtoPHP)
     {
         DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
         if (!(DtoPHP is empleadoDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "empleadoDtoPHP");
@@ -133,7 +133,7 @@ public class EmpleadosBean : PhpObject
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object nuevo(ScriptContext context, [DTypeSpec(3, 33554480)] object DtoPHP)
+    public virtual object nuevo(ScriptContext context, [DTypeSpec(3, 33554480)] object DtoPHP)
     {
         DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
         if (!(DtoPHP is empleadoDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "empleadoDtoPHP");
@@ -158,7 +158,7 @@ public class EmpleadosBean : PhpObject
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object modificar(ScriptContext context, [DTypeSpec(3, 33554480)] object DtoPHP)
+    public virtual object modificar(ScriptContext context, [DTypeSpec(3, 33554480)] object DtoPHP)
     {
         DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
         if (!(DtoPHP is empleadoDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "empleadoDtoPHP");
@@ -183,7 +183,7 @@ public class EmpleadosBean : PhpObject
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object eliminar(ScriptContext context, [DTypeSpec(3, 33554480)] object DtoPHP)
+    public virtual object eliminar(ScriptContext context, [DTypeSpec(3, 33554480)] object DtoPHP)
     {
         DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
         if (!(DtoPHP is empleadoDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "empleadoDtoPHP");

@@ -36,7 +36,7 @@ public class FabricantesBean : PHP.Core.PhpObject {
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override object __construct(PHP.Core.ScriptContext i) {
+    public virtual object __construct(PHP.Core.ScriptContext i) {
         // The factory result is copied as a returned value before it is stored, so this object
         // holds its own value rather than one shared with the caller.
         PHP.Core.Operators.SetObjectFieldDirect((object)
@@ -58,7 +58,7 @@ public class FabricantesBean : PHP.Core.PhpObject {
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override object getDtoPHP(PHP.Core.ScriptContext i) {
+    public virtual object getDtoPHP(PHP.Core.ScriptContext i) {
         // Forwards to the data-access object's getDto through a cached call site; the property
         // read passes false, so no notice is raised at this point if "dao" is still unset.
         return
@@ -81,7 +81,7 @@ public class FabricantesBean : PHP.Core.PhpObject {
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override object listar(PHP.Core.ScriptContext i, [PHP.Core.DTypeSpec(3, 33554492)] object DtoPHP) {
+    public virtual object listar(PHP.Core.ScriptContext i, [PHP.Core.DTypeSpec(3, 33554492)] object DtoPHP) {
         // The argument is copied on entry to keep PHP pass-by-value semantics, so changes made
         // further down do not reach the caller's variable.
         DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP, PHP.Core.CopyReason.PassedByCopy);
@@ -110,7 +110,7 @@ public class FabricantesBean : PHP.Core.PhpObject {
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override object buscar(PHP.Core.ScriptContext i, [PHP.Core.DTypeSpec(3, 33554492)] object DtoPHP) {
+    public virtual object buscar(PHP.Core.ScriptContext i, [PHP.Core.DTypeSpec(3, 33554492)] object DtoPHP) {
         // Same copy and type check as in listar; only the call site differs.
         DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP, PHP.Core.CopyReason.PassedByCopy);
         if (!(DtoPHP is fabricanteDtoPHP)) PHP.Core.PhpException.InvalidArgumentType("DtoPHP", "fabricanteDtoPHP");
@@ -134,7 +134,7 @@ public class FabricantesBean : PHP.Core.PhpObject {
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override object nuevo(PHP.Core.ScriptContext i, [PHP.Core.DTypeSpec(3, 33554492)] object DtoPHP) {
+    public virtual object nuevo(PHP.Core.ScriptContext i, [PHP.Core.DTypeSpec(3, 33554492)] object DtoPHP) {
         // Creation goes through the Create call site with the copied DTO.
         DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP, PHP.Core.CopyReason.PassedByCopy);
         if (!(DtoPHP is fabricanteDtoPHP)) PHP.Core.PhpException.InvalidArgumentType("DtoPHP", "fabricanteDtoPHP");
@@ -158,7 +158,7 @@ public class FabricantesBean : PHP.Core.PhpObject {
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override object modificar(PHP.Core.ScriptContext i, [PHP.Core.DTypeSpec(3, 33554492)] object DtoPHP) {
+    public virtual object modificar(PHP.Core.ScriptContext i, [PHP.Core.DTypeSpec(3, 33554492)] object DtoPHP) {
         // Updating goes through the Update call site with the copied DTO.
         DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP, PHP.Core.CopyReason.PassedByCopy);
         if (!(DtoPHP is fabricanteDtoPHP)) PHP.Core.PhpException.InvalidArgumentType("DtoPHP", "fabricanteDtoPHP");
@@ -182,7 +182,7 @@ public class FabricantesBean : PHP.Core.PhpObject {
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override object eliminar(PHP.Core.ScriptContext i, [PHP.Core.DTypeSpec(3, 33554492)] object DtoPHP) {
+    public virtual object eliminar(PHP.Core.ScriptContext i, [PHP.Core.DTypeSpec(3, 33554492)] object DtoPHP) {
         // Deletion goes through the Delete call site with the copied DTO.
         DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP, PHP.Core.CopyReason.PassedByCopy);
         if (!(DtoPHP is fabricanteDtoPHP)) PHP.Core.PhpException.InvalidArgumentType("DtoPHP", "fabricanteDtoPHP");

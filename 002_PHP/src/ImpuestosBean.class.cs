@@ -29,7 +29,7 @@ public class ImpuestosBean : PhpObject {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object /*!*/ __construct(ScriptContext /*!*/ context) {
+    public virtual object /*!*/ __construct(ScriptContext /*!*/ context) {
         Operators.SetObjectFieldDirect((object)PhpVariable.Copy(DaoFactory.getDao(context, (object)"impuestoDto"), CopyReason.ReturnedByCopy), (DObject)this, this.dao, "dao", (Reflection.DTypeDesc)PhpTypeDescriptor);
         return null;
     }
@@ -44,7 +44,7 @@ public class ImpuestosBean : PhpObject {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object /*!*/ getDtoPHP(ScriptContext /*!*/ context) {
+    public virtual object /*!*/ getDtoPHP(ScriptContext /*!*/ context) {
         // The result comes from the data-access object, so its type depends entirely on what the
         // factory returned.
         return ImpuestosBeanCalls.GetDtoCall.Target(ImpuestosBeanCalls.GetDtoCall, (object)Operators.GetObjectFieldDirect((DObject)this, this.dao, "dao", (Reflection.DTypeDesc)PhpTypeDescriptor, false), context);
@@ -63,7 +63,7 @@ public class ImpuestosBean : PhpObject {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object /*!*/ listar(ScriptContext /*!*/ context, [DTypeSpec(3, 33554500)] object DtoPHP) {
+    public virtual object /*!*/ listar(ScriptContext /*!*/ context, [DTypeSpec(3, 33554500)] object DtoPHP) {
         DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 
         // Type check
@@ -89,7 +89,7 @@ public class ImpuestosBean : PhpObject {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object /*!*/ buscar(ScriptContext /*!*/ context, [DTypeSpec(3, 33554500)] object DtoPHP) {
+    public virtual object /*!*/ buscar(ScriptContext /*!*/ context, [DTypeSpec(3, 33554500)] object DtoPHP) {
         DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 
         // Type check
@@ -112,7 +112,7 @@ public class ImpuestosBean : PhpObject {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object /*!*/ nuevo(ScriptContext /*!*/ context, [DTypeSpec(3, 33554500)] object DtoPHP) {
+    public virtual object /*!*/ nuevo(ScriptContext /*!*/ context, [DTypeSpec(3, 33554500)] object DtoPHP) {
         DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 
         // Type check
@@ -134,7 +134,7 @@ public class ImpuestosBean : PhpObject {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object /*!*/ modificar(ScriptContext /*!*/ context, [DTypeSpec(3, 33554500)] object DtoPHP) {
+    public virtual object /*!*/ modificar(ScriptContext /*!*/ context, [DTypeSpec(3, 33554500)] object DtoPHP) {
         DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 
         // Type check
@@ -156,7 +156,7 @@ public class ImpuestosBean : PhpObject {
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object /*!*/ eliminar(ScriptContext /*!*/ context, [DTypeSpec(3, 33554500)] object DtoPHP) {
+    public virtual object /*!*/ eliminar(ScriptContext /*!*/ context, [DTypeSpec(3, 33554500)] object DtoPHP) {
         DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 
         // Type check

@@ -41,7 +41,7 @@ public class OpcionesBean : PhpObject
 
 	
 [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object/*!*/ __construct(ScriptContext/*!*/ context)
+    public virtual object/*!*/ __construct(ScriptContext/*!*/ context)
 	{
 
 {
@@ -66,7 +66,7 @@ return null;
 
 	
 [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object/*!*/ getDtoPHP(ScriptContext/*!*/ context)
+    public virtual object/*!*/ getDtoPHP(ScriptContext/*!*/ context)
 	{
 
 {
@@ -92,7 +92,7 @@ return (((Func<CallSite,object,ScriptContext,object>)OpcionesCallSites.GetDtoCal
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ listar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554507)] object/*!!*/ DtoPHP)
+	public virtual object/*!*/ listar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554507)] object/*!!*/ DtoPHP)
 	{
 		// The argument is copied on entry so that the data access object, which receives it
 		// through a reference, works on this call's own value and not the caller's variable.
@@ -125,7 +125,7 @@ return (((Func<CallSite,object,ScriptContext,object,object>)OpcionesCallSites.Bu
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ buscar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554507)] object/*!!*/ DtoPHP)
+	public virtual object/*!*/ buscar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554507)] object/*!!*/ DtoPHP)
 	{
 		DtoPHP=PhpVariable.Copy(DtoPHP,CopyReason.PassedByCopy);
 		if(!(DtoPHP is opcionDtoPHP))PhpException.InvalidArgumentType("DtoPHP","opcionDtoPHP");
@@ -152,7 +152,7 @@ return (((Func<CallSite,object,ScriptContext,object,object>)OpcionesCallSites.Bu
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ nuevo(ScriptContext/*!*/ context, [DTypeSpec(3, 33554507)] object/*!!*/ DtoPHP)
+	public virtual object/*!*/ nuevo(ScriptContext/*!*/ context, [DTypeSpec(3, 33554507)] object/*!!*/ DtoPHP)
 	{
 		DtoPHP=PhpVariable.Copy(DtoPHP,CopyReason.PassedByCopy);
 		if(!(DtoPHP is opcionDtoPHP))PhpException.InvalidArgumentType("DtoPHP","opcionDtoPHP");
@@ -178,7 +178,7 @@ return (((Func<CallSite,object,ScriptContext,object,object>)OpcionesCallSites.Nu
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ modificar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554507)] object/*!!*/ DtoPHP)
+	public virtual object/*!*/ modificar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554507)] object/*!!*/ DtoPHP)
 	{
 		DtoPHP=PhpVariable.Copy(DtoPHP,CopyReason.PassedByCopy);
 		if(!(DtoPHP is opcionDtoPHP))PhpException.InvalidArgumentType("DtoPHP","opcionDtoPHP");
@@ -203,7 +203,7 @@ return (((Func<CallSite,object,ScriptContext,object,object>)OpcionesCallSites.Mo
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ eliminar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554507)] object/*!!*/ DtoPHP)
+	public virtual object/*!*/ eliminar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554507)] object/*!!*/ DtoPHP)
 	{
 		DtoPHP=PhpVariable.Copy(DtoPHP,CopyReason.PassedByCopy);
 		if(!(DtoPHP is opcionDtoPHP))PhpException.InvalidArgumentType("DtoPHP","opcionDtoPHP");

@@ -31,7 +31,7 @@ public class SubmenusBean : PhpObject
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object __construct(ScriptContext context)
+	public virtual object __construct(ScriptContext context)
 	{
 		Operators.SetObjectFieldDirect(PhpVariable.Copy(DaoFactory.getDao(context, "submenuDto"), CopyReason.ReturnedByCopy), this, dao, "dao", TypeDescriptor);
 		return null;
@@ -48,7 +48,7 @@ public class SubmenusBean : PhpObject
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object getDtoPHP(ScriptContext context)
+	public virtual object getDtoPHP(ScriptContext context)
 	{
 		return SubmenusBeanCallSites.GetDto.Target(SubmenusBeanCallSites.GetDto, GetDao(), context);
 	}
@@ -65,7 +65,7 @@ public class SubmenusBean : PhpObject
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object listar(ScriptContext context, [DTypeSpec(3, 33554519)] object DtoPHP)
+	public virtual object listar(ScriptContext context, [DTypeSpec(3, 33554519)] object DtoPHP)
 	{
 		PhpReference dtoReference = PrepareDto(ref DtoPHP);
 		return SubmenusBeanCallSites.SearchPrimary.Target(SubmenusBeanCallSites.SearchPrimary, GetDao(), context, dtoReference);
@@ -83,7 +83,7 @@ public class SubmenusBean : PhpObject
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object buscar(ScriptContext context, [DTypeSpec(3, 33554519)] object DtoPHP)
+	public virtual object buscar(ScriptContext context, [DTypeSpec(3, 33554519)] object DtoPHP)
 	{
 		PhpReference dtoReference = PrepareDto(ref DtoPHP);
 		return SubmenusBeanCallSites.SearchSecondary.Target(SubmenusBeanCallSites.SearchSecondary, GetDao(), context, dtoReference);
@@ -101,7 +101,7 @@ public class SubmenusBean : PhpObject
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object nuevo(ScriptContext context, [DTypeSpec(3, 33554519)] object DtoPHP)
+	public virtual object nuevo(ScriptContext context, [DTypeSpec(3, 33554519)] object DtoPHP)
 	{
 		PhpReference dtoReference = PrepareDto(ref DtoPHP);
 		return SubmenusBeanCallSites.Create.Target(SubmenusBeanCallSites.Create, GetDao(), context, dtoReference);
@@ -119,7 +119,7 @@ public class SubmenusBean : PhpObject
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object modificar(ScriptContext context, [DTypeSpec(3, 33554519)] object DtoPHP)
+	public virtual object modificar(ScriptContext context, [DTypeSpec(3, 33554519)] object DtoPHP)
 	{
 		PhpReference dtoReference = PrepareDto(ref DtoPHP);
 		return SubmenusBeanCallSites.Update.Target(SubmenusBeanCallSites.Update, GetDao(), context, dtoReference);
@@ -137,7 +137,7 @@ public class SubmenusBean : PhpObject
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object eliminar(ScriptContext context, [DTypeSpec(3, 33554519)] object DtoPHP)
+	public virtual object eliminar(ScriptContext context, [DTypeSpec(3, 33554519)] object DtoPHP)
 	{
 		PhpReference dtoReference = PrepareDto(ref DtoPHP);
 		return SubmenusBeanCallSites.Delete.Target(SubmenusBeanCallSites.Delete, GetDao(), context, dtoReference);

@@ -43,7 +43,7 @@ return @this.__construct(ctx);
 }
 
 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-public override object __construct(ScriptContext/*!*/ @__ctx)
+public virtual object __construct(ScriptContext/*!*/ @__ctx)
 			{
 				// The data-access object comes from DaoFactory under the key "ticketEstadoDto". It
 				// is copied by value into the private field, so later changes to the factory's
@@ -66,7 +66,7 @@ return @this.getDtoPHP(ctx);
 }
 
 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-public override object getDtoPHP(ScriptContext/*!*/ @__ctx)
+public virtual object getDtoPHP(ScriptContext/*!*/ @__ctx)
 			{
 				return TicketEstadosBeanBinders.GetDtoPhpCall.Target.Invoke(TicketEstadosBeanBinders.GetDtoPhpCall, Operators.GetObjectFieldDirect(this, dao, "dao", TypeDescriptor, false), @__ctx);
 }
@@ -87,7 +87,7 @@ return @this.listar(ctx, DtoPHP);
 }
 
 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-public override object listar(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 33554528)]object DtoPHP)
+public virtual object listar(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 33554528)]object DtoPHP)
 			{
 				 // Copies the argument so that changes made here are not seen by the caller's
 				 // variable.
@@ -121,7 +121,7 @@ return @this.buscar(ctx, DtoPHP);
 }
 
 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-public override object buscar(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 33554528)]object DtoPHP)
+public virtual object buscar(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 33554528)]object DtoPHP)
 			{
 				 DtoPHP= PhpVariable.Copy( DtoPHP, PHP.Core.CopyReason.Assigned);
 									
@@ -147,7 +147,7 @@ return @this.nuevo(ctx, DtoPHP);
 }
 
 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-public override object nuevo(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 33554528)]object DtoPHP)
+public virtual object nuevo(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 33554528)]object DtoPHP)
 			{
 				 DtoPHP= PhpVariable.Copy( DtoPHP, PHP.Core.CopyReason.Assigned);
 									
@@ -173,7 +173,7 @@ return @this.modificar(ctx, DtoPHP);
 }
 
 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-public override object modificar(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 33554528)]object DtoPHP)
+public virtual object modificar(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 33554528)]object DtoPHP)
 			{
 				 DtoPHP= PhpVariable.Copy( DtoPHP, PHP.Core.CopyReason.Assigned);
 									
@@ -199,7 +199,7 @@ return @this.eliminar(ctx, DtoPHP);
 }
 
 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-public override object eliminar(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 33554528)]object DtoPHP)
+public virtual object eliminar(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 33554528)]object DtoPHP)
 			{
 				 DtoPHP= PhpVariable.Copy( DtoPHP, PHP.Core.CopyReason.Assigned);
 									

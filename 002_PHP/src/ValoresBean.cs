@@ -88,7 +88,7 @@ public class ValoresBean : PhpObject
         return @this.__construct(@context);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object __construct(ScriptContext/*!*/ @context)
+    public virtual object __construct(ScriptContext/*!*/ @context)
     {
         Operators.SetObjectFieldDirect(PhpVariable.Copy(DaoFactory.getDao(@context, "valorDto"), CopyReason.ReturnedByCopy), this, dao, "dao", TypeDesc);
         return null;
@@ -105,7 +105,7 @@ public class ValoresBean : PhpObject
         return @this.getDtoPHP(@context);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object getDtoPHP(ScriptContext/*!*/ @context)
+    public virtual object getDtoPHP(ScriptContext/*!*/ @context)
     {
         return ValoresBeanBinders.GetDtoCall.Target(ValoresBeanBinders.GetDtoCall, Operators.GetObjectFieldDirect(this, dao, "dao", TypeDesc, false), @context);
     }
@@ -122,7 +122,7 @@ public class ValoresBean : PhpObject
         return @this.listar(@context, @DtoPHP);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object listar(ScriptContext/*!*/ @context, [DTypeSpec(3, 33554550)] object @DtoPHP)
+    public virtual object listar(ScriptContext/*!*/ @context, [DTypeSpec(3, 33554550)] object @DtoPHP)
     {
         var @DtoPHP_tmp = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
         if (!(@DtoPHP_tmp is valorDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "valorDtoPHP");
@@ -142,7 +142,7 @@ public class ValoresBean : PhpObject
         return @this.buscar(@context, @DtoPHP);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object buscar(ScriptContext/*!*/ @context, [DTypeSpec(3, 33554550)] object @DtoPHP)
+    public virtual object buscar(ScriptContext/*!*/ @context, [DTypeSpec(3, 33554550)] object @DtoPHP)
     {
         var @DtoPHP_tmp = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
         if (!(@DtoPHP_tmp is valorDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "valorDtoPHP");
@@ -162,7 +162,7 @@ public class ValoresBean : PhpObject
         return @this.nuevo(@context, @DtoPHP);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object nuevo(ScriptContext/*!*/ @context, [DTypeSpec(3, 33554550)] object @DtoPHP)
+    public virtual object nuevo(ScriptContext/*!*/ @context, [DTypeSpec(3, 33554550)] object @DtoPHP)
     {
         var @DtoPHP_tmp = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
         if (!(@DtoPHP_tmp is valorDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "valorDtoPHP");
@@ -182,7 +182,7 @@ public class ValoresBean : PhpObject
         return @this.modificar(@context, @DtoPHP);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object modificar(ScriptContext/*!*/ @context, [DTypeSpec(3, 33554550)] object @DtoPHP)
+    public virtual object modificar(ScriptContext/*!*/ @context, [DTypeSpec(3, 33554550)] object @DtoPHP)
     {
         var @DtoPHP_tmp = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
         if (!(@DtoPHP_tmp is valorDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "valorDtoPHP");
@@ -202,7 +202,7 @@ public class ValoresBean : PhpObject
         return @this.eliminar(@context, @DtoPHP);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object eliminar(ScriptContext/*!*/ @context, [DTypeSpec(3, 33554550)] object @DtoPHP)
+    public virtual object eliminar(ScriptContext/*!*/ @context, [DTypeSpec(3, 33554550)] object @DtoPHP)
     {
         var @DtoPHP_tmp = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
         if (!(@DtoPHP_tmp is valorDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "valorDtoPHP");

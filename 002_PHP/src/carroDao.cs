@@ -7,6 +7,8 @@ using PHP.Core.Reflection;
 [Serializable]
 public class carroDao : Dao, IDataAccess
 {
+    public static readonly PhpTypeDesc TypeDesc4 = PhpTypeDesc.Create(typeof(carroDao).TypeHandle);
+
     public carroDao(ScriptContext context, bool newInstance)
         : base(context, newInstance)
     {

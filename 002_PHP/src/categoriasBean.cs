@@ -104,7 +104,7 @@ public class CategoriasBean : PhpObject
 
 		#region __construct
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public override object __construct(ScriptContext/*!*/ context)
+		public virtual object __construct(ScriptContext/*!*/ context)
 		{
 						// The factory key "categoriaDto" chooses which data-access object backs
 						// this service. The result is copied into the private field.
@@ -127,7 +127,7 @@ public class CategoriasBean : PhpObject
 		#endregion
 		#region getDtoPHP
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public override object getDtoPHP(ScriptContext/*!*/ context)
+		public virtual object getDtoPHP(ScriptContext/*!*/ context)
 		{
 		
 			// Returns whatever the data-access object's getDto yields, without checking or
@@ -150,7 +150,7 @@ public class CategoriasBean : PhpObject
 		#endregion
 		#region listar
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public override object listar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554471)]object DtoPHP)
+		public virtual object listar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554471)]object DtoPHP)
 		{
 			DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 			// A non-category argument is reported as a PHP invalid-argument error. The forwarding
@@ -185,7 +185,7 @@ public class CategoriasBean : PhpObject
 		#endregion
 		#region buscar
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public override object buscar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554471)]object DtoPHP)
+		public virtual object buscar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554471)]object DtoPHP)
 		{
 			DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 			// The same type check applies to every operation in this class.
@@ -212,7 +212,7 @@ public class CategoriasBean : PhpObject
 		#endregion
 		#region nuevo
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public override object nuevo(ScriptContext/*!*/ context, [DTypeSpec(3, 33554471)]object DtoPHP)
+		public virtual object nuevo(ScriptContext/*!*/ context, [DTypeSpec(3, 33554471)]object DtoPHP)
 		{
 			DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 			if (!(DtoPHP is categoriaDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "categoriaDtoPHP");
@@ -240,7 +240,7 @@ public class CategoriasBean : PhpObject
 		#endregion
 		#region modificar
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public override object modificar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554471)]object DtoPHP)
+		public virtual object modificar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554471)]object DtoPHP)
 		{
 			DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 			if (!(DtoPHP is categoriaDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "categoriaDtoPHP");
@@ -268,7 +268,7 @@ public class CategoriasBean : PhpObject
 		#endregion
 		#region eliminar
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public override object eliminar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554471)]object DtoPHP)
+		public virtual object eliminar(ScriptContext/*!*/ context, [DTypeSpec(3, 33554471)]object DtoPHP)
 		{
 			DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 			if (!(DtoPHP is categoriaDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "categoriaDtoPHP");

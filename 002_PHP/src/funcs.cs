@@ -266,8 +266,8 @@ internal static void RegisterFunctionsAndTypes(PHP.Core.ApplicationContext @__Ap
 @__ApplicationContext.@DeclareType(global::empleadoDao.EmployeeTypeDesc, "empleadoDao");
 @__ApplicationContext.@DeclareType(global::empleadoDtoPHP.ClassTypeDesc, "empleadoDtoPHP");
 @__ApplicationContext.@DeclareType(global::EmpleadosBean.TypeDescriptor, "EmpleadosBean");
-@__ApplicationContext.@DeclareType(global::Enrutador.RouterTypeDesc, "Enrutador");
-@__ApplicationContext.@DeclareType(global::Entidades.EntidadesTypeDesc, "Entidades");
+@__ApplicationContext.@DeclareType(global::PHP.Enrutador.RouterTypeDesc, "Enrutador");
+@__ApplicationContext.@DeclareType(global::PHP.Entidades.EntidadesTypeDesc, "Entidades");
 @__ApplicationContext.@DeclareType(global::entradaDao.TypeDesc7, "entradaDao");
 @__ApplicationContext.@DeclareType(global::entradaDtoPHP.EntryTypeDesc, "entradaDtoPHP");
 @__ApplicationContext.@DeclareType(global::entradaDtoPHPFiltro.FilterTypeDesc, "entradaDtoPHPFiltro");

@@ -73,6 +73,18 @@ public class objetoDtoPHP : PhpObject {
     // type methods and properties
     //
 
+    //
+    // members every DTO declares; each DTO overrides them
+    //
+
+    public virtual object __construct(ScriptContext/*!*/ context) { return null; }
+    public virtual object getId(ScriptContext/*!*/ context) { return null; }
+    public virtual object setId(ScriptContext/*!*/ context, object id) { return null; }
+    public virtual object getNodoLista(ScriptContext/*!*/ context) { return null; }
+    public virtual object getNodoObjeto(ScriptContext/*!*/ context) { return null; }
+    public virtual object loadXmlVS(ScriptContext/*!*/ context, object xml) { return null; }
+    public virtual object toXmlVS(ScriptContext/*!*/ context, object xmlVS) { return xmlVS; }
+
     // PHP.Core.Reflection.PhpTypeDesc
     private static void __PopulateTypeDesc(PhpTypeDesc/*!*/ typeDesc) {
     }

@@ -45,7 +45,7 @@ public class opcionTipoDtoPHP : PhpObject
 
 	
 [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object/*!*/ __construct(ScriptContext/*!*/ context)
+    public virtual object/*!*/ __construct(ScriptContext/*!*/ context)
 	{
 
 // The PHP constructor does nothing, so Id, Codigo and Descripcion keep the empty references set by
@@ -66,7 +66,7 @@ return null;
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ getId(ScriptContext/*!*/ context)
+	public virtual object/*!*/ getId(ScriptContext/*!*/ context)
 	{
 
 {
@@ -92,7 +92,7 @@ return (Operators.GetObjectFieldDirect((DObject)this,@Id,"Id",TypeDesc,false));
 
 	
 [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object/*!*/ setId(ScriptContext/*!*/ context, object/*!*/id)
+    public virtual object/*!*/ setId(ScriptContext/*!*/ context, object/*!*/id)
 	{
 		// id is copied once as a passed value and again on assignment, so the stored Id never
 		// aliases the caller's variable.
@@ -117,7 +117,7 @@ return null;
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ getNodoLista(ScriptContext/*!*/ context)
+	public virtual object/*!*/ getNodoLista(ScriptContext/*!*/ context)
 	{
 
 // Fixed name of the XML list node for this type; callers building or parsing web-service lists
@@ -138,7 +138,7 @@ return "ArrayOfOpcionTipoDtoPHP";
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ getNodoObjeto(ScriptContext/*!*/ context)
+	public virtual object/*!*/ getNodoObjeto(ScriptContext/*!*/ context)
 	{
 
 // Fixed name of the XML node for one record; it matches the PHP class name.
@@ -161,7 +161,7 @@ return "opcionTipoDtoPHP";
 
 	
 [EditorBrowsable(EditorBrowsableState.Never)]
-    public override object/*!*/ loadXmlVS(ScriptContext/*!*/ context, object/*!*/xml)
+    public virtual object/*!*/ loadXmlVS(ScriptContext/*!*/ context, object/*!*/xml)
 	{
 		// The XML argument is copied on entry, so reading properties from it cannot change the
 		// caller's variable.
@@ -191,7 +191,7 @@ return null;
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public override object/*!*/ toXmlVS(ScriptContext/*!*/ context, object/*!*/xmlVS)
+	public virtual object/*!*/ toXmlVS(ScriptContext/*!*/ context, object/*!*/xmlVS)
 	{
 		// xmlVS is a local copy; the PHP caller sees the filled object only through the return
 		// value, not through the variable it passed in.
