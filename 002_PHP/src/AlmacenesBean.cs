@@ -32,7 +32,7 @@ public class AlmacenesBean : PHP.Core.PhpObject {
         return bean.__construct(context);
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override System.Object __construct(global::PHP.Core.ScriptContext context)
+    public virtual System.Object __construct(global::PHP.Core.ScriptContext context)
     {
         // Asks DaoFactory for the object registered under "almacenDto" and stores a copy in "dao".
         // Every other method here reads this field, so it must be set before any of them run.
@@ -50,7 +50,7 @@ public class AlmacenesBean : PHP.Core.PhpObject {
         return bean.getDtoPHP(context);
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override System.Object getDtoPHP(global::PHP.Core.ScriptContext context)
+    public virtual System.Object getDtoPHP(global::PHP.Core.ScriptContext context)
     {
         // Returns whatever DTO the data-access object builds, so callers get a DTO that matches
         // its column map.
@@ -70,7 +70,7 @@ public class AlmacenesBean : PHP.Core.PhpObject {
         return bean.listar(context, dto);
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override System.Object listar(global::PHP.Core.ScriptContext context, [PHP.Core.DTypeSpecAttribute(3, 33554438)]System.Object DtoPHP)
+    public virtual System.Object listar(global::PHP.Core.ScriptContext context, [PHP.Core.DTypeSpecAttribute(3, 33554438)]System.Object DtoPHP)
     {
         // The argument is copied before anything else, so changes made further down do not reach
         // the caller's variable through this copy.
@@ -97,7 +97,7 @@ public class AlmacenesBean : PHP.Core.PhpObject {
         return bean.buscar(context, dto);
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override System.Object buscar(global::PHP.Core.ScriptContext context, [PHP.Core.DTypeSpecAttribute(3, 33554438)]System.Object DtoPHP)
+    public virtual System.Object buscar(global::PHP.Core.ScriptContext context, [PHP.Core.DTypeSpecAttribute(3, 33554438)]System.Object DtoPHP)
     {
         // Same steps as listar: copy the argument, check its type with a warning only, wrap it in
         // a reference, then forward it to the data-access object.
@@ -120,7 +120,7 @@ public class AlmacenesBean : PHP.Core.PhpObject {
         return bean.nuevo(context, dto);
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override System.Object nuevo(global::PHP.Core.ScriptContext context, [PHP.Core.DTypeSpecAttribute(3, 33554438)]System.Object DtoPHP)
+    public virtual System.Object nuevo(global::PHP.Core.ScriptContext context, [PHP.Core.DTypeSpecAttribute(3, 33554438)]System.Object DtoPHP)
     {
         // Insert path. The copied DTO goes by reference to the data-access object. Whatever that
         // object returns is passed back unchanged.
@@ -143,7 +143,7 @@ public class AlmacenesBean : PHP.Core.PhpObject {
         return bean.modificar(context, dto);
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override System.Object modificar(global::PHP.Core.ScriptContext context, [PHP.Core.DTypeSpecAttribute(3, 33554438)]System.Object DtoPHP)
+    public virtual System.Object modificar(global::PHP.Core.ScriptContext context, [PHP.Core.DTypeSpecAttribute(3, 33554438)]System.Object DtoPHP)
     {
         // Update path. It follows the same copy, check and reference steps as nuevo.
         DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP, PHP.Core.CopyReason.PassedByCopy);
@@ -165,7 +165,7 @@ public class AlmacenesBean : PHP.Core.PhpObject {
         return bean.eliminar(context, dto);
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override System.Object eliminar(global::PHP.Core.ScriptContext context, [PHP.Core.DTypeSpecAttribute(3, 33554438)]System.Object DtoPHP)
+    public virtual System.Object eliminar(global::PHP.Core.ScriptContext context, [PHP.Core.DTypeSpecAttribute(3, 33554438)]System.Object DtoPHP)
     {
         // Delete path. It follows the same copy, check and reference steps. The rows affected
         // depend only on how the data-access object reads the DTO.

@@ -52,7 +52,7 @@ public class Columna : PhpObject
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public override object __construct(ScriptContext/*!*/ context, object campo, object tipo)
+	public virtual object __construct(ScriptContext/*!*/ context, object campo, object tipo)
 	{
 		#region Argument Copying/Retreiving
 

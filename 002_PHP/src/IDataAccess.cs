@@ -9,9 +9,6 @@ using PHP.Core.Reflection;
 public interface IDataAccess 
 {
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static readonly PhpTypeDesc DaoTypeDesc = PhpTypeDesc.Create(typeof(IDataAccess).TypeHandle);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	object nuevo(PHP.Core.ScriptContext p0, [DTypeSpec(3, 33554439)]object DtoPHP);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	object modificar(PHP.Core.ScriptContext p0, [DTypeSpec(3, 33554439)]object DtoPHP);

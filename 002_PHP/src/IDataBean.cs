@@ -10,9 +10,6 @@ using PHP.Core.Reflection;
 public interface IDataBean 
 {
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static readonly PhpTypeDesc BeanTypeDesc = PhpTypeDesc.Create(typeof(IDataBean).TypeHandle);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	object nuevo(PHP.Core.ScriptContext p0, [DTypeSpec(3, 33554502)]object insert);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	object modificar(PHP.Core.ScriptContext p0, [DTypeSpec(3, 33554545)]object update);

@@ -93,7 +93,7 @@ public class almacenDao : Dao, IDataAccess
     {
 		// The database handle is fetched and stored before obtenerMap runs, so the map is built on
 		// an instance that already has its bd field set.
-		Operators.SetObjectFieldDirect(PhpVariable.Copy(/*bd = */BDFactory.getBD(_SC, "almacenDto"), CopyReason.ReturnedByCopy), this, Database, "bd", TypeDesc2);
+		Operators.SetObjectFieldDirect(PhpVariable.Copy(/*bd = */BDFactory.getBD(_SC, "almacenDto"), CopyReason.ReturnedByCopy), this, bd, "bd", TypeDesc2);
 		obtenerMap(_SC);  return null;
 		
     }

@@ -283,9 +283,9 @@ internal static void RegisterFunctionsAndTypes(PHP.Core.ApplicationContext @__Ap
 @__ApplicationContext.@DeclareType(global::FormasPagoBean.FormasPagoTypeDesc, "FormasPagoBean");
 // The interfaces are registered under short names, "IBD" and "IDao", and scripts must use those
 // names.
-@__ApplicationContext.@DeclareType(global::IDataBean.BeanTypeDesc, "IBD");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::IDataBean).TypeHandle), "IBD");
 @__ApplicationContext.@DeclareType(global::BDFactory.BdFactoryTypeDesc, "BDFactory");
-@__ApplicationContext.@DeclareType(global::IDataAccess.DaoTypeDesc, "IDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::IDataAccess).TypeHandle), "IDao");
 @__ApplicationContext.@DeclareType(global::DaoFactory.ClassDesc, "DaoFactory");
 @__ApplicationContext.@DeclareType(global::impuestoDao.ClassDesc, "impuestoDao");
 @__ApplicationContext.@DeclareType(global::impuestoDtoPHP.PhpTypeDescriptor, "impuestoDtoPHP");

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 using TPV.BD;
-using TPV.objetosDTOs;
+using CommonUtils.objetosDTOs;
 
 namespace TPV
 {
@@ -17,7 +17,7 @@ namespace TPV
         static int? IdContexto = null;
         static bool bauditoria = Properties.Settings.Default.auditoria.Equals("SI");
 
-        public static void insertar(auditoriaTipo tipo, string objeto, string funcion, string info, string excepcion)
+        public static void insertar(auditoriaTipo tipo, string objeto, string funcion, string info = null, string excepcion = null)
         {
 
             if (bauditoria)

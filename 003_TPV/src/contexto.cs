@@ -2,7 +2,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 
-using TPV.objetosDTOs;
+using CommonUtils.objetosDTOs;
 
 namespace TPV
 {
@@ -11,6 +11,7 @@ namespace TPV
         public static terminalDto terminal = new terminalDto();
         public static int idUsuario = -1;
         public static string Programa = "TPV";
+        public static MetroFramework.Components.MetroStyleManager StyleManager;
 
         public static string VersionDisponible{
             get

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 
-using TPV.objetosDTOs;
+using CommonUtils.objetosDTOs;
 
 namespace TPV.BD
 {

@@ -1,5 +1,5 @@
 using System;
-using TPV.objetosDTOs;
+using CommonUtils.objetosDTOs;
 
 namespace UpdateManager
 {

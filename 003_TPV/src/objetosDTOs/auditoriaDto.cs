@@ -1,6 +1,6 @@
 using System;
 
-namespace TPV.objetosDTOs
+namespace CommonUtils.objetosDTOs
 {
     [Serializable]
     public class auditoriaDto : objetoDto

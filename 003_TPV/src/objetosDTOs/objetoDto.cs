@@ -1,6 +1,6 @@
 using System;
 
-namespace TPV.objetosDTOs
+namespace CommonUtils.objetosDTOs
 {
     public class objetoDto
     {

@@ -1,0 +1,110 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using PHP.Core;
+using PHP.Core.Reflection;
+using PHP.Library;
+using PHP.Library.Xml;
+
+namespace PHP
+{
+	/// <summary>
+	/// The web-service operations of Enrutador. Each takes the request DTO as an XML string whose root
+	/// element names the entity ("fabricanteDto"), routes it to that entity's bean, and answers XML:
+	/// the DTO under getNodoObjeto(), a list under getNodoLista(), "1" for a deletion, or an errorDto
+	/// (Error, Campo) when the entity is unknown or the call fails.
+	/// </summary>
+	public partial class Enrutador
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public virtual object Nuevo(ScriptContext context, object xml) { return Operar(context, xml, "Nuevo", "nuevo"); }
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public virtual object Modificar(ScriptContext context, object xml) { return Operar(context, xml, "Modificar", "modificar"); }
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public virtual object Eliminar(ScriptContext context, object xml) { return Operar(context, xml, "Eliminar", "eliminar"); }
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public virtual object ListarTodos(ScriptContext context, object xml) { return Operar(context, xml, "ListarTodos", "listar"); }
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public virtual object Buscar(ScriptContext context, object xml) { return Operar(context, xml, "Buscar", "buscar"); }
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public virtual object GetProximoId(ScriptContext context, object xml) { return Operar(context, xml, "GetProximoId", "getProximoId"); }
+
+		/// <summary>
+		/// inicio, parse, obtenerBean, audit start, the DTO of the entity (its PHP class: "Dto" becomes
+		/// "DtoPHP", so "ticketDtoFiltro" makes a ticketDtoPHPFiltro) loaded from the XML, the bean's
+		/// method, the answer, audit end.
+		/// </summary>
+		private object Operar(ScriptContext context, object xml, string operacion, string metodo)
+		{
+			PhpReference peticion = new PhpReference(xml);
+			inicio(context, peticion);
+			SimpleXMLElement sxe = SimpleXMLElement.LoadString(PHP.Core.Convert.ObjectToString(peticion.value));
+			if (sxe == null) return ErrorDto("XML no valido", "xml");
+
+			string entidad = PHP.Core.Convert.ObjectToString(PhpCallSites.GetNameCall1.Target(PhpCallSites.GetNameCall1, sxe, context));
+			object bean = obtenerBean(context, sxe);
+			if (bean == null) return ErrorDto("Entidad desconocida: " + entidad, entidad);
+
+			object ini = insertarAuditoriaBdIni(context, peticion.value, entidad, Operators.GetProperty(sxe, "IdContexto", RouterTypeDesc, false), operacion);
+			try
+			{
+				context.Stack.AddFrame();
+				DObject dto = (DObject)Operators.New(PHP.Core.Convert.ObjectToTypeDesc(entidad.Replace("Dto", "DtoPHP"), ResolveTypeFlags.UseAutoload | ResolveTypeFlags.ThrowErrors, RouterTypeDesc, context, null, null), RouterTypeDesc, context, null);
+				dto.InvokeMethod("loadXmlVS", context, new object[] { sxe });
+				object resultado = ((DObject)bean).InvokeMethod(metodo, context, new object[] { dto });
+				return Respuesta(context, dto, metodo, resultado);
+			}
+			catch (Exception e)
+			{
+				return ErrorDto(e.Message, entidad);
+			}
+			finally
+			{
+				insertarAuditoriaBdFin(context, ini);
+			}
+		}
+
+		private object Respuesta(ScriptContext context, DObject dto, string metodo, object resultado)
+		{
+			if (metodo == "eliminar" || metodo == "getProximoId")
+			{
+				if (metodo == "eliminar" && !PhpComparer.CompareEq(resultado, 1)) return ErrorDto("No se ha podido eliminar", "Id");
+				return PHP.Core.Convert.ObjectToString(resultado);
+			}
+			IPhpEnumerable lista = resultado as IPhpEnumerable;
+			if (resultado is PhpArray)
+			{
+				SimpleXMLElement raiz = SimpleXMLElement.Create(PHP.Core.Convert.ObjectToString(dto.InvokeMethod("getNodoLista", context, new object[0])));
+				IDictionaryEnumerator e = lista.GetForeachEnumerator(false, false, RouterTypeDesc);
+				while (e.MoveNext())
+				{
+					DObject item = e.Value as DObject;
+					if (item == null) continue;
+					item.InvokeMethod("toXmlVS", context, new object[] { raiz.InvokeMethod("addChild", context, new object[] { item.InvokeMethod("getNodoObjeto", context, new object[0]) }) });
+				}
+				return raiz.AsXml();
+			}
+			DObject uno = resultado as DObject;
+			if (uno == null) return ErrorDto("No se ha podido completar la operacion", "");
+			SimpleXMLElement xmlVS = SimpleXMLElement.Create(PHP.Core.Convert.ObjectToString(uno.InvokeMethod("getNodoObjeto", context, new object[0])));
+			uno.InvokeMethod("toXmlVS", context, new object[] { xmlVS });
+			return xmlVS.AsXml();
+		}
+
+		/// <summary>
+		/// The error answer the client reads: &lt;errorDto&gt;&lt;Error/&gt;&lt;Campo/&gt;&lt;/errorDto&gt;.
+		/// </summary>
+		private static object ErrorDto(string error, string campo)
+		{
+			object xml = SimpleXMLElement.Create("errorDto");
+			Operators.SetProperty(error, ref xml, "Error", RouterTypeDesc, ScriptContext.CurrentContext);
+			Operators.SetProperty(campo, ref xml, "Campo", RouterTypeDesc, ScriptContext.CurrentContext);
+			return ((SimpleXMLElement)xml).AsXml();
+		}
+	}
+}

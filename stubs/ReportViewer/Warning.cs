@@ -1,0 +1,32 @@
+// Stand-in for Microsoft.Reporting.WinForms, written from this program's callers:
+// what LocalReport.Render hands back besides its output (the print path of AutoPrintCls).
+using System.IO;
+using System.Text;
+
+namespace Microsoft.Reporting.WinForms
+{
+    // Asked by Render for each output stream; the stand-in asks once, for its single text page.
+    public delegate Stream CreateStreamCallback(string name, string extension, Encoding encoding, string mimeType, bool willSeek);
+
+    public enum Severity
+    {
+        Warning,
+        Error
+    }
+
+    public sealed class Warning
+    {
+        internal Warning(string code, string message, Severity severity)
+        {
+            Code = code;
+            Message = message;
+            Severity = severity;
+        }
+
+        public string Code { get; }
+
+        public string Message { get; }
+
+        public Severity Severity { get; }
+    }
+}
