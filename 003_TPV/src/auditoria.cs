@@ -8,6 +8,10 @@ using CommonUtils.objetosDTOs;
 
 namespace TPV
 {
+    // LOGIN is the session's login row, inserted at once (it gives IdAuditoriaLogin); mainface.cs
+    // records opening a screen as Login, an ordinary row like NAVEGACION.
+    enum auditoriaTipo { LOGIN, Login, NAVEGACION }
+
     static class auditoria
     {
         static BackgroundWorker bw = null;
