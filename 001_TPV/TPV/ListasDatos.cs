@@ -364,15 +364,19 @@ namespace TPV
             }
         }
 
+        private static readonly Regex fechasVacias = new Regex(@"<(\w+)>0001-01-01T00:00:00</\1>\s*");
+
         /// <summary>
-        /// The XML of the object, its root named after its class.
+        /// The XML of the object, its root named after its class. A date not set (DateTime's
+        /// default) is left out, as the server leaves out empty fields, so that it is no condition
+        /// of a search.
         /// </summary>
         private static string serializa(objetoDto obj)
         {
             using (StringWriter sw = new Utf8StringWriter())
             {
                 serializador(obj.GetType(), null).Serialize(sw, obj);
-                return sw.ToString();
+                return fechasVacias.Replace(sw.ToString(), "");
             }
         }
 
