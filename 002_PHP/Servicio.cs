@@ -54,7 +54,7 @@ namespace TPVWS
             foreach (string constante in new[] { "MONEDA", "IDIOMA_PS", "_DB_PREFIX_" })
                 ApplicationContext.Default.DefineConstant(constante, ConfigurationManager.AppSettings[constante] ?? "");
             ServiceHost host = new ServiceHost(typeof(Servicio), new Uri(url));
-            host.AddServiceEndpoint(typeof(ITPVWSPortType), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "");
+            host.AddServiceEndpoint(typeof(ITPVWSPortType), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max }, "");
             host.Open();
             return host;
         }

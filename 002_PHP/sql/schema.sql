@@ -238,6 +238,22 @@ CREATE TABLE IF NOT EXISTS order_histories (
   id_employee INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- parametroDao
+CREATE TABLE IF NOT EXISTS parametros (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  cod_parametro VARCHAR(255) NULL,
+  descripcion VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- parametroValorDao (joins parametros for cod_parametro)
+CREATE TABLE IF NOT EXISTS parametros_valores (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_parametro INT NULL,
+  valor VARCHAR(255) NULL,
+  fecha_desde DATE NULL,
+  fecha_hasta DATE NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- proveedorDao
 CREATE TABLE IF NOT EXISTS proveedores (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,

@@ -47,6 +47,44 @@ INSERT IGNORE INTO formas_pago (id, forma_pago) VALUES
 INSERT IGNORE INTO impuestos (id, descripcion, activo, por_imp) VALUES
   (1, 'IVA 21%', 1, 21.0000);
 
+-- parametros (the codes that Parametros.getParametro is asked for)
+INSERT IGNORE INTO parametros (id, cod_parametro, descripcion) VALUES
+  (1, 'DEF_ARTICULO_IMPR', 'Articulo que se imprime por defecto'),
+  (2, 'ENTREGA_PIE_PAGINA', 'Pie de pagina de las entregas a cuenta'),
+  (3, 'ETIQ_ENVIO_PIE_PAG', 'Pie de pagina de las etiquetas de envio'),
+  (4, 'FACTURA_DATOS_EMP', 'Datos de la empresa en las facturas'),
+  (5, 'FACTURA_PIE_PAGINA', 'Pie de pagina de las facturas'),
+  (6, 'GENERAR_REF_COMB', 'Generar la referencia de las combinaciones'),
+  (7, 'IMPRIMIR_CON_EXE', 'Imprimir los tickets con el programa de la impresora fiscal'),
+  (8, 'MOSTRAR_OBS_FAC_CLI', 'Mostrar las observaciones en las facturas'),
+  (9, 'MOSTRAR_OBS_TICKET', 'Mostrar las observaciones en los tickets'),
+  (10, 'OBTENER_DTO_ONLINE', 'Obtener el descuento de la tienda online'),
+  (11, 'PEDIDO_PIE_PAG', 'Pie de pagina de los pedidos'),
+  (12, 'PRESUPUESTO_PIE_PAG', 'Pie de pagina de los presupuestos'),
+  (13, 'TEMPORADA_CONFIG', 'Temporada de los articulos nuevos'),
+  (14, 'TICKETS_CONTROL_STOCK_NEG', 'Avisar de stock negativo en los tickets'),
+  (15, 'TICKETS_FOCO_CLIENTE', 'Foco en el cliente al abrir un ticket'),
+  (16, 'TICKETS_NUEVO_TRAS_COB', 'Nuevo ticket tras cobrar');
+
+-- parametros_valores (one value each, with no date window)
+INSERT IGNORE INTO parametros_valores (id, id_parametro, valor, fecha_desde, fecha_hasta) VALUES
+  (1, 1, '', NULL, NULL),
+  (2, 2, '', NULL, NULL),
+  (3, 3, '', NULL, NULL),
+  (4, 4, 'TPV', NULL, NULL),
+  (5, 5, '', NULL, NULL),
+  (6, 6, 'N', NULL, NULL),
+  (7, 7, '', NULL, NULL),
+  (8, 8, 'N', NULL, NULL),
+  (9, 9, 'N', NULL, NULL),
+  (10, 10, 'N', NULL, NULL),
+  (11, 11, '', NULL, NULL),
+  (12, 12, '', NULL, NULL),
+  (13, 13, '', NULL, NULL),
+  (14, 14, 'N', NULL, NULL),
+  (15, 15, 'N', NULL, NULL),
+  (16, 16, 'S', NULL, NULL);
+
 -- proveedores
 INSERT IGNORE INTO proveedores (id, nombre, activo) VALUES
   (1, 'Proveedor generico', 1);

@@ -221,6 +221,18 @@ static public object getDao(PHP.Core.ScriptContext ctx, object entidad)
 			dao.__construct(ctx);
 			return dao;
 		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "parametroDto"))
+		{
+			parametroDao dao = new parametroDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "parametroValorDto"))
+		{
+			parametroValorDao dao = new parametroValorDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
 		else
 		{
 			// Operators.New expects a pushed frame for constructor arguments. An empty one is

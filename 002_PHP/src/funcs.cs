@@ -341,5 +341,11 @@ internal static void RegisterFunctionsAndTypes(PHP.Core.ApplicationContext @__Ap
 @__ApplicationContext.@DeclareType(global::valorDao.DaoTypeDesc6, "valorDao");
 @__ApplicationContext.@DeclareType(global::valorDtoPHP.DtoTypeDesc, "valorDtoPHP");
 @__ApplicationContext.@DeclareType(global::ValoresBean.TypeDesc, "ValoresBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::parametroValorDao).TypeHandle), "parametroValorDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::parametroValorDtoPHP).TypeHandle), "parametroValorDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ParametrosValorBean).TypeHandle), "ParametrosValorBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::parametroDao).TypeHandle), "parametroDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::parametroDtoPHP).TypeHandle), "parametroDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ParametrosBean).TypeHandle), "ParametrosBean");
 }
 }

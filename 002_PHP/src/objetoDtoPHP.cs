@@ -74,18 +74,80 @@ public class objetoDtoPHP : PhpObject {
     //
 
     //
-    // members every DTO declares; each DTO overrides them
+    // members every DTO declares; the DTOs of the first version override them all, the later ones
+    // only name their fields and types in Campos and share these bodies
     //
 
+    /// <summary>
+    /// The DTO's fields as "Name:TIPO" (ENTERO, DECIMAL, CADENA, BOOLEANO, FECHA), for the shared
+    /// loadXmlVS and toXmlVS.
+    /// </summary>
+    protected virtual string[] Campos { get { return new string[0]; } }
+
     public virtual object __construct(ScriptContext/*!*/ context) { return null; }
-    public virtual object getId(ScriptContext/*!*/ context) { return null; }
-    public virtual object setId(ScriptContext/*!*/ context, object id) { return null; }
-    public virtual object getNodoLista(ScriptContext/*!*/ context) { return null; }
-    public virtual object getNodoObjeto(ScriptContext/*!*/ context) { return null; }
-    public virtual object loadXmlVS(ScriptContext/*!*/ context, object xml) { return null; }
-    public virtual object toXmlVS(ScriptContext/*!*/ context, object xmlVS) { return xmlVS; }
+
+    public virtual object getId(ScriptContext/*!*/ context) {
+        return Operators.GetProperty(this, "Id", ObjetoDtoTypeDesc, true);
+    }
+
+    public virtual object setId(ScriptContext/*!*/ context, object id) {
+        object self = this;
+        Operators.SetProperty(PhpVariable.Copy(id, CopyReason.Assigned), ref self, "Id", ObjetoDtoTypeDesc, context);
+        return null;
+    }
+
+    /// <summary>"ArrayOf" and the node name with its first letter in capitals: ArrayOfParametroDtoPHP.</summary>
+    public virtual object getNodoLista(ScriptContext/*!*/ context) {
+        string nodo = cv.ObjectToString(getNodoObjeto(context));
+        return "ArrayOf" + char.ToUpperInvariant(nodo[0]) + nodo.Substring(1);
+    }
+
+    /// <summary>The PHP class name, which is the element name of the DTO in the answers.</summary>
+    public virtual object getNodoObjeto(ScriptContext/*!*/ context) { return GetType().Name; }
+
+    /// <summary>
+    /// ($xml->Campo == "") ? $this->Campo = null : $this->Campo = (tipo) $xml->Campo; for each field.
+    /// </summary>
+    public virtual object loadXmlVS(ScriptContext/*!*/ context, object xml) {
+        object self = this;
+        foreach (string campo in Campos) {
+            string[] partes = campo.Split(':');
+            object valor = Operators.GetProperty(xml, partes[0], ObjetoDtoTypeDesc, false);
+            if (PhpComparer.CompareEq(cv.ObjectToString(valor), "")) valor = null;
+            else if (partes[1] == "ENTERO") valor = cv.ObjectToInteger(valor);
+            else if (partes[1] == "DECIMAL") valor = cv.ObjectToDouble(valor);
+            else if (partes[1] == "BOOLEANO") valor = Module.boolFromVs(context, valor);
+            else if (partes[1] == "FECHA") valor = Module.fechaFromVs(context, valor);
+            else valor = cv.ObjectToString(valor);
+            Operators.SetProperty(valor, ref self, partes[0], ObjetoDtoTypeDesc, context);
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// Writes each field that is not empty() into $xmlVS, booleans and dates in the client's form.
+    /// </summary>
+    public virtual object toXmlVS(ScriptContext/*!*/ context, object xmlVS) {
+        xmlVS = PhpVariable.Copy(xmlVS, CopyReason.PassedByCopy);
+        foreach (string campo in Campos) {
+            string[] partes = campo.Split(':');
+            object valor = Operators.GetProperty(this, partes[0], ObjetoDtoTypeDesc, true);
+            if (PhpVariable.IsEmpty(valor)) continue;
+            if (partes[1] == "BOOLEANO") valor = Module.boolToVs(context, valor);
+            else if (partes[1] == "FECHA") valor = Module.fechaToVs(context, valor);
+            Operators.SetProperty(valor, ref xmlVS, partes[0], ObjetoDtoTypeDesc, context);
+        }
+        return xmlVS;
+    }
 
     // PHP.Core.Reflection.PhpTypeDesc
     private static void __PopulateTypeDesc(PhpTypeDesc/*!*/ typeDesc) {
+        typeDesc.AddMethod("__construct", PhpMemberAttributes.Constructor, (o, s) => { s.RemoveFrame(); return ((objetoDtoPHP)o).__construct(s.Context); });
+        typeDesc.AddMethod("getId", PhpMemberAttributes.Public, (o, s) => { s.RemoveFrame(); return ((objetoDtoPHP)o).getId(s.Context); });
+        typeDesc.AddMethod("setId", PhpMemberAttributes.Public, (o, s) => { object v = s.PeekValue(1); s.RemoveFrame(); return ((objetoDtoPHP)o).setId(s.Context, v); });
+        typeDesc.AddMethod("getNodoLista", PhpMemberAttributes.Public, (o, s) => { s.RemoveFrame(); return ((objetoDtoPHP)o).getNodoLista(s.Context); });
+        typeDesc.AddMethod("getNodoObjeto", PhpMemberAttributes.Public, (o, s) => { s.RemoveFrame(); return ((objetoDtoPHP)o).getNodoObjeto(s.Context); });
+        typeDesc.AddMethod("loadXmlVS", PhpMemberAttributes.Public, (o, s) => { object v = s.PeekValue(1); s.RemoveFrame(); return ((objetoDtoPHP)o).loadXmlVS(s.Context, v); });
+        typeDesc.AddMethod("toXmlVS", PhpMemberAttributes.Public, (o, s) => { object v = s.PeekValue(1); s.RemoveFrame(); return ((objetoDtoPHP)o).toXmlVS(s.Context, v); });
     }
 }

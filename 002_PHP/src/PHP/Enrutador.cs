@@ -161,6 +161,8 @@ namespace PHP
 			else if (PhpComparer.CompareEq(beanName, "cajaDto")) { CajasBean cajasBean = new CajasBean(@__local_context, true); cajasBean.__construct(@__local_context);  return_value = cajasBean; }
 			else if (PhpComparer.CompareEq(beanName, "formaPagoDto")) { FormasPagoBean formasPagoBean = new FormasPagoBean(@__local_context, true); formasPagoBean.__construct(@__local_context);  return_value = formasPagoBean; }
 			else if (PhpComparer.CompareEq(beanName, "ticketPagoDto")) { TicketsPagosBean ticketsPagosBean = new TicketsPagosBean(@__local_context, true); ticketsPagosBean.__construct(@__local_context);  return_value = ticketsPagosBean; }
+			else if ((PhpComparer.CompareEq(beanName, "parametroDto"))) { ParametrosBean bean = new ParametrosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "parametroValorDto"))) { ParametrosValorBean bean = new ParametrosValorBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else return_value = null;
 			
 			return 
