@@ -19,6 +19,7 @@ namespace TPVWS
         [OperationContract] string ListarTodos(string xml);
         [OperationContract] string Buscar(string xml);
         [OperationContract] string GetProximoId(string xml);
+        [OperationContract] string Sincronizar(string operacion, string xml, string origen, string destino);
     }
 
     /// <summary>
@@ -34,6 +35,7 @@ namespace TPVWS
         public string ListarTodos(string xml) { return Llamar(xml, (e, c, x) => e.ListarTodos(c, x)); }
         public string Buscar(string xml) { return Llamar(xml, (e, c, x) => e.Buscar(c, x)); }
         public string GetProximoId(string xml) { return Llamar(xml, (e, c, x) => e.GetProximoId(c, x)); }
+        public string Sincronizar(string operacion, string xml, string origen, string destino) { return Llamar(xml, (e, c, x) => e.Sincronizar(c, operacion, x, origen, destino)); }
 
         private static string Llamar(string xml, Func<PHP.Enrutador, ScriptContext, object, object> operacion)
         {

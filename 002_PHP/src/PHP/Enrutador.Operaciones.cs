@@ -97,6 +97,67 @@ namespace PHP
 		}
 
 		/// <summary>
+		/// The online shop's web-service resource of each catalogue entity that the client's queue
+		/// (ColaOperacionesBD) hands on.
+		/// </summary>
+		private static readonly System.Collections.Generic.Dictionary<string, string> RecursosTienda = new System.Collections.Generic.Dictionary<string, string> {
+			{ "proveedorDto", "suppliers" }, { "fabricanteDto", "manufacturers" }, { "categoriaDto", "categories" },
+			{ "impuestoDto", "taxes" }, { "opcionDto", "product_options" }, { "valorDto", "product_option_values" },
+			{ "articuloDto", "products" }, { "articuloDetDto", "combinations" }, { "imagenDto", "images" } };
+
+		/// <summary>
+		/// Hands a change made here (origen "tpv") on to the online shop (destino "ps"): the DTO, as the
+		/// client queued it (the answer of Nuevo/Modificar, the request of Eliminar), goes to the shop's
+		/// web service at UrlPS (the DTO's, else the setting's), /api/&lt;resource&gt;[/Id], with the key ClaveApi;
+		/// Nuevo posts, Modificar puts, Eliminar deletes. The shop's answer comes back, or an errorDto.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public virtual object Sincronizar(ScriptContext context, object operacion, object xml, object origen, object destino)
+		{
+			PhpReference peticion = new PhpReference(xml);
+			inicio(context, peticion);
+			SimpleXMLElement sxe = SimpleXMLElement.LoadString(PHP.Core.Convert.ObjectToString(peticion.value));
+			if (sxe == null) return ErrorDto("XML no valido", "xml");
+			string entidad = PHP.Core.Convert.ObjectToString(PhpCallSites.GetNameCall1.Target(PhpCallSites.GetNameCall1, sxe, context)).Replace("DtoPHP", "Dto");
+			string recurso;
+			if (!RecursosTienda.TryGetValue(entidad, out recurso)) return ErrorDto("Entidad no sincronizable: " + entidad, entidad);
+
+			string url = PHP.Core.Convert.ObjectToString(Operators.GetProperty(sxe, "UrlPS", RouterTypeDesc, false));
+			if (url == "") url = System.Configuration.ConfigurationManager.AppSettings["UrlPS"];
+			string clave = PHP.Core.Convert.ObjectToString(Operators.GetProperty(sxe, "ClaveApi", RouterTypeDesc, false));
+			if (clave == "") clave = System.Configuration.ConfigurationManager.AppSettings["ClaveApi"] ?? "";
+			string op = PHP.Core.Convert.ObjectToString(operacion);
+			string metodo = op == "Nuevo" ? "POST" : op == "Modificar" ? "PUT" : op == "Eliminar" ? "DELETE" : null;
+			if (string.IsNullOrEmpty(url) || metodo == null) return ErrorDto("Sincronizacion sin tienda u operacion: " + op, entidad);
+			string id = PHP.Core.Convert.ObjectToString(Operators.GetProperty(sxe, "Id", RouterTypeDesc, false));
+
+			object ini = insertarAuditoriaBdIni(context, peticion.value, entidad, Operators.GetProperty(sxe, "IdContexto", RouterTypeDesc, false), "Sincronizar");
+			try
+			{
+				System.Net.HttpWebRequest web = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(url.TrimEnd('/') + "/api/" + recurso + (metodo == "POST" ? "" : "/" + id));
+				web.Method = metodo;
+				web.Headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(clave + ":"));
+				if (metodo != "DELETE")
+				{
+					byte[] cuerpo = System.Text.Encoding.UTF8.GetBytes("<?xml version=\"1.0\"?><prestashop>" + sxe.AsXml().Substring(sxe.AsXml().IndexOf("?>") + 2).Trim() + "</prestashop>");
+					web.ContentType = "text/xml; charset=utf-8";
+					using (System.IO.Stream salida = web.GetRequestStream()) salida.Write(cuerpo, 0, cuerpo.Length);
+				}
+				using (System.Net.WebResponse respuesta = web.GetResponse())
+				using (System.IO.StreamReader lector = new System.IO.StreamReader(respuesta.GetResponseStream()))
+					return lector.ReadToEnd();
+			}
+			catch (Exception e)
+			{
+				return ErrorDto(e.Message, entidad);
+			}
+			finally
+			{
+				insertarAuditoriaBdFin(context, ini);
+			}
+		}
+
+		/// <summary>
 		/// The error answer the client reads: &lt;errorDto&gt;&lt;Error/&gt;&lt;Campo/&gt;&lt;/errorDto&gt;.
 		/// </summary>
 		private static object ErrorDto(string error, string campo)
