@@ -67,6 +67,10 @@ public class objetoDtoPHP : PhpObject {
     //
 
     private void InitSurrogateFields(ScriptContext/*!*/ context) {
+        // The fields named in Campos exist from the start, unset, as declared fields do, so that a
+        // DAO's nuevo_post and modificar_post find them when they copy a row into a new DTO.
+        foreach (string campo in Campos)
+            SetRuntimeProperty(campo.Split(':')[0], null);
     }
 
     //
