@@ -42,6 +42,8 @@ namespace CommonUtils
             Botonera.GripStyle = ToolStripGripStyle.Hidden;
             Botonera.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
             Botonera.ImageScalingSize = new Size(32, 32);
+            Botonera.AutoSize = false;
+            Botonera.Width = 65;
             Botonera.Visible = false;
 
             LTitulo = new MetroLabel();

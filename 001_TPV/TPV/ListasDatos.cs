@@ -237,9 +237,10 @@ namespace TPV
         #region changes
 
         /// <summary>
-        /// Inserts the object. Its new Id is set on it (and objetoInsertadoLD called with the
-        /// server's copy), it joins the list in memory, and the server's copy is returned; an
-        /// errorDto if the server refused, null if it answered nothing.
+        /// Inserts the object and returns the server's copy (what the server made of it, e.g.
+        /// cajaActividadDto.Abierta), which joins the list in memory; the new Id is set on the
+        /// object given too, and objetoInsertadoLD called on it with the copy. An errorDto if the
+        /// server refused, null if it answered nothing.
         /// </summary>
         public objetoDto Nuevo(objetoDto obj)
         {
@@ -250,15 +251,15 @@ namespace TPV
                 obj.objetoInsertadoLD(re);
                 lock (bloqueo)
                 {
-                    guardaLocal(obj.GetType(), obj, false);
+                    guardaLocal(obj.GetType(), re, false);
                 }
             }
             return re;
         }
 
         /// <summary>
-        /// Saves the object's changes. Returns the server's copy, an errorDto if the server
-        /// refused, null if it answered nothing.
+        /// Saves the object's changes and returns the server's copy, which takes its place in
+        /// memory. An errorDto if the server refused, null if it answered nothing.
         /// </summary>
         public objetoDto Modificar(objetoDto obj)
         {
@@ -267,7 +268,7 @@ namespace TPV
             {
                 lock (bloqueo)
                 {
-                    guardaLocal(obj.GetType(), obj, false);
+                    guardaLocal(obj.GetType(), re, false);
                 }
             }
             return re;

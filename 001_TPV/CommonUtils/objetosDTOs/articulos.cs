@@ -2,8 +2,6 @@
 // that travel to TPVWS as XmlSerializer XML (ListasDatos) and that the screens bind to.
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Xml.Serialization;
 
 namespace CommonUtils.objetosDTOs
 {

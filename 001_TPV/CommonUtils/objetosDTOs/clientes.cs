@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Serialization;
 
 namespace CommonUtils.objetosDTOs
 {
@@ -20,7 +19,6 @@ namespace CommonUtils.objetosDTOs
         /// <summary>
         /// Nombre and surnames, as one text.
         /// </summary>
-        [XmlIgnore]
         public string NombreCompleto
         {
             get { return String.Join(" ", new string[] { Nombre, Apellido1, Apellido2 }.Where(s => !String.IsNullOrEmpty(s))); }

@@ -2,8 +2,6 @@
 // that travel to TPVWS as XmlSerializer XML (ListasDatos) and that the screens bind to.
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Xml.Serialization;
 
 namespace CommonUtils.objetosDTOs
 {
@@ -53,11 +51,6 @@ namespace CommonUtils.objetosDTOs
             Caja = p.Caja;
             IdAlmacen = p.IdAlmacen;
             SaldoAperturaDefecto = p.SaldoAperturaDefecto;
-        }
-
-        public override string ToString()
-        {
-            return Caja;
         }
     }
 
@@ -286,11 +279,6 @@ namespace CommonUtils.objetosDTOs
             EsEfectivo = p.EsEfectivo;
             AccesoRapido = p.AccesoRapido;
         }
-
-        public override string ToString()
-        {
-            return FormaPago;
-        }
     }
 
     [Serializable]
@@ -414,11 +402,6 @@ namespace CommonUtils.objetosDTOs
             usuarioDto p = (usuarioDto)o;
             Usuario = p.Usuario;
             EsAdmin = p.EsAdmin;
-        }
-
-        public override string ToString()
-        {
-            return Usuario;
         }
     }
 

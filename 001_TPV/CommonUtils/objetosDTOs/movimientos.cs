@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Serialization;
 
 namespace CommonUtils.objetosDTOs
 {
@@ -756,13 +755,11 @@ namespace CommonUtils.objetosDTOs
         private int? ii_id_motivo_devolucion; public int? IdMotivoDevolucion { get { return ii_id_motivo_devolucion; } set { ii_id_motivo_devolucion = value; } }
         private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; } }
 
-        [XmlIgnore]
         public double PrecioVentaTotal
         {
             get { return getNetoLinea(); }
         }
 
-        [XmlIgnore]
         public double PrecioVentaTotalIVA
         {
             get { return getTotalLinea(); }
@@ -795,13 +792,11 @@ namespace CommonUtils.objetosDTOs
         private int? ii_id_entrada; public int? IdEntrada { get { return ii_id_entrada; } set { ii_id_entrada = value; } }
         private double idb_precio_coste; public double PrecioCoste { get { return idb_precio_coste; } set { idb_precio_coste = value; } }
 
-        [XmlIgnore]
         public double PrecioCosteTotal
         {
             get { return getNetoLinea(); }
         }
 
-        [XmlIgnore]
         public double PrecioCosteTotalIVA
         {
             get { return getTotalLinea(); }
@@ -831,13 +826,11 @@ namespace CommonUtils.objetosDTOs
     {
         private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; } }
 
-        [XmlIgnore]
         public double PrecioVentaTotal
         {
             get { return getNetoLinea(); }
         }
 
-        [XmlIgnore]
         public double PrecioVentaTotalIVA
         {
             get { return getTotalLinea(); }
@@ -867,13 +860,11 @@ namespace CommonUtils.objetosDTOs
         private int? ii_id_fra_pro; public int? IdFraPro { get { return ii_id_fra_pro; } set { ii_id_fra_pro = value; } }
         private double idb_precio_coste; public double PrecioCoste { get { return idb_precio_coste; } set { idb_precio_coste = value; } }
 
-        [XmlIgnore]
         public double PrecioCosteTotal
         {
             get { return getNetoLinea(); }
         }
 
-        [XmlIgnore]
         public double PrecioCosteTotalIVA
         {
             get { return getTotalLinea(); }
@@ -949,13 +940,11 @@ namespace CommonUtils.objetosDTOs
         private int? ii_id_presupuesto; public int? IdPresupuesto { get { return ii_id_presupuesto; } set { ii_id_presupuesto = value; } }
         private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; } }
 
-        [XmlIgnore]
         public double PrecioVentaTotal
         {
             get { return getNetoLinea(); }
         }
 
-        [XmlIgnore]
         public double PrecioVentaTotalIVA
         {
             get { return getTotalLinea(); }
@@ -985,13 +974,11 @@ namespace CommonUtils.objetosDTOs
     {
         private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; } }
 
-        [XmlIgnore]
         public double PrecioVentaTotal
         {
             get { return getNetoLinea(); }
         }
 
-        [XmlIgnore]
         public double PrecioVentaTotalIVA
         {
             get { return getTotalLinea(); }
