@@ -58,6 +58,19 @@ CREATE TABLE IF NOT EXISTS apl_submenus (
   icono VARCHAR(255) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- archivoDao (a document's attachments; base64 holds the whole file)
+CREATE TABLE IF NOT EXISTS archivos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_documento INT NULL,
+  id_usuario INT NULL,
+  nombre VARCHAR(255) NULL,
+  nombre_interno VARCHAR(255) NULL,
+  descripcion VARCHAR(1024) NULL,
+  extension VARCHAR(255) NULL,
+  base64 LONGTEXT NULL,
+  size_mb DECIMAL(15,4) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- valorDao (tpv_valorDao.cs); id_art_opcion points to art_opciones.id
 CREATE TABLE IF NOT EXISTS art_opc_valores (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -130,11 +143,69 @@ CREATE TABLE IF NOT EXISTS auditoria_bd (
   id_auditoria INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- avisoDao (joins avisos_usuarios for id_aviso_usuario and leido)
+CREATE TABLE IF NOT EXISTS avisos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  aviso_tipo VARCHAR(255) NULL,
+  descripcion TEXT NULL,
+  fecha DATE NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- avisoUsuarioDao (one row per notice and user)
+CREATE TABLE IF NOT EXISTS avisos_usuarios (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_aviso INT NULL,
+  id_usuario INT NULL,
+  leido INT NOT NULL DEFAULT 0
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- botonRolDao (joins apl_botones and roles for their names)
+CREATE TABLE IF NOT EXISTS botones_roles (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_boton INT NULL,
+  id_rol INT NULL,
+  visible TINYINT(1) NOT NULL DEFAULT 0
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- cajaDao; also joined by ticketDao (cajas.id, cajas.id_almacen)
 CREATE TABLE IF NOT EXISTS cajas (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   caja VARCHAR(255) NULL,
   id_almacen INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- cajaActividadDao (one row per opening of a cash register, abierta until it is closed)
+CREATE TABLE IF NOT EXISTS cajas_actividad (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_caja INT NULL,
+  abierta TINYINT(1) NOT NULL DEFAULT 0,
+  fecha_apertura DATE NULL,
+  fecha_cierre DATE NULL,
+  id_usuario_apertura INT NULL,
+  id_usuario_cierre INT NULL,
+  saldo_apertura DECIMAL(15,4) NULL,
+  saldo_cierre DECIMAL(15,4) NULL,
+  saldo_dia_siguiente DECIMAL(15,4) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- cajaMovDao (money in or out of an activity; id_vale: the voucher the movement made)
+CREATE TABLE IF NOT EXISTS cajas_movimientos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_caja_actividad INT NULL,
+  id_caja_mov_tipo INT NULL,
+  fecha DATE NULL,
+  concepto VARCHAR(255) NULL,
+  id_cliente INT NULL,
+  id_vale INT NULL,
+  importe DECIMAL(15,4) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- cajaMovTipoDao (signo: 1 money in, -1 money out; id_vale_tipo: the voucher each movement makes)
+CREATE TABLE IF NOT EXISTS cajas_movimientos_tipos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  descripcion VARCHAR(255) NULL,
+  signo INT NULL,
+  id_vale_tipo INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- carroDao.nuevo, one row per cart item (the code writes no cart id into it)
@@ -143,6 +214,18 @@ CREATE TABLE IF NOT EXISTS cart_row (
   id_product INT NULL,
   id_product_attribute INT NULL,
   quantity INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- carteraDao (the payment method's name is read from formas_pago)
+CREATE TABLE IF NOT EXISTS cartera (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  fecha DATE NULL,
+  fecha_vto DATE NULL,
+  concepto VARCHAR(255) NULL,
+  estado VARCHAR(255) NULL,
+  id_forma_pago INT NULL,
+  importe DECIMAL(15,4) NULL,
+  observaciones VARCHAR(255) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- carroDao
@@ -177,6 +260,60 @@ CREATE TABLE IF NOT EXISTS clientes (
   fecha_nac DATE NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- direccionDao
+CREATE TABLE IF NOT EXISTS direcciones (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_cliente INT NULL,
+  alias VARCHAR(255) NULL,
+  nombre VARCHAR(255) NULL,
+  apellidos VARCHAR(255) NULL,
+  empresa VARCHAR(255) NULL,
+  nif VARCHAR(255) NULL,
+  direccion VARCHAR(255) NULL,
+  direccion2 VARCHAR(255) NULL,
+  cp VARCHAR(255) NULL,
+  ciudad VARCHAR(255) NULL,
+  id_pais INT NULL,
+  id_provincia INT NULL,
+  telefono VARCHAR(255) NULL,
+  movil VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- docEstadoDao (the states of each flow; a new document starts in its flow's lowest id)
+CREATE TABLE IF NOT EXISTS doc_estados (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_flujo INT NULL,
+  estado VARCHAR(255) NULL,
+  icono VARCHAR(255) NULL,
+  confirmado TINYINT(1) NOT NULL DEFAULT 0,
+  bloquear_doc TINYINT(1) NOT NULL DEFAULT 0
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- docEstadoTransicionDao (the state changes allowed from each state)
+CREATE TABLE IF NOT EXISTS doc_estados_transiciones (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_estado_origen INT NULL,
+  id_estado_destino INT NULL,
+  permiso_requerido VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- docEstadoTransicionLogDao (fecha_hora is the client's text, yyyy-MM-ddTHH:mm:ss)
+CREATE TABLE IF NOT EXISTS doc_estados_transiciones_log (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_documento INT NULL,
+  estado_origen VARCHAR(255) NULL,
+  estado_destino VARCHAR(255) NULL,
+  fecha_hora VARCHAR(19) NULL,
+  usuario_login VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- docTipoDao (codigo_doc: the client's document DTO class, e.g. ticketDto)
+CREATE TABLE IF NOT EXISTS doc_tipos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  codigo_doc VARCHAR(255) NULL,
+  id_flujo INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- empleadoDao
 CREATE TABLE IF NOT EXISTS employees (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -197,6 +334,10 @@ CREATE TABLE IF NOT EXISTS entradas (
   ref_doc_prov VARCHAR(255) NULL,
   id_proveedor INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- entradaDao: the client's document base fields its first version lacks (IdEstado, Observaciones),
+-- added to databases made before them
+ALTER TABLE entradas ADD COLUMN IF NOT EXISTS id_estado INT NULL, ADD COLUMN IF NOT EXISTS observaciones TEXT NULL;
 
 -- entradaLineaDao (joins impuestos on id_impuesto)
 CREATE TABLE IF NOT EXISTS entradas_lineas (
@@ -222,6 +363,72 @@ CREATE TABLE IF NOT EXISTS formas_pago (
   forma_pago VARCHAR(255) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- fraCliDao (movimientoDao: the document base columns first)
+CREATE TABLE IF NOT EXISTS fras_cli (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  fecha DATE NULL,
+  id_almacen INT NULL,
+  id_estado INT NULL,
+  observaciones TEXT NULL,
+  id_cliente INT NULL,
+  fecha_contable DATE NULL,
+  ref_ticket VARCHAR(255) NULL,
+  forma_pago VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- fraCliLineaDao (movLineaDao: the line base columns; the texts as the line was saved)
+CREATE TABLE IF NOT EXISTS fras_cli_lineas (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_fra_cli INT NULL,
+  id_articulo INT NULL,
+  id_articulo_det INT NULL,
+  articulo VARCHAR(255) NULL,
+  denominacion VARCHAR(255) NULL,
+  opciones VARCHAR(255) NULL,
+  codebar VARCHAR(255) NULL,
+  referencia VARCHAR(255) NULL,
+  cantidad DECIMAL(15,4) NULL,
+  por_des DECIMAL(15,4) NULL,
+  id_impuesto INT NULL,
+  precio_venta DECIMAL(15,4) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- fraProDao (movimientoDao: the document base columns first)
+CREATE TABLE IF NOT EXISTS fras_pro (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  fecha DATE NULL,
+  id_almacen INT NULL,
+  id_estado INT NULL,
+  observaciones TEXT NULL,
+  id_proveedor INT NULL,
+  fecha_contable DATE NULL,
+  ref_interna VARCHAR(255) NULL,
+  ref_prov VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- fraProLineaDao (movLineaDao: the line base columns; the texts as the line was saved)
+CREATE TABLE IF NOT EXISTS fras_pro_lineas (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_fra_pro INT NULL,
+  id_articulo INT NULL,
+  id_articulo_det INT NULL,
+  articulo VARCHAR(255) NULL,
+  denominacion VARCHAR(255) NULL,
+  opciones VARCHAR(255) NULL,
+  codebar VARCHAR(255) NULL,
+  referencia VARCHAR(255) NULL,
+  cantidad DECIMAL(15,4) NULL,
+  por_des DECIMAL(15,4) NULL,
+  id_impuesto INT NULL,
+  precio_coste DECIMAL(15,4) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- imagenDao (archivo_original: the picture's path or address)
+CREATE TABLE IF NOT EXISTS imagenes (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  archivo_original TEXT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- impuestoDao; also joined by ticketLineaDao and entradaLineaDao (impuestos.id, impuestos.por_imp)
 CREATE TABLE IF NOT EXISTS impuestos (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -230,12 +437,80 @@ CREATE TABLE IF NOT EXISTS impuestos (
   por_imp DECIMAL(15,4) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- inventarioDao (movimientoDao: the document base columns first)
+CREATE TABLE IF NOT EXISTS inventarios (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  fecha DATE NULL,
+  id_almacen INT NULL,
+  id_estado INT NULL,
+  observaciones TEXT NULL,
+  log_error_captura TEXT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- inventarioLineaDao (movLineaDao: the line base columns; the texts as the line was saved)
+CREATE TABLE IF NOT EXISTS inventarios_lineas (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_inventario INT NULL,
+  id_articulo INT NULL,
+  id_articulo_det INT NULL,
+  articulo VARCHAR(255) NULL,
+  denominacion VARCHAR(255) NULL,
+  opciones VARCHAR(255) NULL,
+  codebar VARCHAR(255) NULL,
+  referencia VARCHAR(255) NULL,
+  cantidad DECIMAL(15,4) NULL,
+  por_des DECIMAL(15,4) NULL,
+  id_impuesto INT NULL,
+  contadas DECIMAL(15,4) NULL,
+  en_stock DECIMAL(15,4) NULL,
+  fecha_hora_conteo VARCHAR(40) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- movAlmacenDao (movimientoDao: the document base columns first)
+CREATE TABLE IF NOT EXISTS mov_almacen (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  fecha DATE NULL,
+  id_almacen INT NULL,
+  id_estado INT NULL,
+  observaciones TEXT NULL,
+  id_mov_almacen_tipo INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- movAlmacenLineaDao (movLineaDao: the line base columns; the texts as the line was saved)
+CREATE TABLE IF NOT EXISTS mov_almacen_lineas (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_mov_almacen INT NULL,
+  id_articulo INT NULL,
+  id_articulo_det INT NULL,
+  articulo VARCHAR(255) NULL,
+  denominacion VARCHAR(255) NULL,
+  opciones VARCHAR(255) NULL,
+  codebar VARCHAR(255) NULL,
+  referencia VARCHAR(255) NULL,
+  cantidad DECIMAL(15,4) NULL,
+  por_des DECIMAL(15,4) NULL,
+  id_impuesto INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- movAlmacenTipoDao (signo: 1 quantities positive, -1 negative, 0 either)
+CREATE TABLE IF NOT EXISTS mov_almacen_tipos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  descripcion VARCHAR(255) NULL,
+  signo INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- ticketEstadoDao
 CREATE TABLE IF NOT EXISTS order_histories (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   id_order_state INT NULL,
   id_order INT NULL,
   id_employee INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- paisDao
+CREATE TABLE IF NOT EXISTS paises (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  pais VARCHAR(255) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- parametroDao
@@ -254,11 +529,82 @@ CREATE TABLE IF NOT EXISTS parametros_valores (
   fecha_hasta DATE NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- pedidoDao (movimientoDao: the document base columns first)
+CREATE TABLE IF NOT EXISTS pedidos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  fecha DATE NULL,
+  id_almacen INT NULL,
+  id_estado INT NULL,
+  observaciones TEXT NULL,
+  id_cliente INT NULL,
+  id_direccion_envio INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- pedidoLineaDao (movLineaDao: the line base columns; the texts as the line was saved)
+CREATE TABLE IF NOT EXISTS pedidos_lineas (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_pedido INT NULL,
+  id_articulo INT NULL,
+  id_articulo_det INT NULL,
+  articulo VARCHAR(255) NULL,
+  denominacion VARCHAR(255) NULL,
+  opciones VARCHAR(255) NULL,
+  codebar VARCHAR(255) NULL,
+  referencia VARCHAR(255) NULL,
+  cantidad DECIMAL(15,4) NULL,
+  por_des DECIMAL(15,4) NULL,
+  id_impuesto INT NULL,
+  precio_venta DECIMAL(15,4) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- presupuestoDao (movimientoDao: the document base columns first)
+CREATE TABLE IF NOT EXISTS presupuestos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  fecha DATE NULL,
+  id_almacen INT NULL,
+  id_estado INT NULL,
+  observaciones TEXT NULL,
+  id_caja INT NULL,
+  id_cliente INT NULL,
+  id_ticket INT NULL,
+  id_usuario INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- presupuestoLineaDao (movLineaDao: the line base columns; the texts as the line was saved)
+CREATE TABLE IF NOT EXISTS presupuestos_lineas (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_presupuesto INT NULL,
+  id_articulo INT NULL,
+  id_articulo_det INT NULL,
+  articulo VARCHAR(255) NULL,
+  denominacion VARCHAR(255) NULL,
+  opciones VARCHAR(255) NULL,
+  codebar VARCHAR(255) NULL,
+  referencia VARCHAR(255) NULL,
+  cantidad DECIMAL(15,4) NULL,
+  por_des DECIMAL(15,4) NULL,
+  id_impuesto INT NULL,
+  precio_venta DECIMAL(15,4) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- proveedorDao
 CREATE TABLE IF NOT EXISTS proveedores (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   nombre VARCHAR(255) NULL,
   activo TINYINT(1) NOT NULL DEFAULT 0
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- provinciaDao
+CREATE TABLE IF NOT EXISTS provincias (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_pais INT NULL,
+  provincia VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- rolDao
+CREATE TABLE IF NOT EXISTS roles (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  descripcion VARCHAR(255) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- stockArtDao. The map's key is id_stock_available; `id` mirrors it (virtual column) because
@@ -277,6 +623,40 @@ CREATE TABLE IF NOT EXISTS stock_available (
   out_of_stock INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- listadoStockDao: a view (read only) of stock_available, one row per shop (the warehouse), product
+-- (the article) and combination (the article detail; 0 for an article without combinations, whose
+-- detail is its only one), with the names the listing shows and filters by; the option is its
+-- values' names.
+CREATE OR REPLACE VIEW stock_listado AS
+SELECT s.id_stock_available AS id,
+  almacenes.referencia AS almacen,
+  categorias.descripcion AS categoria,
+  s.id_product AS id_articulo,
+  d.id AS id_articulo_det,
+  articulos.denominacion AS articulo,
+  (SELECT GROUP_CONCAT(v.descripcion ORDER BY v.id SEPARATOR ' ') FROM articulos_det_opc_valor ov
+     INNER JOIN art_opc_valores v ON v.id = ov.id_art_opc_valor WHERE ov.id_articulo_det = d.id) AS opcion,
+  d.codebar AS codebar,
+  d.referencia AS referencia,
+  d.referencia_prov AS ref_prov,
+  proveedores.nombre AS proveedor,
+  d.precio_compra AS precio_compra,
+  s.quantity AS stock,
+  s.quantity * d.precio_compra AS valoracion
+FROM stock_available s
+LEFT JOIN almacenes ON almacenes.id = s.id_shop
+LEFT JOIN articulos ON articulos.id = s.id_product
+LEFT JOIN categorias ON categorias.id = articulos.id_categoria
+LEFT JOIN proveedores ON proveedores.id = articulos.id_proveedor
+LEFT JOIN articulos_det d ON d.id = IF(s.id_product_attribute <> 0, s.id_product_attribute,
+  (SELECT MIN(x.id) FROM articulos_det x WHERE x.id_articulo = s.id_product));
+
+-- temporadaDao
+CREATE TABLE IF NOT EXISTS temporadas (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  cod_temporada VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- terminalDao
 CREATE TABLE IF NOT EXISTS terminales (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -292,6 +672,10 @@ CREATE TABLE IF NOT EXISTS tickets (
   id_cliente INT NULL,
   id_caja INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- ticketDao: the client's document base fields its first version lacks (IdEstado, Observaciones),
+-- added to databases made before them
+ALTER TABLE tickets ADD COLUMN IF NOT EXISTS id_estado INT NULL, ADD COLUMN IF NOT EXISTS observaciones TEXT NULL;
 
 -- ticketLineaDao (joins impuestos on id_impuesto; id_impuesto is mapped DECIMAL)
 CREATE TABLE IF NOT EXISTS tickets_lineas (
@@ -320,6 +704,10 @@ CREATE TABLE IF NOT EXISTS traspasos (
   fecha DATE NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- traspasoDao: the client's document base fields its first version lacks (IdEstado, Observaciones),
+-- added to databases made before them
+ALTER TABLE traspasos ADD COLUMN IF NOT EXISTS id_estado INT NULL, ADD COLUMN IF NOT EXISTS observaciones TEXT NULL;
+
 -- traspasoLineaDao
 CREATE TABLE IF NOT EXISTS traspasos_lineas (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -333,6 +721,21 @@ CREATE TABLE IF NOT EXISTS usuarios (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   usuario VARCHAR(255) NULL,
   clave VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- valeDao
+CREATE TABLE IF NOT EXISTS vales (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id_vale_tipo INT NULL,
+  id_cliente INT NULL,
+  importe DECIMAL(15,4) NULL,
+  fecha DATE NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- valeTipoDao
+CREATE TABLE IF NOT EXISTS vales_tipos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  descripcion VARCHAR(255) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- WarehouseProductLocationDao. The map's key is id_warehouse_product_location; `id` mirrors it

@@ -233,6 +233,240 @@ static public object getDao(PHP.Core.ScriptContext ctx, object entidad)
 			dao.__construct(ctx);
 			return dao;
 		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "cajaActividadDto"))
+		{
+			cajaActividadDao dao = new cajaActividadDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "cajaMovDto"))
+		{
+			cajaMovDao dao = new cajaMovDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "cajaMovTipoDto"))
+		{
+			cajaMovTipoDao dao = new cajaMovTipoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "valeDto"))
+		{
+			valeDao dao = new valeDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "valeTipoDto"))
+		{
+			valeTipoDao dao = new valeTipoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "carteraDto"))
+		{
+			carteraDao dao = new carteraDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "fraCliDto"))
+		{
+			fraCliDao dao = new fraCliDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "fraCliDtoFiltro"))
+		{
+			fraCliDao dao = new fraCliDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "fraCliLineaDto"))
+		{
+			fraCliLineaDao dao = new fraCliLineaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "fraProDto"))
+		{
+			fraProDao dao = new fraProDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "fraProDtoFiltro"))
+		{
+			fraProDao dao = new fraProDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "fraProLineaDto"))
+		{
+			fraProLineaDao dao = new fraProLineaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "inventarioDto"))
+		{
+			inventarioDao dao = new inventarioDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "inventarioDtoFiltro"))
+		{
+			inventarioDao dao = new inventarioDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "inventarioLineaDto"))
+		{
+			inventarioLineaDao dao = new inventarioLineaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "movAlmacenDto"))
+		{
+			movAlmacenDao dao = new movAlmacenDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "movAlmacenDtoFiltro"))
+		{
+			movAlmacenDao dao = new movAlmacenDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "movAlmacenLineaDto"))
+		{
+			movAlmacenLineaDao dao = new movAlmacenLineaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "movAlmacenTipoDto"))
+		{
+			movAlmacenTipoDao dao = new movAlmacenTipoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "presupuestoDto"))
+		{
+			presupuestoDao dao = new presupuestoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "presupuestoLineaDto"))
+		{
+			presupuestoLineaDao dao = new presupuestoLineaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "pedidoDto"))
+		{
+			pedidoDao dao = new pedidoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "pedidoLineaDto"))
+		{
+			pedidoLineaDao dao = new pedidoLineaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "listadoStockDto"))
+		{
+			listadoStockDao dao = new listadoStockDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "rolDto"))
+		{
+			rolDao dao = new rolDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "botonRolDto"))
+		{
+			botonRolDao dao = new botonRolDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "docTipoDto"))
+		{
+			docTipoDao dao = new docTipoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "docEstadoDto"))
+		{
+			docEstadoDao dao = new docEstadoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "docEstadoTransicionDto"))
+		{
+			docEstadoTransicionDao dao = new docEstadoTransicionDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "docEstadoTransicionLogDto"))
+		{
+			docEstadoTransicionLogDao dao = new docEstadoTransicionLogDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "archivoDto"))
+		{
+			archivoDao dao = new archivoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "imagenDto"))
+		{
+			imagenDao dao = new imagenDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "temporadaDto"))
+		{
+			temporadaDao dao = new temporadaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "paisDto"))
+		{
+			paisDao dao = new paisDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "provinciaDto"))
+		{
+			provinciaDao dao = new provinciaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "direccionDto"))
+		{
+			direccionDao dao = new direccionDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "avisoDto"))
+		{
+			avisoDao dao = new avisoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "avisoUsuarioDto"))
+		{
+			avisoUsuarioDao dao = new avisoUsuarioDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "articuloDetDtoFiltro"))
+		{
+			articuloDetFiltroDao dao = new articuloDetFiltroDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
 		else
 		{
 			// Operators.New expects a pushed frame for constructor arguments. An empty one is

@@ -211,7 +211,8 @@ public class EntradasBean : PhpObject
 				Operators.SetProperty((object)PhpVariables.Count(articles), ref entry, "TotalArticulos", EntradasBeanTypeDesc, context);
 			}
 		}
-		return entries;
+		// The client's document base: each entry's state.
+		return DocumentosBean.conEstado(context, entries);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
@@ -230,6 +231,8 @@ public class EntradasBean : PhpObject
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is entradaDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "entradaDtoPHP");
+		// The client's document base: a new entry starts in the first state of its flow.
+		DocumentosBean.estadoInicial(context, DtoPHP, "entradaDto");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
 		return EntradasBeanBinders.CreateCall.Target(EntradasBeanBinders.CreateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", EntradasBeanTypeDesc, false), context, dtoReference);
 	}

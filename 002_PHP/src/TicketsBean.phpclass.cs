@@ -218,7 +218,8 @@ public class TicketsBean : PhpObject
 				Operators.SetProperty((object)PhpVariables.Count(articles), ref ticket, "TotalArticulos", TypeDescriptor, context);
 			}
 		}
-		return tickets;
+		// The client's document base: each ticket's state.
+		return DocumentosBean.conEstado(context, tickets);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
@@ -237,6 +238,8 @@ public class TicketsBean : PhpObject
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is ticketDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "ticketDtoPHP");
+		// The client's document base: a new ticket starts in the first state of its flow.
+		DocumentosBean.estadoInicial(context, DtoPHP, "ticketDto");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
 		return TicketsBeanBindings.CreateCall.Target(TicketsBeanBindings.CreateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", TypeDescriptor, false), context, dtoReference);
 	}

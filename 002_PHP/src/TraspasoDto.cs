@@ -101,6 +101,8 @@ public class traspasoDtoPHP:
 		stack.RemoveFrame();
 		return self.loadXmlVS(context, arg1);
 	}
+	/// <summary>The client's document base fields that the first version lacks.</summary>
+	protected override string[] Campos { get { return movimientoDtoPHP.CamposBase; } }
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public override object loadXmlVS(ScriptContext context, object xml) {
 		xml = PhpVariable.Copy(xml, CopyReason.PassedByCopy);
@@ -115,6 +117,9 @@ public class traspasoDtoPHP:
 		// fechaFromVs, so that helper decides what an absent date becomes. TotalUnidades and
 		// TotalArticulos are never read from the XML object and keep their previous values.
 		Operators.SetObjectFieldDirect(PhpVariable.Copy(Module.fechaFromVs(context, TraspasoDtoBindings.DateGet.Target.Invoke(TraspasoDtoBindings.DateGet, xml)), CopyReason.ReturnedByCopy), this, this.Fecha, "Fecha", ClassTypeDesc);
+		// The client's document base fields that the first version lacks (state, notes), by Campos.
+		base.loadXmlVS(context, xml);
+		movimientoDtoPHP.aplicaEstadoNuevo(context, this);
 		return null;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
@@ -149,6 +154,8 @@ public class traspasoDtoPHP:
 			Operators.SetProperty(Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, this.TotalUnidades, "TotalUnidades", ClassTypeDesc, false)), ref xmlVS, "TotalUnidades", ClassTypeDesc, context);
 		if(!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, this.TotalArticulos, "TotalArticulos", ClassTypeDesc, true)))
 			Operators.SetProperty(Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, this.TotalArticulos, "TotalArticulos", ClassTypeDesc, false)), ref xmlVS, "TotalArticulos", ClassTypeDesc, context);
+		base.toXmlVS(context, xmlVS);
+		movimientoDtoPHP.escribeEstado(context, this, xmlVS);
 		return xmlVS;
 	}
 	[EditorBrowsable(EditorBrowsableState.Never)] public static readonly PHP.Core.Reflection.PhpTypeDesc ClassTypeDesc = PHP.Core.Reflection.PhpTypeDesc.Create(typeof(traspasoDtoPHP).TypeHandle);

@@ -106,7 +106,8 @@ PHP.Core.Operators.SetItem((object)(0),TraspasosBeanBinders.ArticleDetailIdPrope
 // to 2.
 PHP.Core.Operators.SetProperty((object)PHP.Library.PhpVariables.Count(articles),ref transfer,"TotalArticulos",BeanTypeDesc,context);
 }}
-return transfers;
+// The client's document base: each transfer's state.
+return DocumentosBean.conEstado(context,transfers);
 }
 [System.Runtime.CompilerServices.SpecialName()]public static object nuevo(object instance,PHP.Core.PhpStack stack){stack.CalleeName = "nuevo";
 var bean = (TraspasosBean)instance;
@@ -118,6 +119,8 @@ return bean.nuevo(context,argument);}
 /// </summary>
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public virtual object nuevo(PHP.Core.ScriptContext context,[PHP.Core.DTypeSpecAttribute(3,33554539)] object DtoPHP){DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP,PHP.Core.CopyReason.PassedByCopy);
 if(!((DtoPHP is traspasoDtoPHP)))PHP.Core.PhpException.InvalidArgumentType("DtoPHP","traspasoDtoPHP");
+// The client's document base: a new transfer starts in the first state of its flow.
+DocumentosBean.estadoInicial(context,DtoPHP,"traspasoDto");
 PHP.Core.PhpReference dtoReference = new PHP.Core.PhpReference(DtoPHP);
 return TraspasosBeanBinders.CreateCall.Target.Invoke(TraspasosBeanBinders.CreateCall,(object)PHP.Core.Operators.GetObjectFieldDirect(this,this.dao,"dao",BeanTypeDesc,false),context,(object)dtoReference);
 }

@@ -119,7 +119,7 @@ public class entradaDao : Dao, IDataAccess
 		// eliminar.
 		if (!(DtoPHP is objetoDtoPHP)) PHP.Core.PhpException.InvalidArgumentType("DtoPHP", "objetoDtoPHP");
 		// Search criteria go into a fresh entradaDtoPHP rather than the caller's object, so only
-		// the five mapped fields can ever reach base.buscar and the caller's DTO is never
+		// the five fields copied below can ever reach base.buscar and the caller's DTO is never
 		// modified.
 		entradaDtoPHP nuevoDto = new entradaDtoPHP(context, true);
 		nuevoDto.__construct(context);
@@ -275,7 +275,7 @@ public class entradaDao : Dao, IDataAccess
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	protected override object obtenerMap(PHP.Core.ScriptContext/*!*/ context)
     {
-		// The map starts as an empty array, so it always holds exactly the five entries added
+		// The map starts as an empty array, so it always holds exactly the seven entries added
 		// below, in this order.
 		object mapDtoPHPBd = (new PhpArray(0, 0));
 		Columna id = new Columna(context, true);
@@ -298,6 +298,13 @@ public class entradaDao : Dao, IDataAccess
 		Columna id_proveedor = new Columna(context, true);
 		id_proveedor.__construct(context, "id_proveedor", "ENTERO");
 		Operators.SetItemExact(id_proveedor, "IdProveedor", ref mapDtoPHPBd, -471911504);
+		// The client's document base fields that the first version lacks (state, notes).
+		Columna id_estado = new Columna(context, true);
+		id_estado.__construct(context, "id_estado", "ENTERO");
+		Operators.SetItem(id_estado, "IdEstado", ref mapDtoPHPBd);
+		Columna observaciones = new Columna(context, true);
+		observaciones.__construct(context, "observaciones", "CADENA");
+		Operators.SetItem(observaciones, "Observaciones", ref mapDtoPHPBd);
 		// The map must be stored in the field before base.obtenerMap runs, because the base call
 		// comes after this assignment and can only see the map once it is set.
 		Operators.SetObjectFieldDirect(PHP.Core.PhpVariable.Copy(mapDtoPHPBd, PHP.Core.CopyReason.Assigned), this, this.mapDtoPHPBd, "mapDtoPHPBd", TypeDesc7);

@@ -159,6 +159,8 @@ public class entradaDtoPHP :
 		stack.RemoveFrame();
 		return @this.@loadXmlVS(@context, @xml);
 	}
+	/// <summary>The client's document base fields that the first version lacks.</summary>
+	protected override string[] Campos { get { return movimientoDtoPHP.CamposBase; } }
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public override object @loadXmlVS(PHP.Core.ScriptContext/*!*/ @context, object @xml)
 	{
@@ -172,7 +174,9 @@ public class entradaDtoPHP :
 		{ PHP.Core.Operators.SetObjectFieldDirect(PHP.Core.PhpVariable.Copy(Module.fechaFromVs(@context, EntradaDtoPhpBindings.FechaReadSite.Target(EntradaDtoPhpBindings.FechaReadSite, @xml)), PHP.Core.CopyReason.PassedByCopy), unchecked(this), @Fecha, "Fecha", EntryTypeDesc); }
 		{ PHP.Core.Operators.SetObjectFieldDirect(PHP.Core.PhpComparer.CompareEq(PHP.Core.Convert.ObjectToString(EntradaDtoPhpBindings.IdAlmacenFirstReadSite.Target(EntradaDtoPhpBindings.IdAlmacenFirstReadSite, @xml)), string.Empty) ? null : (object)(PHP.Core.Convert.ObjectToInteger(EntradaDtoPhpBindings.IdAlmacenSecondReadSite.Target(EntradaDtoPhpBindings.IdAlmacenSecondReadSite, @xml))), unchecked(this), @IdAlmacen, "IdAlmacen", EntryTypeDesc); }
 		{ PHP.Core.Operators.SetObjectFieldDirect(PHP.Core.PhpComparer.CompareEq(PHP.Core.Convert.ObjectToString(EntradaDtoPhpBindings.RefProvFirstReadSite.Target(EntradaDtoPhpBindings.RefProvFirstReadSite, @xml)), string.Empty) ? null : (object)(PHP.Core.Convert.ObjectToString(EntradaDtoPhpBindings.RefProvSecondReadSite.Target(EntradaDtoPhpBindings.RefProvSecondReadSite, @xml))), unchecked(this), @RefProv, "RefProv", EntryTypeDesc); }
-		{ PHP.Core.Operators.SetObjectFieldDirect(PHP.Core.PhpComparer.CompareEq(PHP.Core.Convert.ObjectToString(EntradaDtoPhpBindings.IdProveedorFirstReadSite.Target(EntradaDtoPhpBindings.IdProveedorFirstReadSite, @xml)), string.Empty) ? null : (object)(PHP.Core.Convert.ObjectToInteger(EntradaDtoPhpBindings.IdProveedorSecondReadSite.Target(EntradaDtoPhpBindings.IdProveedorSecondReadSite, @xml))), unchecked(this), @IdProveedor, "IdProveedor", EntryTypeDesc); return null; }
+		{ PHP.Core.Operators.SetObjectFieldDirect(PHP.Core.PhpComparer.CompareEq(PHP.Core.Convert.ObjectToString(EntradaDtoPhpBindings.IdProveedorFirstReadSite.Target(EntradaDtoPhpBindings.IdProveedorFirstReadSite, @xml)), string.Empty) ? null : (object)(PHP.Core.Convert.ObjectToInteger(EntradaDtoPhpBindings.IdProveedorSecondReadSite.Target(EntradaDtoPhpBindings.IdProveedorSecondReadSite, @xml))), unchecked(this), @IdProveedor, "IdProveedor", EntryTypeDesc); }
+		// The client's document base fields that the first version lacks (state, notes), by Campos.
+		{ base.loadXmlVS(@context, @xml); movimientoDtoPHP.aplicaEstadoNuevo(@context, this); return null; }
 	}
 	[System.Runtime.CompilerServices.SpecialName]
 	public static object @toXmlVS(object @instance, PHP.Core.PhpStack/*!*/ stack)
@@ -201,7 +205,7 @@ public class entradaDtoPHP :
 		{ if (!(PHP.Core.PhpVariable.IsEmpty(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @TotalArticulos, "TotalArticulos", EntryTypeDesc, true)))) PHP.Core.Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @TotalArticulos, "TotalArticulos", EntryTypeDesc, false)), ref @xmlVS, "TotalArticulos", EntryTypeDesc, @context); }
 		{ if (!(PHP.Core.PhpVariable.IsEmpty(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @TotalNeto, "TotalNeto", EntryTypeDesc, true)))) PHP.Core.Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @TotalNeto, "TotalNeto", EntryTypeDesc, false)), ref @xmlVS, "TotalNeto", EntryTypeDesc, @context); }
 		{ if (!(PHP.Core.PhpVariable.IsEmpty(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @Total, "Total", EntryTypeDesc, true)))) PHP.Core.Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @Total, "Total", EntryTypeDesc, false)), ref @xmlVS, "Total", EntryTypeDesc, @context); }
-		{ return @xmlVS; }
+		{ base.toXmlVS(@context, @xmlVS); movimientoDtoPHP.escribeEstado(@context, this, @xmlVS); return @xmlVS; }
 	}
 	/// <summary>
 	/// This registers the PHP-visible methods and properties with the descriptor. Every public

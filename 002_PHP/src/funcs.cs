@@ -54,7 +54,7 @@ public static object @fechaFromPs(PHP.Core.ScriptContext @__CurrentContext, obje
 // returns null, like an empty value does. The concatenation with "" makes the substring test work
 // on a non-string value too.
 if (((!PHP.Core.Convert.ObjectToBoolean(PhpVariable.Copy(@vacio(@__CurrentContext, @valor), CopyReason.ReturnedByCopy)) && !PhpComparer.CompareEq(
-		((object)PhpStrings.Substring(Operators.Add(@valor, ""), 0, 2) ?? false), "00")))) return (PhpDateTime.DateCreateFromFormat(@__CurrentContext, "Y-m-d", PHP.Core.Convert.ObjectToString(@valor)) ?? false);
+		((object)PhpStrings.Substring(Operators.Concat(@valor, ""), 0, 2) ?? false), "00")))) return (PhpDateTime.DateCreateFromFormat(@__CurrentContext, "Y-m-d", PHP.Core.Convert.ObjectToString(@valor)) ?? false);
 else 
 		return null;
 }
@@ -89,7 +89,7 @@ public static object @fechaFromVs(PHP.Core.ScriptContext @__CurrentContext, obje
 // Same rule as fechaFromPs: an empty value or one starting with "00" returns null and never
 // reaches the parser.
 if (((!PHP.Core.Convert.ObjectToBoolean(PhpVariable.Copy(@vacio(@__CurrentContext, @valor), CopyReason.ReturnedByCopy)) && !PhpComparer.CompareEq(
-		((object)PhpStrings.Substring(Operators.Add(@valor, ""), 0, 2) ?? false), "00")))) {
+		((object)PhpStrings.Substring(Operators.Concat(@valor, ""), 0, 2) ?? false), "00")))) {
 // Only the first 10 characters are parsed, so a value such as "2024-01-15 10:30:00" keeps just its
 // date part; the zero-date test above runs on the full value.
 object @dateAsString = ((object)PhpStrings.Substring(@valor, 0, 10) ?? false);
@@ -341,6 +341,115 @@ internal static void RegisterFunctionsAndTypes(PHP.Core.ApplicationContext @__Ap
 @__ApplicationContext.@DeclareType(global::valorDao.DaoTypeDesc6, "valorDao");
 @__ApplicationContext.@DeclareType(global::valorDtoPHP.DtoTypeDesc, "valorDtoPHP");
 @__ApplicationContext.@DeclareType(global::ValoresBean.TypeDesc, "ValoresBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::articuloDetFiltroDao).TypeHandle), "articuloDetFiltroDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::articuloDetDtoPHPFiltro).TypeHandle), "articuloDetDtoPHPFiltro");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ArticulosDetFiltroBean).TypeHandle), "ArticulosDetFiltroBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::avisoUsuarioDao).TypeHandle), "avisoUsuarioDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::avisoUsuarioDtoPHP).TypeHandle), "avisoUsuarioDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::AvisosUsuarioBean).TypeHandle), "AvisosUsuarioBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::avisoDao).TypeHandle), "avisoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::avisoDtoPHP).TypeHandle), "avisoDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::AvisosBean).TypeHandle), "AvisosBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::direccionDao).TypeHandle), "direccionDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::direccionDtoPHP).TypeHandle), "direccionDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::DireccionesBean).TypeHandle), "DireccionesBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::provinciaDao).TypeHandle), "provinciaDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::provinciaDtoPHP).TypeHandle), "provinciaDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ProvinciasBean).TypeHandle), "ProvinciasBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::paisDao).TypeHandle), "paisDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::paisDtoPHP).TypeHandle), "paisDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::PaisesBean).TypeHandle), "PaisesBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::temporadaDao).TypeHandle), "temporadaDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::temporadaDtoPHP).TypeHandle), "temporadaDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::TemporadasBean).TypeHandle), "TemporadasBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::imagenDao).TypeHandle), "imagenDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::imagenDtoPHP).TypeHandle), "imagenDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ImagenesBean).TypeHandle), "ImagenesBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::archivoDao).TypeHandle), "archivoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::archivoDtoPHP).TypeHandle), "archivoDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ArchivosBean).TypeHandle), "ArchivosBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::docEstadoTransicionLogDao).TypeHandle), "docEstadoTransicionLogDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::docEstadoTransicionLogDtoPHP).TypeHandle), "docEstadoTransicionLogDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::DocEstadosTransicionLogBean).TypeHandle), "DocEstadosTransicionLogBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::docEstadoTransicionDao).TypeHandle), "docEstadoTransicionDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::docEstadoTransicionDtoPHP).TypeHandle), "docEstadoTransicionDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::DocEstadosTransicionBean).TypeHandle), "DocEstadosTransicionBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::docEstadoDao).TypeHandle), "docEstadoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::docEstadoDtoPHP).TypeHandle), "docEstadoDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::DocEstadosBean).TypeHandle), "DocEstadosBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::docTipoDao).TypeHandle), "docTipoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::docTipoDtoPHP).TypeHandle), "docTipoDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::DocTiposBean).TypeHandle), "DocTiposBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::botonRolDao).TypeHandle), "botonRolDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::botonRolDtoPHP).TypeHandle), "botonRolDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::BotonesRolBean).TypeHandle), "BotonesRolBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::rolDao).TypeHandle), "rolDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::rolDtoPHP).TypeHandle), "rolDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::RolesBean).TypeHandle), "RolesBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::listadoStockDao).TypeHandle), "listadoStockDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::listadoStockDtoPHP).TypeHandle), "listadoStockDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ListadoStockBean).TypeHandle), "ListadoStockBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::pedidoLineaDao).TypeHandle), "pedidoLineaDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::pedidoLineaDtoPHP).TypeHandle), "pedidoLineaDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::PedidosLineasBean).TypeHandle), "PedidosLineasBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::pedidoDao).TypeHandle), "pedidoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::pedidoDtoPHP).TypeHandle), "pedidoDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::PedidosBean).TypeHandle), "PedidosBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::presupuestoLineaDao).TypeHandle), "presupuestoLineaDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::presupuestoLineaDtoPHP).TypeHandle), "presupuestoLineaDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::PresupuestosLineasBean).TypeHandle), "PresupuestosLineasBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::presupuestoDao).TypeHandle), "presupuestoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::presupuestoDtoPHP).TypeHandle), "presupuestoDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::PresupuestosBean).TypeHandle), "PresupuestosBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::movAlmacenTipoDao).TypeHandle), "movAlmacenTipoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::movAlmacenTipoDtoPHP).TypeHandle), "movAlmacenTipoDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::MovAlmacenTiposBean).TypeHandle), "MovAlmacenTiposBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::movAlmacenLineaDao).TypeHandle), "movAlmacenLineaDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::movAlmacenLineaDtoPHP).TypeHandle), "movAlmacenLineaDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::MovAlmacenLineasBean).TypeHandle), "MovAlmacenLineasBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::movAlmacenDtoPHPFiltro).TypeHandle), "movAlmacenDtoPHPFiltro");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::movAlmacenDao).TypeHandle), "movAlmacenDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::movAlmacenDtoPHP).TypeHandle), "movAlmacenDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::MovAlmacenBean).TypeHandle), "MovAlmacenBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::inventarioLineaDao).TypeHandle), "inventarioLineaDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::inventarioLineaDtoPHP).TypeHandle), "inventarioLineaDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::InventariosLineasBean).TypeHandle), "InventariosLineasBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::inventarioDtoPHPFiltro).TypeHandle), "inventarioDtoPHPFiltro");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::inventarioDao).TypeHandle), "inventarioDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::inventarioDtoPHP).TypeHandle), "inventarioDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::InventariosBean).TypeHandle), "InventariosBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::fraProLineaDao).TypeHandle), "fraProLineaDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::fraProLineaDtoPHP).TypeHandle), "fraProLineaDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::FrasProLineasBean).TypeHandle), "FrasProLineasBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::fraProDtoPHPFiltro).TypeHandle), "fraProDtoPHPFiltro");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::fraProDao).TypeHandle), "fraProDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::fraProDtoPHP).TypeHandle), "fraProDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::FrasProBean).TypeHandle), "FrasProBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::fraCliLineaDao).TypeHandle), "fraCliLineaDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::fraCliLineaDtoPHP).TypeHandle), "fraCliLineaDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::FrasCliLineasBean).TypeHandle), "FrasCliLineasBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::fraCliDtoPHPFiltro).TypeHandle), "fraCliDtoPHPFiltro");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::fraCliDao).TypeHandle), "fraCliDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::fraCliDtoPHP).TypeHandle), "fraCliDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::FrasCliBean).TypeHandle), "FrasCliBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::carteraDao).TypeHandle), "carteraDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::carteraDtoPHP).TypeHandle), "carteraDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::CarteraBean).TypeHandle), "CarteraBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::valeTipoDao).TypeHandle), "valeTipoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::valeTipoDtoPHP).TypeHandle), "valeTipoDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ValesTiposBean).TypeHandle), "ValesTiposBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::valeDao).TypeHandle), "valeDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::valeDtoPHP).TypeHandle), "valeDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ValesBean).TypeHandle), "ValesBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::cajaMovTipoDao).TypeHandle), "cajaMovTipoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::cajaMovTipoDtoPHP).TypeHandle), "cajaMovTipoDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::CajasMovTiposBean).TypeHandle), "CajasMovTiposBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::cajaMovDao).TypeHandle), "cajaMovDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::cajaMovDtoPHP).TypeHandle), "cajaMovDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::CajasMovBean).TypeHandle), "CajasMovBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::cajaActividadDao).TypeHandle), "cajaActividadDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::cajaActividadDtoPHP).TypeHandle), "cajaActividadDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::CajasActividadBean).TypeHandle), "CajasActividadBean");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::parametroValorDao).TypeHandle), "parametroValorDao");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::parametroValorDtoPHP).TypeHandle), "parametroValorDtoPHP");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ParametrosValorBean).TypeHandle), "ParametrosValorBean");

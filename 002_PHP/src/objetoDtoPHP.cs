@@ -138,7 +138,13 @@ public class objetoDtoPHP : PhpObject {
             object valor = Operators.GetProperty(this, partes[0], ObjetoDtoTypeDesc, true);
             if (PhpVariable.IsEmpty(valor)) continue;
             if (partes[1] == "BOOLEANO") valor = Module.boolToVs(context, valor);
-            else if (partes[1] == "FECHA") valor = Module.fechaToVs(context, valor);
+            // A FECHA is a day: fechaFromPs's date_create_from_format("Y-m-d") fills in the time of
+            // the request, which is not the stored date's, so the day goes out at 00:00:00.
+            else if (partes[1] == "FECHA") {
+                valor = Module.fechaToVs(context, valor);
+                string dia = cv.ObjectToString(valor);
+                if (dia.Length == 19) valor = dia.Substring(0, 10) + "T00:00:00";
+            }
             Operators.SetProperty(valor, ref xmlVS, partes[0], ObjetoDtoTypeDesc, context);
         }
         return xmlVS;

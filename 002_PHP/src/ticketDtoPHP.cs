@@ -141,6 +141,9 @@ public class ticketDtoPHP : objetoDtoPHP
 
     #endregion
 
+    /// <summary>The client's document base fields that the first version lacks.</summary>
+    protected override string[] Campos { get { return movimientoDtoPHP.CamposBase; } }
+
     #region loadXmlVS Method
 
     [EditorBrowsable(EditorBrowsableState.Never), SpecialName]
@@ -172,6 +175,9 @@ public class ticketDtoPHP : objetoDtoPHP
         // IdCliente follows the same empty-to-null rule as Id and IdCaja. IdAlmacen and the four
         // totals are never loaded here, so they keep their previous values.
         Operators.SetObjectFieldDirect(PhpComparer.CompareEq(Convert.ObjectToString(TicketDtoBinders.IdClienteReadA.Target(TicketDtoBinders.IdClienteReadA, xml)), string.Empty) ? null : (object)Convert.ObjectToInteger(TicketDtoBinders.IdClienteReadB.Target(TicketDtoBinders.IdClienteReadB, xml)), this, IdCliente, "IdCliente", TypeDescriptor);
+        // The client's document base fields that the first version lacks (state, notes), by Campos.
+        base.loadXmlVS(context, xml);
+        movimientoDtoPHP.aplicaEstadoNuevo(context, this);
         return null;
     }
 
@@ -217,6 +223,12 @@ public class ticketDtoPHP : objetoDtoPHP
         "TotalNeto", TypeDescriptor, false)), ref xmlVS, "TotalNeto", TypeDescriptor, context);
         if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Total, "Total", TypeDescriptor, true))) Operators.SetProperty(Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, Total, "Total", TypeDescriptor,
         false)), ref xmlVS, "Total", TypeDescriptor, context);
+        // The warehouse, which the ticket takes from its till (pre_select), and the document base
+        // fields of Campos.
+        if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, IdAlmacen, "IdAlmacen", TypeDescriptor, true))) Operators.SetProperty(Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this,
+        IdAlmacen, "IdAlmacen", TypeDescriptor, false)), ref xmlVS, "IdAlmacen", TypeDescriptor, context);
+        base.toXmlVS(context, xmlVS);
+        movimientoDtoPHP.escribeEstado(context, this, xmlVS);
         // The local copy of the argument is what gets modified and returned, so callers must use
         // the return value.
         return xmlVS;

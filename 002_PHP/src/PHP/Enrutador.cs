@@ -163,6 +163,45 @@ namespace PHP
 			else if (PhpComparer.CompareEq(beanName, "ticketPagoDto")) { TicketsPagosBean ticketsPagosBean = new TicketsPagosBean(@__local_context, true); ticketsPagosBean.__construct(@__local_context);  return_value = ticketsPagosBean; }
 			else if ((PhpComparer.CompareEq(beanName, "parametroDto"))) { ParametrosBean bean = new ParametrosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "parametroValorDto"))) { ParametrosValorBean bean = new ParametrosValorBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "cajaActividadDto"))) { CajasActividadBean bean = new CajasActividadBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "cajaMovDto"))) { CajasMovBean bean = new CajasMovBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "cajaMovTipoDto"))) { CajasMovTiposBean bean = new CajasMovTiposBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "valeDto"))) { ValesBean bean = new ValesBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "valeTipoDto"))) { ValesTiposBean bean = new ValesTiposBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "carteraDto"))) { CarteraBean bean = new CarteraBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "fraCliDto"))) { FrasCliBean bean = new FrasCliBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "fraCliDtoFiltro"))) { FrasCliBean bean = new FrasCliBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "fraCliLineaDto"))) { FrasCliLineasBean bean = new FrasCliLineasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "fraProDto"))) { FrasProBean bean = new FrasProBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "fraProDtoFiltro"))) { FrasProBean bean = new FrasProBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "fraProLineaDto"))) { FrasProLineasBean bean = new FrasProLineasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "inventarioDto"))) { InventariosBean bean = new InventariosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "inventarioDtoFiltro"))) { InventariosBean bean = new InventariosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "inventarioLineaDto"))) { InventariosLineasBean bean = new InventariosLineasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "movAlmacenDto"))) { MovAlmacenBean bean = new MovAlmacenBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "movAlmacenDtoFiltro"))) { MovAlmacenBean bean = new MovAlmacenBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "movAlmacenLineaDto"))) { MovAlmacenLineasBean bean = new MovAlmacenLineasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "movAlmacenTipoDto"))) { MovAlmacenTiposBean bean = new MovAlmacenTiposBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "presupuestoDto"))) { PresupuestosBean bean = new PresupuestosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "presupuestoLineaDto"))) { PresupuestosLineasBean bean = new PresupuestosLineasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "pedidoDto"))) { PedidosBean bean = new PedidosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "pedidoLineaDto"))) { PedidosLineasBean bean = new PedidosLineasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "listadoStockDto"))) { ListadoStockBean bean = new ListadoStockBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "rolDto"))) { RolesBean bean = new RolesBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "botonRolDto"))) { BotonesRolBean bean = new BotonesRolBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "docTipoDto"))) { DocTiposBean bean = new DocTiposBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "docEstadoDto"))) { DocEstadosBean bean = new DocEstadosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "docEstadoTransicionDto"))) { DocEstadosTransicionBean bean = new DocEstadosTransicionBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "docEstadoTransicionLogDto"))) { DocEstadosTransicionLogBean bean = new DocEstadosTransicionLogBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "archivoDto"))) { ArchivosBean bean = new ArchivosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "imagenDto"))) { ImagenesBean bean = new ImagenesBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "temporadaDto"))) { TemporadasBean bean = new TemporadasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "paisDto"))) { PaisesBean bean = new PaisesBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "provinciaDto"))) { ProvinciasBean bean = new ProvinciasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "direccionDto"))) { DireccionesBean bean = new DireccionesBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "avisoDto"))) { AvisosBean bean = new AvisosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "avisoUsuarioDto"))) { AvisosUsuarioBean bean = new AvisosUsuarioBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "articuloDetDtoFiltro"))) { ArticulosDetFiltroBean bean = new ArticulosDetFiltroBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else return_value = null;
 			
 			return 

@@ -1,0 +1,436 @@
+using System;
+using System.Collections;
+using PHP.Core;
+using PHP.Core.Reflection;
+
+// The documents added after the first version (invoices, quotes, online orders, stock movements,
+// stock counts) share the client's bases: movimientoDto (warehouse, date, state, notes, totals and
+// its Lineas) and movLineaDto. The client saves a document whole, its lines inside it (Lineas, and
+// LineasBorrar for the saved lines removed while editing), changes its state with a Modificar
+// that carries IdEstadoNuevo, and searches it with a ...DtoFiltro (FechaDesde, FechaHasta,
+// IdAlmacen, IdEstadoIn). The bases here do that once for every document:
+// movimientoDtoPHP/movLineaDtoPHP (the XML), movimientoDao/movLineaDao (the tables and the search
+// filter) and DocumentosBean (lines, totals and state, as TicketsBean and TraspasosBean work).
+
+/// <summary>
+/// A document: the client's movimientoDto fields, those of the concrete document (CamposDoc), its
+/// lines in Lineas (line DTOs of ClaseLinea) and the lines to delete in LineasBorrar.
+/// </summary>
+[Serializable]
+[ImplementsType]
+public abstract class movimientoDtoPHP : objetoDtoPHP
+{
+    protected movimientoDtoPHP(ScriptContext context, bool newInstance) : base(context, newInstance) { }
+    protected movimientoDtoPHP(ScriptContext context, DTypeDesc caller) : base(context, caller) { }
+
+    /// <summary>
+    /// The Campos of the first-version documents (ticket, entrada, traspaso): the document base
+    /// fields their tables lack, the state change and the state's name.
+    /// </summary>
+    public static readonly string[] CamposBase = { "IdEstado:ENTERO", "IdEstadoNuevo:ENTERO", "EstadoDescripcion:CADENA", "Observaciones:CADENA" };
+
+    /// <summary>The fields of the concrete document, as "Name:TIPO".</summary>
+    protected abstract string[] CamposDoc { get; }
+
+    /// <summary>The PHP class of the document's lines.</summary>
+    public abstract string ClaseLinea { get; }
+
+    protected override string[] Campos
+    {
+        get
+        {
+            string[] b = { "Id:ENTERO", "IdAlmacen:ENTERO", "Fecha:FECHA", "IdEstado:ENTERO", "IdEstadoNuevo:ENTERO", "EstadoDescripcion:CADENA",
+                           "Observaciones:CADENA", "TotalUnidades:DECIMAL", "TotalArticulos:DECIMAL", "TotalNeto:DECIMAL", "Total:DECIMAL" };
+            string[] c = new string[b.Length + CamposDoc.Length];
+            b.CopyTo(c, 0);
+            CamposDoc.CopyTo(c, b.Length);
+            return c;
+        }
+    }
+
+    /// <summary>The class name, that of the document for its ...DtoPHPFiltro, whose answers are lists of documents.</summary>
+    public override object getNodoObjeto(ScriptContext context) { return GetType().Name.Replace("Filtro", ""); }
+
+    /// <summary>The fields and the date range of a ...DtoFiltro.</summary>
+    protected static string[] ConFiltro(string[] campos)
+    {
+        string[] c = new string[campos.Length + 2];
+        campos.CopyTo(c, 0);
+        c[campos.Length] = "FechaDesde:FECHA";
+        c[campos.Length + 1] = "FechaHasta:FECHA";
+        return c;
+    }
+
+    /// <summary>
+    /// The fields, then Lineas and LineasBorrar as arrays of line DTOs and IdEstadoIn (a filter's
+    /// states) as an array of ids; a state change (IdEstadoNuevo) becomes the document's IdEstado.
+    /// </summary>
+    public override object loadXmlVS(ScriptContext context, object xml)
+    {
+        base.loadXmlVS(context, xml);
+        object self = this;
+        Operators.SetProperty(Lista(context, xml, "Lineas", ClaseLinea), ref self, "Lineas", ObjetoDtoTypeDesc, context);
+        Operators.SetProperty(Lista(context, xml, "LineasBorrar", ClaseLinea), ref self, "LineasBorrar", ObjetoDtoTypeDesc, context);
+        Operators.SetProperty(Lista(context, xml, "IdEstadoIn", null), ref self, "IdEstadoIn", ObjetoDtoTypeDesc, context);
+        aplicaEstadoNuevo(context, this);
+        return null;
+    }
+
+    /// <summary>
+    /// The fields, the state as the client's docEstadoDto (Estado, when the bean found it) and the
+    /// lines under Lineas, each under its getNodoObjeto().
+    /// </summary>
+    public override object toXmlVS(ScriptContext context, object xmlVS)
+    {
+        base.toXmlVS(context, xmlVS);
+        escribeEstado(context, this, xmlVS);
+        DObject xml = (DObject)xmlVS;
+        PhpArray lineas = Operators.GetProperty(this, "Lineas", ObjetoDtoTypeDesc, true) as PhpArray;
+        if (lineas != null && lineas.Count > 0)
+        {
+            DObject nodo = (DObject)xml.InvokeMethod("addChild", context, new object[] { "Lineas" });
+            foreach (object linea in lineas.Values)
+                ((DObject)linea).InvokeMethod("toXmlVS", context, new object[] { nodo.InvokeMethod("addChild", context, new object[] { ((DObject)linea).InvokeMethod("getNodoObjeto", context, new object[0]) }) });
+        }
+        return xmlVS;
+    }
+
+    /// <summary>
+    /// The children of the element nombre: line DTOs of clase loaded from each, or (clase null) the
+    /// integers of a List&lt;int&gt;. Null when the element is missing or empty.
+    /// </summary>
+    private static PhpArray Lista(ScriptContext context, object xml, string nombre, string clase)
+    {
+        DObject nodo = Operators.GetProperty(xml, nombre, ObjetoDtoTypeDesc, false) as DObject;
+        if (nodo == null || PhpComparer.CompareEq(nodo.InvokeMethod("count", context, new object[0]), 0)) return null;
+        PhpArray lista = new PhpArray(0, 0);
+        IDictionaryEnumerator hijos = ((DObject)nodo.InvokeMethod("children", context, new object[0])).GetForeachEnumerator(false, false, ObjetoDtoTypeDesc);
+        while (hijos.MoveNext())
+        {
+            if (clase == null)
+            {
+                lista.SetArrayItem(PHP.Core.Convert.ObjectToInteger(hijos.Value));
+                continue;
+            }
+            context.Stack.AddFrame();
+            DObject linea = Operators.New(PHP.Core.Convert.ObjectToTypeDesc(clase, ResolveTypeFlags.UseAutoload | ResolveTypeFlags.ThrowErrors, ObjetoDtoTypeDesc, context, null, null), ObjetoDtoTypeDesc, context, null);
+            linea.InvokeMethod("loadXmlVS", context, new object[] { hijos.Value });
+            lista.SetArrayItem(linea);
+        }
+        return lista.Count == 0 ? null : lista;
+    }
+
+    /// <summary>
+    /// The document's state (Estado, the docEstadoDto the bean found for it) under Estado, as the
+    /// client's movimientoDto.Estado; every document's toXmlVS.
+    /// </summary>
+    public static void escribeEstado(ScriptContext context, object dto, object xmlVS)
+    {
+        DObject estado = Operators.GetProperty(dto, "Estado", ObjetoDtoTypeDesc, true) as DObject;
+        if (estado != null) estado.InvokeMethod("toXmlVS", context, new object[] { ((DObject)xmlVS).InvokeMethod("addChild", context, new object[] { "Estado" }) });
+    }
+
+    /// <summary>IdEstadoNuevo, when given, is the state the document is saved with (every document's loadXmlVS).</summary>
+    public static void aplicaEstadoNuevo(ScriptContext context, object dto)
+    {
+        object nuevo = Operators.GetProperty(dto, "IdEstadoNuevo", ObjetoDtoTypeDesc, true);
+        if (!PhpVariable.IsEmpty(nuevo)) Operators.SetProperty(nuevo, ref dto, "IdEstado", ObjetoDtoTypeDesc, context);
+    }
+}
+
+/// <summary>
+/// A document line: the client's movLineaDto fields and those of the concrete line (CamposLinea),
+/// among them its document's Id and, for lines with a price, the unit price (CampoPrecio).
+/// </summary>
+[Serializable]
+[ImplementsType]
+public abstract class movLineaDtoPHP : objetoDtoPHP
+{
+    protected movLineaDtoPHP(ScriptContext context, bool newInstance) : base(context, newInstance) { }
+    protected movLineaDtoPHP(ScriptContext context, DTypeDesc caller) : base(context, caller) { }
+
+    protected abstract string[] CamposLinea { get; }
+
+    /// <summary>The unit price field (PrecioVenta, PrecioCoste), null for lines without a price.</summary>
+    public virtual string CampoPrecio { get { return null; } }
+
+    protected override string[] Campos
+    {
+        get
+        {
+            string[] b = { "Id:ENTERO", "IdArticulo:ENTERO", "IdArticuloDet:ENTERO", "Articulo:CADENA", "Denominacion:CADENA", "Opciones:CADENA",
+                           "Codebar:CADENA", "Referencia:CADENA", "Cantidad:DECIMAL", "PorDes:DECIMAL", "IdImpuesto:ENTERO", "PorIva:DECIMAL" };
+            string[] c = new string[b.Length + CamposLinea.Length];
+            b.CopyTo(c, 0);
+            CamposLinea.CopyTo(c, b.Length);
+            return c;
+        }
+    }
+}
+
+/// <summary>
+/// The DAO of a document's header: buscar applies a filter's date range (FechaDesde,
+/// FechaHasta) and states (IdEstadoIn) to the rows Dao.buscar finds by the mapped fields (IdAlmacen
+/// and any other field given).
+/// </summary>
+[Serializable]
+[ImplementsType]
+public abstract class movimientoDao : DaoTabla
+{
+    /// <summary>The columns of the document base, before those of the concrete document.</summary>
+    private const string MapaDoc = "Id:id:ENTERO Fecha:fecha:FECHA IdAlmacen:id_almacen:ENTERO IdEstado:id_estado:ENTERO Observaciones:observaciones:CADENA ";
+
+    protected movimientoDao(ScriptContext context, bool newInstance, string entidad, string tabla, string claseDto, string mapa)
+        : base(context, newInstance, entidad, tabla, claseDto, MapaDoc + mapa) { }
+
+    public override object buscar(ScriptContext context, object DtoPHP)
+    {
+        object desde = Module.fechaToPs(context, Operators.GetProperty(DtoPHP, "FechaDesde", TypeDesc, true));
+        object hasta = Module.fechaToPs(context, Operators.GetProperty(DtoPHP, "FechaHasta", TypeDesc, true));
+        PhpArray estados = Operators.GetProperty(DtoPHP, "IdEstadoIn", TypeDesc, true) as PhpArray;
+        PhpArray filas = (PhpArray)base.buscar(context, DtoPHP);
+        PhpArray lista = new PhpArray(0, 0);
+        foreach (object dto in filas.Values)
+        {
+            object fecha = Module.fechaToPs(context, Operators.GetProperty(dto, "Fecha", TypeDesc, true));
+            if (!PhpVariable.IsEmpty(desde) && PhpComparer.CompareOp(fecha, desde, false) < 0) continue;
+            if (!PhpVariable.IsEmpty(hasta) && PhpComparer.CompareOp(fecha, hasta, false) > 0) continue;
+            if (estados != null && !Contiene(estados, Operators.GetProperty(dto, "IdEstado", TypeDesc, true))) continue;
+            lista.SetArrayItem(dto);
+        }
+        return lista;
+    }
+
+    /// <summary>in_array(valor, lista): loose comparison, a null never in it.</summary>
+    private static bool Contiene(PhpArray lista, object valor)
+    {
+        if (valor == null) return false;
+        foreach (object v in lista.Values)
+            if (PhpComparer.CompareEq(v, valor)) return true;
+        return false;
+    }
+}
+
+/// <summary>
+/// The DAO of a document's lines, one table per document with the same columns for the line base:
+/// the article and the texts shown (as they were when the line was saved), quantity, discount and
+/// tax, the document's Id and the line's own fields.
+/// </summary>
+[Serializable]
+[ImplementsType]
+public abstract class movLineaDao : DaoTabla
+{
+    private const string MapaLinea = "Id:id:ENTERO IdArticulo:id_articulo:ENTERO IdArticuloDet:id_articulo_det:ENTERO Articulo:articulo:CADENA " +
+        "Denominacion:denominacion:CADENA Opciones:opciones:CADENA Codebar:codebar:CADENA Referencia:referencia:CADENA " +
+        "Cantidad:cantidad:DECIMAL PorDes:por_des:DECIMAL IdImpuesto:id_impuesto:ENTERO ";
+
+    protected movLineaDao(ScriptContext context, bool newInstance, string entidad, string tabla, string claseDto, string mapa)
+        : base(context, newInstance, entidad, tabla, claseDto, MapaLinea + mapa) { }
+}
+
+/// <summary>
+/// The bean of a document. buscar gives each document with its lines (PorIva from their tax), its
+/// totals worked out from them as TicketsBean does, and its state (Estado, EstadoDescripcion);
+/// nuevo and modificar save the header and then its lines (new ones inserted with the document's
+/// Id, saved ones updated, LineasBorrar deleted), a new document taking the first state of its
+/// type's flow when it comes without one, and answer the document as buscar gives it; eliminar
+/// deletes the lines with the document.
+/// </summary>
+[Serializable]
+[ImplementsType]
+public abstract class DocumentosBean : BeanTabla
+{
+    private readonly string entidad, entidadLinea, campoPadre;
+    protected PhpReference daoLineas = new PhpSmartReference();
+
+    protected DocumentosBean(ScriptContext context, bool newInstance, string entidad, string entidadLinea, string campoPadre)
+        : base(context, newInstance, entidad)
+    {
+        this.entidad = entidad;
+        this.entidadLinea = entidadLinea;
+        this.campoPadre = campoPadre;
+    }
+
+    public override object __construct(ScriptContext context)
+    {
+        base.__construct(context);
+        daoLineas.value = PhpVariable.Copy(DaoFactory.getDao(context, entidadLinea), CopyReason.ReturnedByCopy);
+        return null;
+    }
+
+    protected object Lineas(ScriptContext context, string metodo, params object[] args)
+    {
+        return ((DObject)daoLineas.value).InvokeMethod(metodo, context, args);
+    }
+
+    protected static object Campo(object dto, string campo)
+    {
+        return Operators.GetProperty(dto, campo, objetoDtoPHP.ObjetoDtoTypeDesc, true);
+    }
+
+    protected static void Asigna(ScriptContext context, object dto, string campo, object valor)
+    {
+        Operators.SetProperty(valor, ref dto, campo, objetoDtoPHP.ObjetoDtoTypeDesc, context);
+    }
+
+    public override object listar(ScriptContext context, object DtoPHP) { return buscar(context, DtoPHP); }
+
+    public override object buscar(ScriptContext context, object DtoPHP)
+    {
+        PhpArray documentos = (PhpArray)Dao(context, "buscar", DtoPHP);
+        PhpArray impuestos = null;
+        foreach (object documento in documentos.Values)
+        {
+            if (impuestos == null) impuestos = Porcentajes(context);
+            object filtro = Lineas(context, "getDtoPHP");
+            Asigna(context, filtro, campoPadre, Campo(documento, "Id"));
+            PhpArray lineas = (PhpArray)Lineas(context, "buscar", filtro);
+            foreach (object linea in lineas.Values)
+                Asigna(context, linea, "PorIva", impuestos[Campo(linea, "IdImpuesto") ?? 0]);
+            totales(context, documento, lineas);
+            Asigna(context, documento, "Lineas", lineas);
+        }
+        return conEstado(context, documentos);
+    }
+
+    /// <summary>
+    /// The documents, each with its state (Estado, the docEstadoDto of its IdEstado) and the state's
+    /// name (EstadoDescripcion); every document bean's buscar.
+    /// </summary>
+    public static object conEstado(ScriptContext context, object documentos)
+    {
+        PhpArray estados = null;
+        foreach (object documento in ((PhpArray)documentos).Values)
+        {
+            if (estados == null) estados = Estados(context, null);
+            object estado = estados[Campo(documento, "IdEstado") ?? 0];
+            Asigna(context, documento, "Estado", estado);
+            Asigna(context, documento, "EstadoDescripcion", estado == null ? null : Campo(estado, "Estado"));
+        }
+        return documentos;
+    }
+
+    /// <summary>
+    /// TotalUnidades (the quantities), TotalArticulos (the distinct article details), TotalNeto
+    /// (price less the discount, by quantity) and Total (the net with the line's tax), as TicketsBean
+    /// sums a ticket's lines; lines without a price count units and articles only.
+    /// </summary>
+    protected virtual void totales(ScriptContext context, object documento, PhpArray lineas)
+    {
+        double unidades = 0, neto = 0, total = 0;
+        PhpArray articulos = new PhpArray(0, 0);
+        foreach (object linea in lineas.Values)
+        {
+            double cantidad = PHP.Core.Convert.ObjectToDouble(Campo(linea, "Cantidad"));
+            string precio = ((movLineaDtoPHP)linea).CampoPrecio;
+            if (precio != null)
+            {
+                double netoLinea = PHP.Core.Convert.ObjectToDouble(Campo(linea, precio)) * (1 - PHP.Core.Convert.ObjectToDouble(Campo(linea, "PorDes")) / 100) * cantidad;
+                neto += netoLinea;
+                total += netoLinea * (1 + PHP.Core.Convert.ObjectToDouble(Campo(linea, "PorIva")) / 100);
+            }
+            unidades += cantidad;
+            articulos[Campo(linea, "IdArticuloDet") ?? 0] = 0;
+        }
+        Asigna(context, documento, "TotalUnidades", unidades);
+        Asigna(context, documento, "TotalArticulos", articulos.Count);
+        Asigna(context, documento, "TotalNeto", neto);
+        Asigna(context, documento, "Total", total);
+    }
+
+    public override object nuevo(ScriptContext context, object DtoPHP)
+    {
+        estadoInicial(context, DtoPHP, entidad);
+        object id = Campo(Dao(context, "nuevo", DtoPHP), "Id");
+        guardaLineas(context, DtoPHP, id);
+        return Uno(context, id);
+    }
+
+    public override object modificar(ScriptContext context, object DtoPHP)
+    {
+        Dao(context, "modificar", DtoPHP);
+        object id = Campo(DtoPHP, "Id");
+        guardaLineas(context, DtoPHP, id);
+        return Uno(context, id);
+    }
+
+    public override object eliminar(ScriptContext context, object DtoPHP)
+    {
+        object filtro = Lineas(context, "getDtoPHP");
+        Asigna(context, filtro, campoPadre, Campo(DtoPHP, "Id"));
+        foreach (object linea in ((PhpArray)Lineas(context, "buscar", filtro)).Values)
+            Lineas(context, "eliminar", linea);
+        return Dao(context, "eliminar", DtoPHP);
+    }
+
+    private void guardaLineas(ScriptContext context, object documento, object id)
+    {
+        PhpArray lineas = Campo(documento, "Lineas") as PhpArray;
+        if (lineas != null)
+            foreach (object linea in lineas.Values)
+            {
+                Asigna(context, linea, campoPadre, id);
+                Lineas(context, PhpComparer.CompareOp(Campo(linea, "Id"), 0, false) > 0 ? "modificar" : "nuevo", linea);
+            }
+        PhpArray borrar = Campo(documento, "LineasBorrar") as PhpArray;
+        if (borrar != null)
+            foreach (object linea in borrar.Values)
+                if (PhpComparer.CompareOp(Campo(linea, "Id"), 0, false) > 0) Lineas(context, "eliminar", linea);
+    }
+
+    /// <summary>The document of this Id as buscar gives it.</summary>
+    protected object Uno(ScriptContext context, object id)
+    {
+        object filtro = Dao(context, "getDtoPHP");
+        Asigna(context, filtro, "Id", id);
+        foreach (object documento in ((PhpArray)buscar(context, filtro)).Values) return documento;
+        return null;
+    }
+
+    /// <summary>The tax percentage (impuestos) by tax Id.</summary>
+    private static PhpArray Porcentajes(ScriptContext context)
+    {
+        DObject dao = (DObject)DaoFactory.getDao(context, "impuestoDto");
+        PhpArray porcentajes = new PhpArray(0, 0);
+        foreach (object impuesto in ((PhpArray)dao.InvokeMethod("buscar", context, new object[] { dao.InvokeMethod("getDtoPHP", context, new object[0]) })).Values)
+            porcentajes[Campo(impuesto, "Id")] = Campo(impuesto, "Porcentaje");
+        return porcentajes;
+    }
+
+    /// <summary>The document states (docEstadoDto) by Id, those of one flow when idFlujo is given.</summary>
+    protected static PhpArray Estados(ScriptContext context, object idFlujo)
+    {
+        DObject dao = (DObject)DaoFactory.getDao(context, "docEstadoDto");
+        object filtro = dao.InvokeMethod("getDtoPHP", context, new object[0]);
+        if (idFlujo != null) Asigna(context, filtro, "IdFlujo", idFlujo);
+        PhpArray estados = new PhpArray(0, 0);
+        foreach (object estado in ((PhpArray)dao.InvokeMethod("buscar", context, new object[] { filtro })).Values)
+            estados[Campo(estado, "Id")] = estado;
+        return estados;
+    }
+
+    /// <summary>A new document without a state takes the first of its type's flow; every document bean's nuevo.</summary>
+    public static void estadoInicial(ScriptContext context, object DtoPHP, string entidad)
+    {
+        if (PhpVariable.IsEmpty(Campo(DtoPHP, "IdEstado"))) Asigna(context, DtoPHP, "IdEstado", EstadoInicial(context, entidad));
+    }
+
+    /// <summary>
+    /// The state a new document of this entity starts in: the first state (lowest Id) of the flow of
+    /// its document type (docTipoDto whose CodigoDoc is the entity); null when it has none.
+    /// </summary>
+    protected static object EstadoInicial(ScriptContext context, string entidad)
+    {
+        DObject dao = (DObject)DaoFactory.getDao(context, "docTipoDto");
+        object filtro = dao.InvokeMethod("getDtoPHP", context, new object[0]);
+        Asigna(context, filtro, "CodigoDoc", entidad);
+        foreach (object tipo in ((PhpArray)dao.InvokeMethod("buscar", context, new object[] { filtro })).Values)
+        {
+            object inicial = null;
+            foreach (object estado in Estados(context, Campo(tipo, "IdFlujo")).Values)
+                if (inicial == null || PhpComparer.CompareOp(Campo(estado, "Id"), inicial, false) < 0) inicial = Campo(estado, "Id");
+            return inicial;
+        }
+        return null;
+    }
+}
