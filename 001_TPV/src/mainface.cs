@@ -92,7 +92,7 @@ namespace TPV
                 {
                     try
                     {
-                        icono = new Bitmap("Icons\\" + tamaño + "\\" + aicono + ".png");
+                        icono = new Bitmap(("Icons\\" + tamaño + "\\" + aicono + ".png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                     }
                     catch
                     {
@@ -101,7 +101,7 @@ namespace TPV
                         {
                             // Second path climbs two folders, covering a run from a build output
                             // folder under the project.
-                            icono = new Bitmap("..\\..\\Icons\\" + tamaño + "\\" + aicono + ".png");
+                            icono = new Bitmap(("..\\..\\Icons\\" + tamaño + "\\" + aicono + ".png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                         }
                         catch { icono = null; }
                     }

@@ -17,7 +17,7 @@ namespace TPV
 
             this.setObjetosWS(this.presupuestoDtoBindingSource, new presupuestoDto(), this.presupuestoLineaDtoDataGridView);
 
-            this.setControles(this.ucCliente1);
+            this.setControles(this.ucCliente1, null);
             this.setObjetosLin(codebarTextBox,presupuestoLineaDtoBindingSource, impuestoDtoBindingSource, precioVentaTotalIVATextBox);
 
             presupuestoLineaDtoDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -36,7 +36,8 @@ INSERT IGNORE INTO apl_botones (id, id_submenu, descripcion_corta, descripcion_l
   (22, 11, 'Terminales', 'Ordenadores de venta, con su caja, su almacén y su cajón', NULL, 'terminales', 'uc_terminales', 'TPV', NULL, 2),
   (23, 12, 'Parámetros', 'Valores de los parámetros de la aplicación', NULL, 'parametros', 'uc_parametros_valor', 'TPV', NULL, 1),
   (24, 12, 'Botones por rol', 'Botones del menú que ve cada rol', NULL, 'botones_rol', 'uc_botones_rol', 'TPV', NULL, 2),
-  (25, 12, 'Auditoría', 'Registro de las acciones de los usuarios', NULL, 'auditoria', 'uc_auditoria', 'TPV', NULL, 3);
+  (25, 12, 'Auditoría', 'Registro de las acciones de los usuarios', NULL, 'auditoria', 'uc_auditoria', 'TPV', NULL, 3),
+  (26, 13, 'Listado de ventas', 'Tickets de un periodo y un almacén, con sus unidades y su total', NULL, 'listado_ventas', 'uc_listado_ventas', 'TPV', NULL, 1);
 
 -- apl_menus (the client's menu bar, in this order; mainface puts each menu's buttons in it)
 INSERT IGNORE INTO apl_menus (id, descripcion, orden) VALUES
@@ -61,7 +62,8 @@ INSERT IGNORE INTO apl_submenus (id, id_menu, descripcion, orden, icono) VALUES
   (9, 6, 'Artículos', 1, 'categorias'),
   (10, 6, 'Tienda', 2, 'almacenes'),
   (11, 7, 'Puestos de venta', 1, 'terminales'),
-  (12, 7, 'Aplicación', 2, 'parametros');
+  (12, 7, 'Aplicación', 2, 'parametros'),
+  (13, 2, 'Consultas de ventas', 3, 'listado_ventas');
 
 -- art_opc_valores (values of option 1)
 INSERT IGNORE INTO art_opc_valores (id, descripcion, id_art_opcion) VALUES

@@ -164,6 +164,8 @@ public class EntradasBean : PhpObject
 				EntradasLineasBean linesBean = new EntradasLineasBean(context, true);
 				linesBean.__construct(context);
 				object lines = EntradasBeanBinders.SearchCallThird.Target(EntradasBeanBinders.SearchCallThird, linesBean, context, lineFilter);
+				// The client's document base: the entry's lines.
+				DocumentosBean.conLineas(context, entry, lines, "IdEntrada");
 
 				// The totals are reset before adding line values. A document with no lines ends
 				// with all four at 0.
@@ -234,7 +236,8 @@ public class EntradasBean : PhpObject
 		// The client's document base: a new entry starts in the first state of its flow.
 		DocumentosBean.estadoInicial(context, DtoPHP, "entradaDto");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
-		return EntradasBeanBinders.CreateCall.Target(EntradasBeanBinders.CreateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", EntradasBeanTypeDesc, false), context, dtoReference);
+		// The client's document base: the entry saved with its lines, answered as buscar gives it.
+		return DocumentosBean.guardaDocumento(context, this, DtoPHP, EntradasBeanBinders.CreateCall.Target(EntradasBeanBinders.CreateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", EntradasBeanTypeDesc, false), context, dtoReference), "IdEntrada", "Lineas:entradaLineaDto");
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
@@ -254,7 +257,7 @@ public class EntradasBean : PhpObject
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is entradaDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "entradaDtoPHP");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
-		return EntradasBeanBinders.UpdateCall.Target(EntradasBeanBinders.UpdateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", EntradasBeanTypeDesc, false), context, dtoReference);
+		return DocumentosBean.guardaDocumento(context, this, DtoPHP, EntradasBeanBinders.UpdateCall.Target(EntradasBeanBinders.UpdateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", EntradasBeanTypeDesc, false), context, dtoReference), "IdEntrada", "Lineas:entradaLineaDto");
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]

@@ -164,6 +164,8 @@ public class TicketsBean : PhpObject
 				// A new lines service is built for each ticket, so each ticket costs one dao
 				// set-up and one query.
 				object lines = TicketsBeanBindings.SearchCallThird.Target(TicketsBeanBindings.SearchCallThird, linesBean, context, lineFilter);
+				// The client's document base: the ticket's lines, and its payments.
+				DocumentosBean.conLineas(context, ticket, lines, "IdTicket", "FormasPago:ticketPagoDto");
 
 				// The totals are reset before adding line values, so a ticket seen again does not
 				// keep earlier sums. A ticket with no lines ends with all four at 0.
@@ -241,7 +243,8 @@ public class TicketsBean : PhpObject
 		// The client's document base: a new ticket starts in the first state of its flow.
 		DocumentosBean.estadoInicial(context, DtoPHP, "ticketDto");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
-		return TicketsBeanBindings.CreateCall.Target(TicketsBeanBindings.CreateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", TypeDescriptor, false), context, dtoReference);
+		// The client's document base: the ticket saved with its lines and payments, answered as buscar gives it.
+		return DocumentosBean.guardaDocumento(context, this, DtoPHP, TicketsBeanBindings.CreateCall.Target(TicketsBeanBindings.CreateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", TypeDescriptor, false), context, dtoReference), "IdTicket", "Lineas:ticketLineaDto", "FormasPago:ticketPagoDto");
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
@@ -261,7 +264,7 @@ public class TicketsBean : PhpObject
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is ticketDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "ticketDtoPHP");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
-		return TicketsBeanBindings.UpdateCall.Target(TicketsBeanBindings.UpdateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", TypeDescriptor, false), context, dtoReference);
+		return DocumentosBean.guardaDocumento(context, this, DtoPHP, TicketsBeanBindings.UpdateCall.Target(TicketsBeanBindings.UpdateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", TypeDescriptor, false), context, dtoReference), "IdTicket", "Lineas:ticketLineaDto", "FormasPago:ticketPagoDto");
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]

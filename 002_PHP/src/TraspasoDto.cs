@@ -120,6 +120,8 @@ public class traspasoDtoPHP:
 		// The client's document base fields that the first version lacks (state, notes), by Campos.
 		base.loadXmlVS(context, xml);
 		movimientoDtoPHP.aplicaEstadoNuevo(context, this);
+		// The lines (Lineas, LineasBorrar) the client sends inside the transfer.
+		movimientoDtoPHP.cargaLineas(context, this, xml, "traspasoLineaDtoPHP");
 		return null;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
@@ -156,6 +158,7 @@ public class traspasoDtoPHP:
 			Operators.SetProperty(Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, this.TotalArticulos, "TotalArticulos", ClassTypeDesc, false)), ref xmlVS, "TotalArticulos", ClassTypeDesc, context);
 		base.toXmlVS(context, xmlVS);
 		movimientoDtoPHP.escribeEstado(context, this, xmlVS);
+		movimientoDtoPHP.escribeListas(context, this, xmlVS, "Lineas");
 		return xmlVS;
 	}
 	[EditorBrowsable(EditorBrowsableState.Never)] public static readonly PHP.Core.Reflection.PhpTypeDesc ClassTypeDesc = PHP.Core.Reflection.PhpTypeDesc.Create(typeof(traspasoDtoPHP).TypeHandle);

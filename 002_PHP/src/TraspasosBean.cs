@@ -82,6 +82,8 @@ TraspasosLineasBean newLinesBean = new TraspasosLineasBean(context,true);
 newLinesBean.__construct(context);
 linesBean = newLinesBean;
 lines = TraspasosBeanBinders.FindCallThird.Target.Invoke(TraspasosBeanBinders.FindCallThird,linesBean,context,(object)lineFilter);
+// The client's document base: the transfer's lines.
+DocumentosBean.conLineas(context,transfer,lines,"IdTraspaso");
 // Both totals start at zero before the loop. TotalUnidades is built by adding to its current
 // value, so a value left over from the DAO would be included in the sum. A transfer with no lines
 // keeps both totals at zero.
@@ -122,7 +124,8 @@ if(!((DtoPHP is traspasoDtoPHP)))PHP.Core.PhpException.InvalidArgumentType("DtoP
 // The client's document base: a new transfer starts in the first state of its flow.
 DocumentosBean.estadoInicial(context,DtoPHP,"traspasoDto");
 PHP.Core.PhpReference dtoReference = new PHP.Core.PhpReference(DtoPHP);
-return TraspasosBeanBinders.CreateCall.Target.Invoke(TraspasosBeanBinders.CreateCall,(object)PHP.Core.Operators.GetObjectFieldDirect(this,this.dao,"dao",BeanTypeDesc,false),context,(object)dtoReference);
+// The client's document base: the transfer saved with its lines, answered as buscar gives it.
+return DocumentosBean.guardaDocumento(context,this,DtoPHP,TraspasosBeanBinders.CreateCall.Target.Invoke(TraspasosBeanBinders.CreateCall,(object)PHP.Core.Operators.GetObjectFieldDirect(this,this.dao,"dao",BeanTypeDesc,false),context,(object)dtoReference),"IdTraspaso","Lineas:traspasoLineaDto");
 }
 [System.Runtime.CompilerServices.SpecialName()]public static object modificar(object instance,PHP.Core.PhpStack stack){stack.CalleeName = "modificar";
 var bean = (TraspasosBean)instance;
@@ -132,7 +135,7 @@ return bean.modificar(context,argument);}
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public virtual object modificar(PHP.Core.ScriptContext context,[PHP.Core.DTypeSpecAttribute(3,33554539)] object DtoPHP){DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP,PHP.Core.CopyReason.PassedByCopy);
 if(!((DtoPHP is traspasoDtoPHP)))PHP.Core.PhpException.InvalidArgumentType("DtoPHP","traspasoDtoPHP");
 PHP.Core.PhpReference dtoReference = new PHP.Core.PhpReference(DtoPHP);
-return TraspasosBeanBinders.UpdateCall.Target.Invoke(TraspasosBeanBinders.UpdateCall,(object)PHP.Core.Operators.GetObjectFieldDirect(this,this.dao,"dao",BeanTypeDesc,false),context,(object)dtoReference);
+return DocumentosBean.guardaDocumento(context,this,DtoPHP,TraspasosBeanBinders.UpdateCall.Target.Invoke(TraspasosBeanBinders.UpdateCall,(object)PHP.Core.Operators.GetObjectFieldDirect(this,this.dao,"dao",BeanTypeDesc,false),context,(object)dtoReference),"IdTraspaso","Lineas:traspasoLineaDto");
 }
 [System.Runtime.CompilerServices.SpecialName()]public static object eliminar(object instance,PHP.Core.PhpStack stack){stack.CalleeName = "eliminar";
 var bean = (TraspasosBean)instance;

@@ -176,6 +176,8 @@ public class entradaDtoPHP :
 		{ PHP.Core.Operators.SetObjectFieldDirect(PHP.Core.PhpComparer.CompareEq(PHP.Core.Convert.ObjectToString(EntradaDtoPhpBindings.RefProvFirstReadSite.Target(EntradaDtoPhpBindings.RefProvFirstReadSite, @xml)), string.Empty) ? null : (object)(PHP.Core.Convert.ObjectToString(EntradaDtoPhpBindings.RefProvSecondReadSite.Target(EntradaDtoPhpBindings.RefProvSecondReadSite, @xml))), unchecked(this), @RefProv, "RefProv", EntryTypeDesc); }
 		{ PHP.Core.Operators.SetObjectFieldDirect(PHP.Core.PhpComparer.CompareEq(PHP.Core.Convert.ObjectToString(EntradaDtoPhpBindings.IdProveedorFirstReadSite.Target(EntradaDtoPhpBindings.IdProveedorFirstReadSite, @xml)), string.Empty) ? null : (object)(PHP.Core.Convert.ObjectToInteger(EntradaDtoPhpBindings.IdProveedorSecondReadSite.Target(EntradaDtoPhpBindings.IdProveedorSecondReadSite, @xml))), unchecked(this), @IdProveedor, "IdProveedor", EntryTypeDesc); }
 		// The client's document base fields that the first version lacks (state, notes), by Campos.
+		// The lines (Lineas, LineasBorrar) the client sends inside the entry.
+		{ movimientoDtoPHP.cargaLineas(@context, this, @xml, "entradaLineaDtoPHP"); }
 		{ base.loadXmlVS(@context, @xml); movimientoDtoPHP.aplicaEstadoNuevo(@context, this); return null; }
 	}
 	[System.Runtime.CompilerServices.SpecialName]
@@ -205,6 +207,7 @@ public class entradaDtoPHP :
 		{ if (!(PHP.Core.PhpVariable.IsEmpty(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @TotalArticulos, "TotalArticulos", EntryTypeDesc, true)))) PHP.Core.Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @TotalArticulos, "TotalArticulos", EntryTypeDesc, false)), ref @xmlVS, "TotalArticulos", EntryTypeDesc, @context); }
 		{ if (!(PHP.Core.PhpVariable.IsEmpty(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @TotalNeto, "TotalNeto", EntryTypeDesc, true)))) PHP.Core.Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @TotalNeto, "TotalNeto", EntryTypeDesc, false)), ref @xmlVS, "TotalNeto", EntryTypeDesc, @context); }
 		{ if (!(PHP.Core.PhpVariable.IsEmpty(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @Total, "Total", EntryTypeDesc, true)))) PHP.Core.Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(PHP.Core.Operators.GetObjectFieldDirect(unchecked(this), @Total, "Total", EntryTypeDesc, false)), ref @xmlVS, "Total", EntryTypeDesc, @context); }
+		{ movimientoDtoPHP.escribeListas(@context, this, @xmlVS, "Lineas"); }
 		{ base.toXmlVS(@context, @xmlVS); movimientoDtoPHP.escribeEstado(@context, this, @xmlVS); return @xmlVS; }
 	}
 	/// <summary>

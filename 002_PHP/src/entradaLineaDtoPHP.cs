@@ -304,6 +304,9 @@ public class entradaLineaDtoPHP : objetoDtoPHP
         return self.toXmlVS(context, xmlVS);
     }
 
+    /// <summary>The client's line base field the first version lacks: PorIva, the tax percentage the bean gives a found line.</summary>
+    protected override string[] Campos { get { return new[] { "PorIva:DECIMAL" }; } }
+
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public override object toXmlVS(PHP.Core.ScriptContext context, object @xmlVS)
     {
@@ -323,6 +326,7 @@ public class entradaLineaDtoPHP : objetoDtoPHP
 		// PorImp is not written, so a value set on it never reaches the output.
 		if(!PHP.Core.PhpVariable.IsEmpty(PHP.Core.Operators.GetObjectFieldDirect((PHP.Core.Reflection.DObject)this, this.IdImpuesto, @"IdImpuesto", ClassDescriptor, true))) PHP.Core.Operators.SetProperty(PHP.Core.PhpVariable.Copy(PHP.Core.Convert.ObjectToInteger(PHP.Core.Operators.GetObjectFieldDirect((PHP.Core.Reflection.DObject)this, this.IdImpuesto, @"IdImpuesto", ClassDescriptor, false)), PHP.Core.CopyReason.Unknown), ref @xmlVS, @"IdImpuesto", ClassDescriptor, context);
 
+		base.toXmlVS(context, @xmlVS);
 		// The returned value is the argument after its copy and property writes; callers should
 		// use this return value rather than rely on their own variable.
 		return @xmlVS;

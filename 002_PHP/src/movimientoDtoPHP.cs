@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using PHP.Core;
 using PHP.Core.Reflection;
 
@@ -68,9 +69,8 @@ public abstract class movimientoDtoPHP : objetoDtoPHP
     public override object loadXmlVS(ScriptContext context, object xml)
     {
         base.loadXmlVS(context, xml);
+        cargaLineas(context, this, xml, ClaseLinea);
         object self = this;
-        Operators.SetProperty(Lista(context, xml, "Lineas", ClaseLinea), ref self, "Lineas", ObjetoDtoTypeDesc, context);
-        Operators.SetProperty(Lista(context, xml, "LineasBorrar", ClaseLinea), ref self, "LineasBorrar", ObjetoDtoTypeDesc, context);
         Operators.SetProperty(Lista(context, xml, "IdEstadoIn", null), ref self, "IdEstadoIn", ObjetoDtoTypeDesc, context);
         aplicaEstadoNuevo(context, this);
         return null;
@@ -84,15 +84,37 @@ public abstract class movimientoDtoPHP : objetoDtoPHP
     {
         base.toXmlVS(context, xmlVS);
         escribeEstado(context, this, xmlVS);
-        DObject xml = (DObject)xmlVS;
-        PhpArray lineas = Operators.GetProperty(this, "Lineas", ObjetoDtoTypeDesc, true) as PhpArray;
-        if (lineas != null && lineas.Count > 0)
-        {
-            DObject nodo = (DObject)xml.InvokeMethod("addChild", context, new object[] { "Lineas" });
-            foreach (object linea in lineas.Values)
-                ((DObject)linea).InvokeMethod("toXmlVS", context, new object[] { nodo.InvokeMethod("addChild", context, new object[] { ((DObject)linea).InvokeMethod("getNodoObjeto", context, new object[0]) }) });
-        }
+        escribeListas(context, this, xmlVS, "Lineas");
         return xmlVS;
+    }
+
+    /// <summary>
+    /// Lineas and LineasBorrar as arrays of line DTOs of claseLinea, and each other list of DTOs
+    /// given as "Nombre:clase" (a ticket's FormasPago); every document's loadXmlVS.
+    /// </summary>
+    public static void cargaLineas(ScriptContext context, object dto, object xml, string claseLinea, params string[] listas)
+    {
+        foreach (string lista in new[] { "Lineas:" + claseLinea, "LineasBorrar:" + claseLinea }.Concat(listas))
+        {
+            string[] partes = lista.Split(':');
+            Operators.SetProperty(Lista(context, xml, partes[0], partes[1]), ref dto, partes[0], ObjetoDtoTypeDesc, context);
+        }
+    }
+
+    /// <summary>
+    /// Each of the lists named (Lineas; a ticket's FormasPago), when not empty, under its name, its
+    /// DTOs each under its getNodoObjeto(); every document's toXmlVS.
+    /// </summary>
+    public static void escribeListas(ScriptContext context, object dto, object xmlVS, params string[] nombres)
+    {
+        foreach (string nombre in nombres)
+        {
+            PhpArray lista = Operators.GetProperty(dto, nombre, ObjetoDtoTypeDesc, true) as PhpArray;
+            if (lista == null || lista.Count == 0) continue;
+            DObject nodo = (DObject)((DObject)xmlVS).InvokeMethod("addChild", context, new object[] { nombre });
+            foreach (object hijo in lista.Values)
+                ((DObject)hijo).InvokeMethod("toXmlVS", context, new object[] { nodo.InvokeMethod("addChild", context, new object[] { ((DObject)hijo).InvokeMethod("getNodoObjeto", context, new object[0]) }) });
+        }
     }
 
     /// <summary>
@@ -282,9 +304,7 @@ public abstract class DocumentosBean : BeanTabla
         foreach (object documento in documentos.Values)
         {
             if (impuestos == null) impuestos = Porcentajes(context);
-            object filtro = Lineas(context, "getDtoPHP");
-            Asigna(context, filtro, campoPadre, Campo(documento, "Id"));
-            PhpArray lineas = (PhpArray)Lineas(context, "buscar", filtro);
+            PhpArray lineas = Hijos(context, daoLineas.value, campoPadre, Campo(documento, "Id"));
             foreach (object linea in lineas.Values)
                 Asigna(context, linea, "PorIva", impuestos[Campo(linea, "IdImpuesto") ?? 0]);
             totales(context, documento, lineas);
@@ -341,50 +361,76 @@ public abstract class DocumentosBean : BeanTabla
     public override object nuevo(ScriptContext context, object DtoPHP)
     {
         estadoInicial(context, DtoPHP, entidad);
-        object id = Campo(Dao(context, "nuevo", DtoPHP), "Id");
-        guardaLineas(context, DtoPHP, id);
-        return Uno(context, id);
+        return guardaDocumento(context, this, DtoPHP, Dao(context, "nuevo", DtoPHP), campoPadre, "Lineas:" + entidadLinea);
     }
 
     public override object modificar(ScriptContext context, object DtoPHP)
     {
-        Dao(context, "modificar", DtoPHP);
-        object id = Campo(DtoPHP, "Id");
-        guardaLineas(context, DtoPHP, id);
-        return Uno(context, id);
+        return guardaDocumento(context, this, DtoPHP, Dao(context, "modificar", DtoPHP), campoPadre, "Lineas:" + entidadLinea);
     }
 
     public override object eliminar(ScriptContext context, object DtoPHP)
     {
-        object filtro = Lineas(context, "getDtoPHP");
-        Asigna(context, filtro, campoPadre, Campo(DtoPHP, "Id"));
-        foreach (object linea in ((PhpArray)Lineas(context, "buscar", filtro)).Values)
+        foreach (object linea in Hijos(context, daoLineas.value, campoPadre, Campo(DtoPHP, "Id")).Values)
             Lineas(context, "eliminar", linea);
         return Dao(context, "eliminar", DtoPHP);
     }
 
-    private void guardaLineas(ScriptContext context, object documento, object id)
+    /// <summary>
+    /// After the bean's DAO saved the document's header (guardado, its answer; the Id of a new
+    /// document), each of its lists given as "Nombre:entidad" (Lineas; a ticket's FormasPago) saved
+    /// through the DAO of the entity with the document's Id in campoPadre: those with an Id
+    /// updated, the others inserted, and those of the list's "Borrar" (LineasBorrar) that have an
+    /// Id deleted. The answer is the document as the bean's buscar gives it. Every document bean's
+    /// nuevo and modificar.
+    /// </summary>
+    public static object guardaDocumento(ScriptContext context, object bean, object documento, object guardado, string campoPadre, params string[] listas)
     {
-        PhpArray lineas = Campo(documento, "Lineas") as PhpArray;
-        if (lineas != null)
-            foreach (object linea in lineas.Values)
-            {
-                Asigna(context, linea, campoPadre, id);
-                Lineas(context, PhpComparer.CompareOp(Campo(linea, "Id"), 0, false) > 0 ? "modificar" : "nuevo", linea);
-            }
-        PhpArray borrar = Campo(documento, "LineasBorrar") as PhpArray;
-        if (borrar != null)
-            foreach (object linea in borrar.Values)
-                if (PhpComparer.CompareOp(Campo(linea, "Id"), 0, false) > 0) Lineas(context, "eliminar", linea);
+        object id = PhpVariable.IsEmpty(Campo(documento, "Id")) ? Campo(guardado, "Id") : Campo(documento, "Id");
+        foreach (string lista in listas)
+        {
+            string[] partes = lista.Split(':');
+            DObject dao = (DObject)DaoFactory.getDao(context, partes[1]);
+            PhpArray hijos = Campo(documento, partes[0]) as PhpArray;
+            if (hijos != null)
+                foreach (object hijo in hijos.Values)
+                {
+                    Asigna(context, hijo, campoPadre, id);
+                    dao.InvokeMethod(PhpComparer.CompareOp(Campo(hijo, "Id"), 0, false) > 0 ? "modificar" : "nuevo", context, new object[] { hijo });
+                }
+            PhpArray borrar = Campo(documento, partes[0] + "Borrar") as PhpArray;
+            if (borrar != null)
+                foreach (object hijo in borrar.Values)
+                    if (PhpComparer.CompareOp(Campo(hijo, "Id"), 0, false) > 0) dao.InvokeMethod("eliminar", context, new object[] { hijo });
+        }
+        object filtro = ((DObject)bean).InvokeMethod("getDtoPHP", context, new object[0]);
+        Asigna(context, filtro, "Id", id);
+        foreach (object encontrado in ((PhpArray)((DObject)bean).InvokeMethod("buscar", context, new object[] { filtro })).Values) return encontrado;
+        return null;
     }
 
-    /// <summary>The document of this Id as buscar gives it.</summary>
-    protected object Uno(ScriptContext context, object id)
+    /// <summary>
+    /// A first-version document bean's buscar (TicketsBean, EntradasBean, TraspasosBean), for each
+    /// document: the lines it found, in Lineas, each with its tax percentage (PorImp, which their
+    /// DAOs join from impuestos) in PorIva, as the client's movLineaDto reads it; and each other
+    /// list given as "Nombre:entidad" (a ticket's FormasPago) found with the document's Id in
+    /// campoPadre.
+    /// </summary>
+    public static void conLineas(ScriptContext context, object documento, object lineas, string campoPadre, params string[] listas)
     {
-        object filtro = Dao(context, "getDtoPHP");
-        Asigna(context, filtro, "Id", id);
-        foreach (object documento in ((PhpArray)buscar(context, filtro)).Values) return documento;
-        return null;
+        foreach (object linea in ((PhpArray)lineas).Values)
+            Asigna(context, linea, "PorIva", Campo(linea, "PorImp"));
+        Asigna(context, documento, "Lineas", lineas);
+        foreach (string lista in listas)
+            Asigna(context, documento, lista.Split(':')[0], Hijos(context, DaoFactory.getDao(context, lista.Split(':')[1]), campoPadre, Campo(documento, "Id")));
+    }
+
+    /// <summary>The DTOs the DAO finds whose campoPadre is the document's Id: its lines, a ticket's payments.</summary>
+    private static PhpArray Hijos(ScriptContext context, object dao, string campoPadre, object id)
+    {
+        object filtro = ((DObject)dao).InvokeMethod("getDtoPHP", context, new object[0]);
+        Asigna(context, filtro, campoPadre, id);
+        return (PhpArray)((DObject)dao).InvokeMethod("buscar", context, new object[] { filtro });
     }
 
     /// <summary>The tax percentage (impuestos) by tax Id.</summary>

@@ -178,6 +178,8 @@ public class ticketDtoPHP : objetoDtoPHP
         // The client's document base fields that the first version lacks (state, notes), by Campos.
         base.loadXmlVS(context, xml);
         movimientoDtoPHP.aplicaEstadoNuevo(context, this);
+        // The lines (Lineas, LineasBorrar) and the payments the client sends inside the ticket.
+        movimientoDtoPHP.cargaLineas(context, this, xml, "ticketLineaDtoPHP", "FormasPago:ticketPagoDtoPHP");
         return null;
     }
 
@@ -229,6 +231,7 @@ public class ticketDtoPHP : objetoDtoPHP
         IdAlmacen, "IdAlmacen", TypeDescriptor, false)), ref xmlVS, "IdAlmacen", TypeDescriptor, context);
         base.toXmlVS(context, xmlVS);
         movimientoDtoPHP.escribeEstado(context, this, xmlVS);
+        movimientoDtoPHP.escribeListas(context, this, xmlVS, "Lineas", "FormasPago");
         // The local copy of the argument is what gets modified and returned, so callers must use
         // the return value.
         return xmlVS;

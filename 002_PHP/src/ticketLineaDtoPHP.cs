@@ -153,6 +153,8 @@ public class ticketLineaDtoPHP : objetoDtoPHP
 		return "ticketLineaDtoPHP";
 	}
 	#endregion
+	/// <summary>The client's line base field the first version lacks: PorIva, the tax percentage the bean gives a found line.</summary>
+	protected override string[] Campos { get { return new[] { "PorIva:DECIMAL" }; } }
 	#region loadXmlVS
 	
 	/// <summary>
@@ -230,6 +232,7 @@ public class ticketLineaDtoPHP : objetoDtoPHP
 		if(!(PHP.Core.PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, this.PrecioVenta, "PrecioVenta", TypeDesc, true))))  Operators.SetProperty(Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, this.PrecioVenta, "PrecioVenta", TypeDesc, false)), ref xmlVS, "PrecioVenta", TypeDesc, _this);
 		if(!(PHP.Core.PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, this.PorDes, "PorDes", TypeDesc, true))))  Operators.SetProperty(Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, this.PorDes, "PorDes", TypeDesc, false)), ref xmlVS, "PorDes", TypeDesc, _this);
 		if(!(PHP.Core.PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, this.IdImpuesto, "IdImpuesto", TypeDesc, true))))  Operators.SetProperty(Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, this.IdImpuesto, "IdImpuesto", TypeDesc, false)), ref xmlVS, "IdImpuesto", TypeDesc, _this);
+		base.toXmlVS(_this, xmlVS);
 		return xmlVS;
 	}
 	#endregion

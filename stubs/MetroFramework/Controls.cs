@@ -71,6 +71,36 @@ namespace MetroFramework.Controls
     public class MetroGrid : DataGridView
     {
         public MetroStyleManager StyleManager { get; set; }
+
+        // The grid's own default styles, given back when a caller sets one to null
+        // (utilidades.gridconmojo, through a DataGridView reference), as the library's grid paints
+        // with its theme then; Mono would keep the null and throw while painting.
+        private readonly DataGridViewCellStyle celdas, cabeceras, filas;
+
+        public MetroGrid()
+        {
+            celdas = DefaultCellStyle.Clone();
+            cabeceras = ColumnHeadersDefaultCellStyle.Clone();
+            filas = RowHeadersDefaultCellStyle.Clone();
+        }
+
+        protected override void OnDefaultCellStyleChanged(System.EventArgs e)
+        {
+            if (DefaultCellStyle == null) DefaultCellStyle = celdas.Clone();
+            else base.OnDefaultCellStyleChanged(e);
+        }
+
+        protected override void OnColumnHeadersDefaultCellStyleChanged(System.EventArgs e)
+        {
+            if (ColumnHeadersDefaultCellStyle == null) ColumnHeadersDefaultCellStyle = cabeceras.Clone();
+            else base.OnColumnHeadersDefaultCellStyleChanged(e);
+        }
+
+        protected override void OnRowHeadersDefaultCellStyleChanged(System.EventArgs e)
+        {
+            if (RowHeadersDefaultCellStyle == null) RowHeadersDefaultCellStyle = filas.Clone();
+            else base.OnRowHeadersDefaultCellStyleChanged(e);
+        }
     }
 
     public class MetroButton : Button

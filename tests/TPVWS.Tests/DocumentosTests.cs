@@ -146,6 +146,33 @@ namespace TPVWS.Tests
         }
 
         /// <summary>
+        /// uc_tickets, uc_entrada and uc_traspasos save the document whole (a sale: the ticket with
+        /// its lines and its payment): it is found again with them, its lines' tax and its totals.
+        /// </summary>
+        [Theory]
+        [InlineData("ticketDto", "<IdCaja>1</IdCaja><FormasPago><ticketPagoDto><Id xsi:nil=\"true\" /><IdFormaPago>1</IdFormaPago><Importe>27.83</Importe></ticketPagoDto></FormasPago>", "ticketLineaDto", "PrecioVenta")]
+        [InlineData("entradaDto", "<IdAlmacen>1</IdAlmacen><IdProveedor>1</IdProveedor>", "entradaLineaDto", "PrecioCoste")]
+        [InlineData("traspasoDto", "<IdAlmacen>1</IdAlmacen><IdAlmacenDestino>1</IdAlmacenDestino>", "traspasoLineaDto", null)]
+        public void FirstVersionDocumentsKeepTheirLines(string entidad, string campos, string linea, string precio)
+        {
+            string Campos(int cantidad, int importe, int descuento) => "<Cantidad>" + cantidad + "</Cantidad>" +
+                (precio == null ? "" : "<" + precio + ">" + importe + "</" + precio + "><PorDes>" + descuento + "</PorDes><IdImpuesto>1</IdImpuesto>");
+            string id = (string)Dto(ws.Cliente.Nuevo("<" + entidad + Xsi + "><Id xsi:nil=\"true\" /><Fecha>2031-05-06T00:00:00</Fecha>" + campos +
+                "<Lineas>" + Linea(linea, Campos(2, 10, 10)) + Linea(linea, Campos(1, 5, 0)) + "</Lineas><LineasBorrar /></" + entidad + ">")).Element("Id");
+
+            XElement doc = ws.Buscar(entidad, "<Id>" + id + "</Id>").Elements().Single();
+            Assert.Equal(2, doc.Element("Lineas").Elements().Count());
+            Assert.Equal(3, Num(doc, "TotalUnidades"));
+            if (precio != null)
+            {
+                Assert.Equal(27.83, Num(doc, "Total"), 6);
+                Assert.All(doc.Element("Lineas").Elements(), l => Assert.Equal(21, Num(l, "PorIva")));
+            }
+            if (entidad == "ticketDto")
+                Assert.Equal(27.83, Num(doc.Element("FormasPago").Elements().Single(), "Importe"), 6);
+        }
+
+        /// <summary>
         /// uc_listado_stock: the stock of a warehouse (by its Referencia) and article, with the
         /// article's names and its valuation at cost; uc_mov_almacen's movement types.
         /// </summary>

@@ -395,6 +395,8 @@ namespace CommonUtils.objetosDTOs
     {
         private string is_usuario; public string Usuario { get { return is_usuario; } set { is_usuario = value; } }
         private bool ib_es_admin; public bool EsAdmin { get { return ib_es_admin; } set { ib_es_admin = value; } }
+        // The server's usuarioDto carries the password hash too (Encriptacion.md5encrypt); the login compares it.
+        private string is_clave; public string Clave { get { return is_clave; } set { is_clave = value; } }
 
         public override void iguala(objetoDto o)
         {
@@ -402,6 +404,7 @@ namespace CommonUtils.objetosDTOs
             usuarioDto p = (usuarioDto)o;
             Usuario = p.Usuario;
             EsAdmin = p.EsAdmin;
+            Clave = p.Clave;
         }
     }
 
@@ -542,12 +545,15 @@ namespace CommonUtils.objetosDTOs
     public class etiquetaDto : objetoDto
     {
         private string is_fichero; public string Fichero { get { return is_fichero; } set { is_fichero = value; } }
+        // Shipping labels (uc_selec_etiq.setEtiquetasEnvios) rather than article labels.
+        private bool ib_envio; public bool Envio { get { return ib_envio; } set { ib_envio = value; } }
 
         public override void iguala(objetoDto o)
         {
             base.iguala(o);
             etiquetaDto p = (etiquetaDto)o;
             Fichero = p.Fichero;
+            Envio = p.Envio;
         }
     }
 }

@@ -747,6 +747,71 @@ namespace CommonUtils.objetosDTOs
         }
     }
 
+    // The filters of the search dialogs uc_buscar_presupuestos and uc_buscar_pedido_online.
+    [Serializable]
+    public class presupuestoDtoFiltro : presupuestoDto, IFiltroMov
+    {
+        private DateTime idt_fecha_desde; public DateTime FechaDesde { get { return idt_fecha_desde; } set { idt_fecha_desde = value; } }
+        private DateTime idt_fecha_hasta; public DateTime FechaHasta { get { return idt_fecha_hasta; } set { idt_fecha_hasta = value; } }
+        private List<int> il_id_estado_in; public List<int> IdEstadoIn { get { return il_id_estado_in; } set { il_id_estado_in = value; } }
+
+        public void setFechaDesde(DateTime fecha)
+        {
+            FechaDesde = fecha;
+        }
+
+        public void setFechaHasta(DateTime fecha)
+        {
+            FechaHasta = fecha;
+        }
+
+        public void setEntradaIn(List<int> estados)
+        {
+            IdEstadoIn = estados;
+        }
+
+        public override void iguala(objetoDto o)
+        {
+            base.iguala(o);
+            presupuestoDtoFiltro p = (presupuestoDtoFiltro)o;
+            FechaDesde = p.FechaDesde;
+            FechaHasta = p.FechaHasta;
+            IdEstadoIn = p.IdEstadoIn == null ? null : new List<int>(p.IdEstadoIn);
+        }
+    }
+
+    [Serializable]
+    public class pedidoDtoFiltro : pedidoDto, IFiltroMov
+    {
+        private DateTime idt_fecha_desde; public DateTime FechaDesde { get { return idt_fecha_desde; } set { idt_fecha_desde = value; } }
+        private DateTime idt_fecha_hasta; public DateTime FechaHasta { get { return idt_fecha_hasta; } set { idt_fecha_hasta = value; } }
+        private List<int> il_id_estado_in; public List<int> IdEstadoIn { get { return il_id_estado_in; } set { il_id_estado_in = value; } }
+
+        public void setFechaDesde(DateTime fecha)
+        {
+            FechaDesde = fecha;
+        }
+
+        public void setFechaHasta(DateTime fecha)
+        {
+            FechaHasta = fecha;
+        }
+
+        public void setEntradaIn(List<int> estados)
+        {
+            IdEstadoIn = estados;
+        }
+
+        public override void iguala(objetoDto o)
+        {
+            base.iguala(o);
+            pedidoDtoFiltro p = (pedidoDtoFiltro)o;
+            FechaDesde = p.FechaDesde;
+            FechaHasta = p.FechaHasta;
+            IdEstadoIn = p.IdEstadoIn == null ? null : new List<int>(p.IdEstadoIn);
+        }
+    }
+
     [Serializable]
     public class ticketLineaDto : movLineaDto
     {

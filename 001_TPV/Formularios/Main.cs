@@ -1,0 +1,77 @@
+// Own code of the client (TPV), written from its callers Program.Main and mainface: the main
+// window. bind() builds the menus from the server's menuDto/submenuDto/botonDto rows (mainface);
+// a menu item opens its screen in a tab of pageCollection1, and LAyuda shows the item's help
+// text while the pointer is on it, _version otherwise. The screen of the tab shown is activated
+// (uc_objeto.onActivar), once the work that showed it is done, so a screen that mainface has
+// just put on a new tab is activated after its bind().
+using System;
+using System.Windows.Forms;
+using CommonUtils;
+using CommonUtils.objetosDTOs;
+using MetroFramework.Forms;
+
+namespace TPV
+{
+    public partial class Main : MetroForm
+    {
+        /// <summary>
+        /// The text of LAyuda when no menu item is pointed at.
+        /// </summary>
+        public string _version;
+
+        private bool activacionPendiente = false;
+
+        public Main()
+        {
+            InitializeComponent();
+            _version = "TPV " + new objetoDto().Version;
+            LAyuda.Text = _version;
+        }
+
+        /// <summary>
+        /// The menus from the server.
+        /// </summary>
+        public void bind()
+        {
+            new mainface(this).CargarMenu();
+        }
+
+        private void pageCollection1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ActivarPestana();
+        }
+
+        private void pageCollection1_ControlAdded(object sender, ControlEventArgs e)
+        {
+            // A new tab: its screen is added to it after the tab is selected.
+            e.Control.ControlAdded += delegate { ActivarPestana(); };
+        }
+
+        private void ActivarPestana()
+        {
+            if (!IsHandleCreated)
+            {
+                ActivarSeleccionada();
+                return;
+            }
+            if (activacionPendiente)
+                return;
+            activacionPendiente = true;
+            BeginInvoke(new MethodInvoker(ActivarSeleccionada));
+        }
+
+        private void ActivarSeleccionada()
+        {
+            activacionPendiente = false;
+            TabPage page = pageCollection1.SelectedTab;
+            if (page == null)
+                return;
+            foreach (Control c in page.Controls)
+            {
+                uc_objeto uc = c as uc_objeto;
+                if (uc != null)
+                    uc.onActivar();
+            }
+        }
+    }
+}
