@@ -422,7 +422,10 @@ public abstract class DocumentosBean : BeanTabla
             Asigna(context, linea, "PorIva", Campo(linea, "PorImp"));
         Asigna(context, documento, "Lineas", lineas);
         foreach (string lista in listas)
-            Asigna(context, documento, lista.Split(':')[0], Hijos(context, DaoFactory.getDao(context, lista.Split(':')[1]), campoPadre, Campo(documento, "Id")));
+        {
+            string[] partes = lista.Split(':');
+            Asigna(context, documento, partes[0], Hijos(context, DaoFactory.getDao(context, partes[1]), campoPadre, Campo(documento, "Id")));
+        }
     }
 
     /// <summary>The DTOs the DAO finds whose campoPadre is the document's Id: its lines, a ticket's payments.</summary>

@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CommonUtils;
+using CommonUtils.objetosDTOs;
+using TPV.reports;
+using Xunit;
+
+namespace TPV.Tests
+{
+    /// <summary>
+    /// The screens, forms and reports written for the callers of the first commit, each opened as its
+    /// caller opens it: ucEdicionTexto (ucObservaciones), ucArticulos (uc_listado_stock),
+    /// uc_cajas_actividad and AutoPrintCls (uc_abrir_cerrar_caja), uc_imagenes (uc_generar_com),
+    /// uc_listado_ventas (uc_principal), FReportes with a report file (etiquetasHelper.imprimirVale),
+    /// FBarraDeProgresoLog (uc_clientes' export).
+    /// </summary>
+    [Collection("Cliente")]
+    public class PantallasTests
+    {
+        private const BindingFlags Todo = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private static T Campo<T>(object o, string nombre)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nombre, Todo);
+                if (f != null)
+                    return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, nombre);
+        }
+
+        private static void Llamar(object o, string metodo, params object[] args)
+        {
+            o.GetType().GetMethod(metodo, Todo).Invoke(o, args);
+        }
+
+        /// <summary>
+        /// While the caller's dialog is up (its modal loop runs the timer), runs accion on the first
+        /// shown Form that is, or holds, a T; the dialog is closed afterwards if still open. What
+        /// accion throws is kept in errores.
+        /// </summary>
+        private static System.Windows.Forms.Timer EnDialogo<T>(Action<Form, T> accion, List<string> errores) where T : Control
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    T c = f.Visible ? (f as T ?? f.Controls.OfType<T>().FirstOrDefault()) : null;
+                    if (c == null)
+                        continue;
+                    t.Stop();
+                    try { accion(f, c); }
+                    catch (Exception ex) { errores.Add(ex.ToString()); }
+                    if (f.Visible)
+                        f.Close();
+                    return;
+                }
+            };
+            t.Start();
+            return t;
+        }
+
+        private static Form EnVentana(Control c)
+        {
+            Form f = new Form { Width = 900, Height = 600 };
+            c.Dock = DockStyle.Fill;
+            f.Controls.Add(c);
+            f.Show();
+            return f;
+        }
+
+        private static void EsperarA(BackgroundWorker bw)
+        {
+            for (int i = 0; i < 100 && bw.IsBusy; i++)
+                ClienteFixture.Esperar(100);
+            ClienteFixture.Esperar(100);
+        }
+
+        [Fact]
+        public void Observaciones_EditorDeTexto_DevuelveElTexto()
+        {
+            var errores = new List<string>();
+            var avisos = new List<string>();
+            string alAbrir = null;
+            string resultado = null;
+            ClienteFixture.EnUI(delegate
+            {
+                var obs = new ucObservaciones();
+                using (Form f = EnVentana(obs))
+                {
+                    obs.setText("uno");
+                    obs.OnSetText += (texto, desdePopup, salir, cambio) => { if (desdePopup) avisos.Add(texto); };
+                    using (EnDialogo<ucEdicionTexto>((dlg, uc) =>
+                    {
+                        alAbrir = uc.GetText();
+                        Campo<TextBox>(uc, "TBTexto").Text = "uno\r\ndos";
+                        Campo<Button>(uc, "btnAceptar").PerformClick();
+                    }, errores))
+                        Llamar(obs, "buttonObs_Click", null, EventArgs.Empty);
+                    resultado = obs.getText();
+                }
+            });
+            Assert.Empty(errores);
+            Assert.Equal("uno", alAbrir);
+            Assert.Equal("uno\r\ndos", resultado);
+            Assert.Equal(new[] { "uno\r\ndos" }, avisos);
+        }
+
+        [Fact]
+        public void ListadoStock_FiltraPorElArticuloDeUcArticulos()
+        {
+            var errores = new List<string>();
+            int idArt = -1, idDet = -1;
+            listadoStockDto filtro = null;
+            ClienteFixture.EnUI(delegate
+            {
+                var ls = new uc_listado_stock();
+                using (Form f = EnVentana(ls))
+                using (ClienteFixture.CerrarMensajes(errores))
+                using (EnDialogo<uc_buscar_articulo>((dlg, uc) => errores.Add("se abrió el buscador"), errores))
+                {
+                    ls.bind();
+                    ucArticulos ua = Campo<ucArticulos>(ls, "ucArticulos1");
+                    TextBox codebar = Campo<TextBox>(ua, "TBCodebar");
+                    codebar.Text = "8400000000017";
+                    Llamar(ua, "TBCodebar_KeyPress", codebar, new KeyPressEventArgs('\r'));
+                    idArt = ua.getIdArticulo();
+                    idDet = ua.getIdArticuloDet();
+                    Llamar(ls, "button1_Click", null, EventArgs.Empty);
+                    EsperarA(Campo<BackgroundWorker>(ls, "backgroundWorker1"));
+                    filtro = Campo<listadoStockDto>(ls, "buscarDto");
+                }
+            });
+            Assert.Empty(errores);
+            Assert.Equal(1, idArt);
+            Assert.Equal(1, idDet);
+            Assert.Equal(1, filtro.IdArticulo);
+            Assert.Equal(1, filtro.IdArticuloDet);
+        }
+
+        /// <summary>
+        /// One pass of Abrir/Cerrar caja, as the menu opens it: loaded on activation, then Aceptar.
+        /// Returns whether it was in closing mode and the result shown.
+        /// </summary>
+        private static string PasoCaja(List<string> mensajes, out bool cierre)
+        {
+            var uc = new uc_abrir_cerrar_caja();
+            using (Form f = EnVentana(uc))
+            using (ClienteFixture.CerrarMensajes(mensajes))
+            {
+                uc.onActivar();
+                EsperarA(Campo<BackgroundWorker>(uc, "backgroundWorker1"));
+                cierre = Campo<Control>(uc, "LAbierta").Visible;
+                Llamar(uc, "button1_Click", null, EventArgs.Empty);
+                ClienteFixture.Esperar(300);
+                Control r = Campo<Control>(uc, "LResultado");
+                return r.Visible ? r.Text : null;
+            }
+        }
+
+        [Fact]
+        public void AbrirCerrarCaja_AlCerrarImprimeLaActividad()
+        {
+            var mensajes = new List<string>();
+            string resultado = null;
+            bool cierre = false, abiertaAlEmpezar = false;
+            ClienteFixture.EnUI(delegate
+            {
+                resultado = PasoCaja(mensajes, out abiertaAlEmpezar);
+                if (!abiertaAlEmpezar)
+                    resultado = PasoCaja(mensajes, out cierre);
+                else
+                    cierre = true;
+            });
+            Assert.True(cierre, "abierta al empezar: " + abiertaAlEmpezar + "; " + resultado + "; " + string.Join(" | ", mensajes));
+            Assert.Equal("El cierre de la caja se ha realizado con exito", resultado);
+            // The closing is printed at once; with no printer, the failure is reported and the
+            // closing stands.
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+                Assert.Contains(mensajes, m => m.Contains("No se ha podido imprimir la actividad de la caja"));
+            if (abiertaAlEmpezar)
+                ClienteFixture.EnUI(delegate { PasoCaja(new List<string>(), out cierre); });
+        }
+
+        [Fact]
+        public void GenerarCom_Imagenes_ListaLosDetallesDelArticulo()
+        {
+            var errores = new List<string>();
+            List<string> codigos = null;
+            ClienteFixture.EnUI(delegate
+            {
+                var gc = new uc_generar_com(false);
+                using (Form f = EnVentana(gc))
+                using (ClienteFixture.CerrarMensajes(errores))
+                {
+                    gc.bind();
+                    gc.setArticulo(1);
+                    using (EnDialogo<uc_imagenes>((dlg, uc) =>
+                    {
+                        codigos = Campo<BindingSource>(uc, "articuloDetDtoBindingSource").Cast<articuloDetDto>().Select(d => d.Codebar).ToList();
+                    }, errores))
+                        Llamar(gc, "imagenesClick", null, EventArgs.Empty);
+                }
+            });
+            Assert.Empty(errores);
+            Assert.Contains("8400000000017", codigos);
+        }
+
+        [Fact]
+        public void Principal_ListadoDeVentas_SeAbreYBusca()
+        {
+            var errores = new List<string>();
+            uc_listado_ventas lv = null;
+            string tickets = null;
+            int filas = -1;
+            ClienteFixture.EnUI(delegate
+            {
+                using (Main ap = new Main())
+                using (ClienteFixture.CerrarMensajes(errores))
+                {
+                    ap.Show();
+                    ap.bind();
+                    mainface.abrirUC("uc_principal");
+                    ClienteFixture.Esperar(200);
+                    var principal = (uc_principal)ap.pageCollection1.SelectedTab.Controls[0];
+                    Llamar(principal, "metroTileListadoVenta_Click", null, EventArgs.Empty);
+                    ClienteFixture.Esperar(200);
+                    lv = ap.pageCollection1.SelectedTab.Controls[0] as uc_listado_ventas;
+                    if (lv != null)
+                    {
+                        Llamar(lv, "BBuscar_Click", null, EventArgs.Empty);
+                        EsperarA(Campo<BackgroundWorker>(lv, "backgroundWorker1"));
+                        tickets = Campo<Control>(lv, "LTickets").Text;
+                        filas = Campo<BindingSource>(lv, "ticketDtoBindingSource").Count;
+                    }
+                    ap.Close();
+                }
+            });
+            Assert.Empty(errores);
+            Assert.NotNull(lv);
+            Assert.Equal(filas.ToString(), tickets);
+        }
+
+        [Fact]
+        public void Vale_SeMuestraEnFReportes_YSinImpresoraNoSeImprime()
+        {
+            ListasDatos ld = new ListasDatos();
+            valeDto vale = (valeDto)ld.Nuevo(new valeDto { IdValeTipo = 1 });
+            string ruta = null, texto = null;
+            Exception alImprimir = null;
+            try
+            {
+                ClienteFixture.EnUI(delegate
+                {
+                    etiquetasHelper.imprimirVale(vale.Id.Value, false);
+                    FReportes fr = Application.OpenForms.OfType<FReportes>().Single();
+                    ruta = fr.reportViewer1.LocalReport.ReportPath;
+                    texto = fr.reportViewer1.Controls[0].Text;
+                    fr.Close();
+                    try { etiquetasHelper.imprimirVale(vale.Id.Value, true); }
+                    catch (Exception ex) { alImprimir = ex; }
+                });
+            }
+            finally
+            {
+                ld.Eliminar(vale);
+            }
+            // The report file is beside the program, and its data sets are filled.
+            Assert.Equal("vale.rdlc", ruta);
+            Assert.Contains("== Vale (1 row) ==", texto);
+            Assert.Contains("Id = " + vale.Id, texto);
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+                Assert.IsType<InvalidPrinterException>(alImprimir);
+            else
+                Assert.Null(alImprimir);
+        }
+
+        [Fact]
+        public void Clientes_ExportacionConBarraDeProgreso()
+        {
+            var errores = new List<string>();
+            string fichero = Path.GetTempFileName();
+            List<string> log = null;
+            bool cerrable = false;
+            try
+            {
+                ClienteFixture.EnUI(delegate
+                {
+                    var uc = new uc_clientes();
+                    using (Form f = EnVentana(uc))
+                    {
+                        uc.bind();
+                        var clientes = new List<clienteDto> { new clienteDto { Id = 999999, Nombre = "Sin", Apellido1 = "Direccion" } };
+                        // As uc_clientes' export does it: the form fed from the export's own thread.
+                        FBarraDeProgresoLog p = new FBarraDeProgresoLog("Exportación de clientes");
+                        p.SetProgressParam(0, clientes.Count, 0);
+                        var t = new System.Threading.Thread(() =>
+                        {
+                            try { Llamar(uc, "exportarClientes", p, clientes, fichero); }
+                            catch (Exception ex) { errores.Add(ex.ToString()); }
+                        });
+                        using (EnDialogo<FBarraDeProgresoLog>((dlg, b) =>
+                        {
+                            for (int i = 0; i < 50 && !Campo<Button>(b, "bCerrar").Enabled; i++)
+                                ClienteFixture.Esperar(100);
+                            ClienteFixture.Esperar(200);
+                            cerrable = Campo<Button>(b, "bCerrar").Enabled;
+                            log = Campo<ListView>(b, "lvLog").Items.Cast<ListViewItem>().Select(i => i.Text).ToList();
+                            Campo<Button>(b, "bCerrar").PerformClick();
+                        }, errores))
+                        {
+                            t.Start();
+                            p.ShowDialog();
+                        }
+                        t.Join();
+                    }
+                });
+                Assert.Empty(errores);
+                Assert.True(cerrable);
+                Assert.Equal(new[] { "Cliente: Sin Direccion", "El cliente Sin Direccion no tiene ninguna dirección" }, log);
+                Assert.Equal(new[] { "ID;NOMBRE;APELLIDOS;EMAIL;MOVIL;TELEFONO" }, File.ReadAllLines(fichero));
+            }
+            finally
+            {
+                File.Delete(fichero);
+            }
+        }
+    }
+}
