@@ -74,6 +74,7 @@ namespace TPV
                 ticketLineaDtoBindingSource.Add(l);
             }
             LMensaje.Text = ticketLineaDtoBindingSource.Count == 0 ? "No hay ventas en el ticket " + id : "";
+            ticketLineaDtoBindingSource_CurrentChanged(null, null);
             if (ticketLineaDtoBindingSource.Count > 0)
                 ticketLineaDtoDataGridView.Focus();
         }

@@ -111,6 +111,14 @@ namespace MetroFramework.Controls
     public class MetroDateTime : DateTimePicker
     {
         public MetroDateTimeSize FontSize { get; set; } = MetroDateTimeSize.Medium;
+
+        // A bound DateTime? without a value reaches the picker as DateTime.MinValue under Mono, which
+        // throws; .NET's binding leaves the picker as it is then, and so does this.
+        public new System.DateTime Value
+        {
+            get { return base.Value; }
+            set { if (value >= MinDate && value <= MaxDate) base.Value = value; }
+        }
     }
 
     public class MetroTile : Button

@@ -1,7 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.ServiceModel;
+using System.Diagnostics;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using CommonUtils.objetosDTOs;
@@ -10,23 +11,49 @@ using Xunit;
 namespace TPV.Tests
 {
     /// <summary>
-    /// The client joined to the server as the program does it: TPVWS hosted in this process
-    /// (Servicio.Abrir) at the setting Url of this assembly's App.config, and the seeded user
-    /// logged in through FmLogin (which reads the settings into contexto, sets contexto.idUsuario
-    /// and contexto.terminal). The login finds this computer's terminal: the fixture makes one
-    /// (caja 1, almacén 1) when there is none named after contexto.Ordenador, and takes it away
-    /// at the end. Needs MariaDB with 002_PHP/sql/setup.sh applied and an X display (DISPLAY).
+    /// The client joined to the server as the program does it: TPVWS started as its own program
+    /// (TPVWS.exe, with its App.config) at the setting Url of this assembly's App.config, and the
+    /// seeded user logged in through FmLogin (which reads the settings into contexto, sets
+    /// contexto.idUsuario and contexto.terminal). The server runs in a process of its own because,
+    /// hosted in this one, the client's calls made on a thread with a WinForms synchronization
+    /// context (as the forms make them) now and then wait for the server until they time out
+    /// (mono 6.8). The login finds this computer's terminal: the fixture makes one (caja 1,
+    /// almacén 1) when there is none named after contexto.Ordenador, and takes it away at the end.
+    /// Needs MariaDB with 002_PHP/sql/setup.sh applied and an X display (DISPLAY).
     /// </summary>
     public sealed class ClienteFixture : IDisposable
     {
         public static readonly string Url = ConfigurationManager.AppSettings["Url"];
         public const string Usuario = "admin", Clave = "admin";
-        private readonly ServiceHost host;
+        private readonly Process servidor;
         private terminalDto terminalCreado;
 
         public ClienteFixture()
         {
-            host = TPVWS.Servicio.Abrir(Url);
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TPVWS.exe");
+            bool mono = Type.GetType("Mono.Runtime") != null;
+            servidor = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + Url)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            // It writes "TPVWS en <url>" once it serves; what it writes after is read and left.
+            if (servidor.StandardOutput.ReadLine() == null)
+                throw new InvalidOperationException("TPVWS did not start at " + Url);
+            new Thread(() => { while (servidor.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+            try
+            {
+                Entrar();
+            }
+            catch
+            {
+                servidor.Kill();
+                throw;
+            }
+        }
+
+        private void Entrar()
+        {
             EnUI(delegate
             {
                 using (FmLogin login = new FmLogin())
@@ -41,8 +68,8 @@ namespace TPV.Tests
         }
 
         /// <summary>
-        /// Runs a on a new STA thread (the thread of the forms it makes) and waits for it; an
-        /// exception comes back here.
+        /// Runs a on a new STA thread (the thread of the forms it makes) and waits for it (three
+        /// minutes at most); an exception comes back here.
         /// </summary>
         public static void EnUI(Action a)
         {
@@ -53,8 +80,10 @@ namespace TPV.Tests
                 catch (Exception ex) { error = ex; }
             });
             t.SetApartmentState(ApartmentState.STA);
+            t.IsBackground = true;
             t.Start();
-            t.Join();
+            if (!t.Join(TimeSpan.FromMinutes(3)))
+                throw new TimeoutException("the UI thread did not finish");
             if (error != null)
                 throw new Exception(error.Message, error);
         }
@@ -100,7 +129,8 @@ namespace TPV.Tests
         {
             if (terminalCreado != null && terminalCreado.Id.HasValue)
                 new ListasDatos().Eliminar(terminalCreado);
-            host.Close();
+            servidor.Kill();
+            servidor.WaitForExit();
         }
     }
 

@@ -25,13 +25,16 @@ namespace TPV.Tests
                 {
                     contexto.idUsuario = -1;
                     // As the user does it: the form shown, the fields filled, Entrar pressed.
+                    List<string> mensajes = new List<string>();
                     login.Shown += delegate
                     {
                         login.Controls["TUsuario"].Text = ClienteFixture.Usuario;
                         login.Controls["TClave"].Text = ClienteFixture.Clave;
-                        ((Button)login.Controls["BEntrar"]).PerformClick();
+                        using (ClienteFixture.CerrarMensajes(mensajes))
+                            ((Button)login.Controls["BEntrar"]).PerformClick();
                     };
                     resultado = login.ShowDialog();
+                    Assert.Empty(mensajes);
                     Assert.Equal(ClienteFixture.Usuario, login.getUsuario().Usuario);
                     Assert.False(login.ActualizarVersion);
                 }
