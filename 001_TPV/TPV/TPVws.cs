@@ -2,7 +2,9 @@
 // BDWS uses, over the contract the server hosts (002_PHP/Servicio.cs: "TPVWSPortType",
 // namespace "urn:TPVWS"). Its binding comes from the endpoint configurations of App.config,
 // "Normal" (http) and "Seguro" (https), and its address from contexto.Url.
+using System;
 using System.ServiceModel;
+using System.Threading;
 
 namespace TPV.TPVws
 {
@@ -38,39 +40,60 @@ namespace TPV.TPVws
         {
         }
 
+        /// <summary>
+        /// Makes the call without the thread's synchronization context: under mono a call made on
+        /// the forms' thread (WindowsFormsSynchronizationContext) now and then waits for its answer
+        /// until it times out.
+        /// </summary>
+        private static string SinContexto(Func<string> llamada)
+        {
+            SynchronizationContext contexto = SynchronizationContext.Current;
+            if (contexto == null)
+                return llamada();
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                return llamada();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(contexto);
+            }
+        }
+
         public string Nuevo(string xml)
         {
-            return Channel.Nuevo(xml);
+            return SinContexto(() => Channel.Nuevo(xml));
         }
 
         public string Modificar(string xml)
         {
-            return Channel.Modificar(xml);
+            return SinContexto(() => Channel.Modificar(xml));
         }
 
         public string Eliminar(string xml)
         {
-            return Channel.Eliminar(xml);
+            return SinContexto(() => Channel.Eliminar(xml));
         }
 
         public string ListarTodos(string xml)
         {
-            return Channel.ListarTodos(xml);
+            return SinContexto(() => Channel.ListarTodos(xml));
         }
 
         public string Buscar(string xml)
         {
-            return Channel.Buscar(xml);
+            return SinContexto(() => Channel.Buscar(xml));
         }
 
         public string GetProximoId(string xml)
         {
-            return Channel.GetProximoId(xml);
+            return SinContexto(() => Channel.GetProximoId(xml));
         }
 
         public string Sincronizar(string operacion, string xml, string origen, string destino)
         {
-            return Channel.Sincronizar(operacion, xml, origen, destino);
+            return SinContexto(() => Channel.Sincronizar(operacion, xml, origen, destino));
         }
     }
 }

@@ -284,7 +284,8 @@ INSERT IGNORE INTO roles (id, descripcion) VALUES
   (1, 'Administrador'),
   (2, 'Vendedor');
 
--- terminales (terminal name 'localhost' for now)
+-- terminales (the client takes as its terminal the one named after the computer's host name; the README
+-- says how to give terminal 1 this computer's name)
 INSERT IGNORE INTO terminales (id, terminal, id_caja, id_almacen) VALUES
   (1, 'localhost', 1, 1);
 

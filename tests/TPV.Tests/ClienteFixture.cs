@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Diagnostics;
-using System.IO;
+using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
 using CommonUtils.objetosDTOs;
@@ -11,43 +10,30 @@ using Xunit;
 namespace TPV.Tests
 {
     /// <summary>
-    /// The client joined to the server as the program does it: TPVWS started as its own program
-    /// (TPVWS.exe, with its App.config) at the setting Url of this assembly's App.config, and the
-    /// seeded user logged in through FmLogin (which reads the settings into contexto, sets
-    /// contexto.idUsuario and contexto.terminal). The server runs in a process of its own because,
-    /// hosted in this one, the client's calls made on a thread with a WinForms synchronization
-    /// context (as the forms make them) now and then wait for the server until they time out
-    /// (mono 6.8). The login finds this computer's terminal: the fixture makes one (caja 1,
-    /// almacén 1) when there is none named after contexto.Ordenador, and takes it away at the end.
-    /// Needs MariaDB with 002_PHP/sql/setup.sh applied and an X display (DISPLAY).
+    /// The client joined to the server as the program does it: TPVWS hosted in this process
+    /// (Servicio.Abrir) at the setting Url of this assembly's App.config, and the seeded user
+    /// logged in through FmLogin (which reads the settings into contexto, sets contexto.idUsuario
+    /// and contexto.terminal). The login finds this computer's terminal: the fixture makes one
+    /// (caja 1, almacén 1) when there is none named after contexto.Ordenador, and takes it away
+    /// at the end. Needs MariaDB with 002_PHP/sql/setup.sh applied and an X display (DISPLAY).
     /// </summary>
     public sealed class ClienteFixture : IDisposable
     {
         public static readonly string Url = ConfigurationManager.AppSettings["Url"];
         public const string Usuario = "admin", Clave = "admin";
-        private readonly Process servidor;
+        private readonly ServiceHost host;
         private terminalDto terminalCreado;
 
         public ClienteFixture()
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TPVWS.exe");
-            bool mono = Type.GetType("Mono.Runtime") != null;
-            servidor = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + Url)
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            });
-            // It writes "TPVWS en <url>" once it serves; what it writes after is read and left.
-            if (servidor.StandardOutput.ReadLine() == null)
-                throw new InvalidOperationException("TPVWS did not start at " + Url);
-            new Thread(() => { while (servidor.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
+            host = TPVWS.Servicio.Abrir(Url);
             try
             {
                 Entrar();
             }
             catch
             {
-                servidor.Kill();
+                host.Close();
                 throw;
             }
         }
@@ -67,22 +53,34 @@ namespace TPV.Tests
             });
         }
 
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> pendientes = new System.Collections.Concurrent.BlockingCollection<Action>();
+        private static Thread hiloUI;
+
         /// <summary>
-        /// Runs a on a new STA thread (the thread of the forms it makes) and waits for it (three
-        /// minutes at most); an exception comes back here.
+        /// Runs a on the tests' one STA thread (the thread of the forms it makes) and waits for it
+        /// (three minutes at most); an exception comes back here. One thread for every test, as
+        /// Mono's WindowsFormsSynchronizationContext posts (BackgroundWorker completions) to the
+        /// first thread that used WinForms in the process.
         /// </summary>
         public static void EnUI(Action a)
         {
+            lock (pendientes)
+                if (hiloUI == null)
+                {
+                    hiloUI = new Thread(() => { foreach (Action p in pendientes.GetConsumingEnumerable()) p(); });
+                    hiloUI.SetApartmentState(ApartmentState.STA);
+                    hiloUI.IsBackground = true;
+                    hiloUI.Start();
+                }
             Exception error = null;
-            Thread t = new Thread(() =>
+            ManualResetEventSlim hecho = new ManualResetEventSlim();
+            pendientes.Add(() =>
             {
                 try { a(); }
                 catch (Exception ex) { error = ex; }
+                finally { hecho.Set(); }
             });
-            t.SetApartmentState(ApartmentState.STA);
-            t.IsBackground = true;
-            t.Start();
-            if (!t.Join(TimeSpan.FromMinutes(3)))
+            if (!hecho.Wait(TimeSpan.FromMinutes(3)))
                 throw new TimeoutException("the UI thread did not finish");
             if (error != null)
                 throw new Exception(error.Message, error);
@@ -103,12 +101,13 @@ namespace TPV.Tests
 
         /// <summary>
         /// While the timer returned runs (on the calling UI thread, also inside modal loops), the
-        /// message boxes shown (Msg) are closed and their captions and texts added to mensajes.
+        /// message boxes shown (Msg) are closed and their captions and texts added to mensajes; other
+        /// forms for which cerrar is true are closed too.
         /// </summary>
-        public static IDisposable CerrarMensajes(List<string> mensajes)
+        public static IDisposable CerrarMensajes(List<string> mensajes, Predicate<Form> cerrar = null)
         {
-            System.Windows.Forms.Timer cerrar = new System.Windows.Forms.Timer { Interval = 100 };
-            cerrar.Tick += delegate
+            System.Windows.Forms.Timer temporizador = new System.Windows.Forms.Timer { Interval = 100 };
+            temporizador.Tick += delegate
             {
                 List<Form> abiertos = new List<Form>();
                 foreach (Form f in Application.OpenForms)
@@ -120,17 +119,18 @@ namespace TPV.Tests
                         mensajes.Add(f.Text + ": " + (campo != null ? campo.GetValue(f) : ""));
                         f.Close();
                     }
+                    else if (cerrar != null && f.Modal && cerrar(f))
+                        f.Close();
             };
-            cerrar.Start();
-            return cerrar;
+            temporizador.Start();
+            return temporizador;
         }
 
         public void Dispose()
         {
             if (terminalCreado != null && terminalCreado.Id.HasValue)
                 new ListasDatos().Eliminar(terminalCreado);
-            servidor.Kill();
-            servidor.WaitForExit();
+            host.Close();
         }
     }
 

@@ -114,10 +114,10 @@ namespace TPV.Tests
                     Assert.Equal(ap._version, ap.LAyuda.Text);
 
                     // Every button whose screen is in the build opens it in a tab, bound and activated,
-                    // with no error shown.
+                    // with no error shown (uc_tickets asks to open the cash register when it is closed).
                     var faltan = new List<string>();
                     var errores = new List<string>();
-                    using (ClienteFixture.CerrarMensajes(errores))
+                    using (ClienteFixture.CerrarMensajes(errores, f => f.Controls.Count > 0 && f.Controls[0] is uc_abrir_cerrar_caja))
                         foreach (botonDto b in botones)
                         {
                             Type tipo = typeof(Main).Assembly.GetType("TPV." + b.Control);

@@ -68,42 +68,6 @@ namespace TPV.Tests
             return t;
         }
 
-        /// <summary>
-        /// Makes the screens' BackgroundWorkers complete on the test's thread while it waits
-        /// (ClienteFixture.Esperar): set just before the worker starts, as every new control sets
-        /// Mono's WindowsFormsSynchronizationContext again, and that one posts to the first thread
-        /// that used WinForms in the process (in a test run, an earlier test's finished thread).
-        /// </summary>
-        private sealed class ContextoDelHilo : System.Threading.SynchronizationContext
-        {
-            private readonly Control control = new Control();
-
-            public static void Poner()
-            {
-                System.Threading.SynchronizationContext.SetSynchronizationContext(new ContextoDelHilo());
-            }
-
-            private ContextoDelHilo()
-            {
-                control.CreateControl();
-            }
-
-            public override void Post(System.Threading.SendOrPostCallback d, object state)
-            {
-                control.BeginInvoke(d, state);
-            }
-
-            public override void Send(System.Threading.SendOrPostCallback d, object state)
-            {
-                control.Invoke(d, state);
-            }
-
-            public override System.Threading.SynchronizationContext CreateCopy()
-            {
-                return this;
-            }
-        }
-
         private static Form EnVentana(Control c)
         {
             Form f = new Form { Width = 900, Height = 600 };
@@ -170,7 +134,6 @@ namespace TPV.Tests
                     Llamar(ua, "TBCodebar_KeyPress", codebar, new KeyPressEventArgs('\r'));
                     idArt = ua.getIdArticulo();
                     idDet = ua.getIdArticuloDet();
-                    ContextoDelHilo.Poner();
                     Llamar(ls, "button1_Click", null, EventArgs.Empty);
                     EsperarA(Campo<BackgroundWorker>(ls, "backgroundWorker1"));
                     filtro = Campo<listadoStockDto>(ls, "buscarDto");
@@ -193,7 +156,6 @@ namespace TPV.Tests
             using (Form f = EnVentana(uc))
             using (ClienteFixture.CerrarMensajes(mensajes))
             {
-                ContextoDelHilo.Poner();
                 uc.onActivar();
                 EsperarA(Campo<BackgroundWorker>(uc, "backgroundWorker1"));
                 cierre = Campo<Control>(uc, "LAbierta").Visible;
@@ -274,8 +236,7 @@ namespace TPV.Tests
                     lv = ap.pageCollection1.SelectedTab.Controls[0] as uc_listado_ventas;
                     if (lv != null)
                     {
-                        ContextoDelHilo.Poner();
-                        Llamar(lv, "BBuscar_Click", null, EventArgs.Empty);
+                            Llamar(lv, "BBuscar_Click", null, EventArgs.Empty);
                         EsperarA(Campo<BackgroundWorker>(lv, "backgroundWorker1"));
                         tickets = Campo<Control>(lv, "LTickets").Text;
                         filas = Campo<BindingSource>(lv, "ticketDtoBindingSource").Count;
