@@ -353,6 +353,12 @@ static public object getDao(PHP.Core.ScriptContext ctx, object entidad)
 			dao.__construct(ctx);
 			return dao;
 		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "presupuestoDtoFiltro"))
+		{
+			presupuestoDao dao = new presupuestoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
 		else if (PHP.Core.PhpComparer.CompareEq(entidad, "presupuestoLineaDto"))
 		{
 			presupuestoLineaDao dao = new presupuestoLineaDao(ctx, true);
@@ -360,6 +366,12 @@ static public object getDao(PHP.Core.ScriptContext ctx, object entidad)
 			return dao;
 		}
 		else if (PHP.Core.PhpComparer.CompareEq(entidad, "pedidoDto"))
+		{
+			pedidoDao dao = new pedidoDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "pedidoDtoFiltro"))
 		{
 			pedidoDao dao = new pedidoDao(ctx, true);
 			dao.__construct(ctx);

@@ -393,12 +393,14 @@ internal static void RegisterFunctionsAndTypes(PHP.Core.ApplicationContext @__Ap
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::pedidoLineaDtoPHP).TypeHandle), "pedidoLineaDtoPHP");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::PedidosLineasBean).TypeHandle), "PedidosLineasBean");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::pedidoDao).TypeHandle), "pedidoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::pedidoDtoPHPFiltro).TypeHandle), "pedidoDtoPHPFiltro");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::pedidoDtoPHP).TypeHandle), "pedidoDtoPHP");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::PedidosBean).TypeHandle), "PedidosBean");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::presupuestoLineaDao).TypeHandle), "presupuestoLineaDao");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::presupuestoLineaDtoPHP).TypeHandle), "presupuestoLineaDtoPHP");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::PresupuestosLineasBean).TypeHandle), "PresupuestosLineasBean");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::presupuestoDao).TypeHandle), "presupuestoDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::presupuestoDtoPHPFiltro).TypeHandle), "presupuestoDtoPHPFiltro");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::presupuestoDtoPHP).TypeHandle), "presupuestoDtoPHP");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::PresupuestosBean).TypeHandle), "PresupuestosBean");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::movAlmacenTipoDao).TypeHandle), "movAlmacenTipoDao");

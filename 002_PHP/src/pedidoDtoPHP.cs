@@ -18,6 +18,15 @@ public class pedidoDtoPHP : movimientoDtoPHP
 
 [Serializable]
 [ImplementsType]
+public class pedidoDtoPHPFiltro : pedidoDtoPHP
+{
+    public pedidoDtoPHPFiltro(ScriptContext context, bool newInstance) : base(context, newInstance) { }
+    public pedidoDtoPHPFiltro(ScriptContext context, DTypeDesc caller) : base(context, caller) { }
+    protected override string[] Campos { get { return ConFiltro(base.Campos); } }
+}
+
+[Serializable]
+[ImplementsType]
 public class pedidoLineaDtoPHP : movLineaDtoPHP
 {
     public pedidoLineaDtoPHP(ScriptContext context, bool newInstance) : base(context, newInstance) { }

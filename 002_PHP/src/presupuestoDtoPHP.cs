@@ -18,6 +18,15 @@ public class presupuestoDtoPHP : movimientoDtoPHP
 
 [Serializable]
 [ImplementsType]
+public class presupuestoDtoPHPFiltro : presupuestoDtoPHP
+{
+    public presupuestoDtoPHPFiltro(ScriptContext context, bool newInstance) : base(context, newInstance) { }
+    public presupuestoDtoPHPFiltro(ScriptContext context, DTypeDesc caller) : base(context, caller) { }
+    protected override string[] Campos { get { return ConFiltro(base.Campos); } }
+}
+
+[Serializable]
+[ImplementsType]
 public class presupuestoLineaDtoPHP : movLineaDtoPHP
 {
     public presupuestoLineaDtoPHP(ScriptContext context, bool newInstance) : base(context, newInstance) { }

@@ -493,12 +493,7 @@ namespace TPV.Tests
             }
         }
 
-        // Needs the server to route presupuestoDtoFiltro / pedidoDtoFiltro (the filters of these two search
-        // dialogs) to PresupuestosBean / PedidosBean, as it routes fraCliDtoFiltro; until it does, every
-        // search of these dialogs answers an error and finds nothing.
-        private const string SinFiltroEnElServidor = "the server does not route presupuestoDtoFiltro / pedidoDtoFiltro yet";
-
-        [Fact(Skip = SinFiltroEnElServidor)]
+        [Fact]
         public void BuscarPresupuestos_DesdePresupuestos_AbreElElegido()
         {
             clienteDto cli = new clienteDto { Nombre = "Presupuesto " + Unico() };
@@ -534,7 +529,7 @@ namespace TPV.Tests
             });
         }
 
-        [Fact(Skip = SinFiltroEnElServidor)]
+        [Fact]
         public void BuscarPedidoOnline_DesdePedidos_AbreElElegido()
         {
             ListasDatos ld = new ListasDatos();

@@ -183,8 +183,10 @@ namespace PHP
 			else if ((PhpComparer.CompareEq(beanName, "movAlmacenLineaDto"))) { MovAlmacenLineasBean bean = new MovAlmacenLineasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "movAlmacenTipoDto"))) { MovAlmacenTiposBean bean = new MovAlmacenTiposBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "presupuestoDto"))) { PresupuestosBean bean = new PresupuestosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "presupuestoDtoFiltro"))) { PresupuestosBean bean = new PresupuestosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "presupuestoLineaDto"))) { PresupuestosLineasBean bean = new PresupuestosLineasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "pedidoDto"))) { PedidosBean bean = new PedidosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "pedidoDtoFiltro"))) { PedidosBean bean = new PedidosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "pedidoLineaDto"))) { PedidosLineasBean bean = new PedidosLineasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "listadoStockDto"))) { ListadoStockBean bean = new ListadoStockBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "rolDto"))) { RolesBean bean = new RolesBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
