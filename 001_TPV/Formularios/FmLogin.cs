@@ -27,7 +27,7 @@ namespace TPV
         /// <summary>
         /// The settings of App.config (appSettings): Url of TPVWS, AccesoDatos (BDWS, BDMixto or,
         /// by default, BDSincro, as objetoDto.ModoBD reports it), and the shop's UrlPS and ClaveApi
-        /// (without them the server uses its own).
+        /// (without them the server uses its own), and VersionDisponible, the version to update to.
         /// </summary>
         private static void LeerAjustes()
         {
@@ -35,6 +35,7 @@ namespace TPV
             contexto.AccesoDatos = ConfigurationManager.AppSettings["AccesoDatos"] ?? "BDSincro";
             contexto.UrlPS = ConfigurationManager.AppSettings["UrlPS"];
             contexto.ClaveApi = ConfigurationManager.AppSettings["ClaveApi"];
+            contexto.VersionDisponible = ConfigurationManager.AppSettings["VersionDisponible"];
         }
 
         /// <summary>

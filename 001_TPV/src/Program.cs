@@ -37,9 +37,9 @@ namespace TPV
                 string directory = Directory.GetCurrentDirectory();
                 // The numbered updater is preferred, and the plain name is used when it is absent.
                 // Both are looked up in the current directory.
-                string nombreExecute = directory + "\\UpdateManager101.exe";
+                string nombreExecute = Path.Combine(directory, "UpdateManager101.exe");
                 if (!File.Exists(nombreExecute))
-                    nombreExecute = directory + "\\UpdateManager.exe";
+                    nombreExecute = Path.Combine(directory, "UpdateManager.exe");
 
                 Process pr = new Process();
                 pr.StartInfo.FileName = nombreExecute;

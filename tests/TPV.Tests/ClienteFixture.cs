@@ -15,24 +15,30 @@ namespace TPV.Tests
     /// logged in through FmLogin (which reads the settings into contexto, sets contexto.idUsuario
     /// and contexto.terminal). The login finds this computer's terminal: the fixture makes one
     /// (caja 1, almacén 1) when there is none named after contexto.Ordenador, and takes it away
-    /// at the end. Needs MariaDB with 002_PHP/sql/setup.sh applied and an X display (DISPLAY).
+    /// at the end. The online shop's stand-in (TiendaPS) serves at UrlPS and records in RegistroTienda
+    /// what the server's Sincronizar hands on. Needs MariaDB with 002_PHP/sql/setup.sh applied and an
+    /// X display (DISPLAY).
     /// </summary>
     public sealed class ClienteFixture : IDisposable
     {
         public static readonly string Url = ConfigurationManager.AppSettings["Url"];
         public const string Usuario = "admin", Clave = "admin";
+        public static readonly string RegistroTienda = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tienda.log");
         private readonly ServiceHost host;
+        private readonly System.Net.HttpListener tienda;
         private terminalDto terminalCreado;
 
         public ClienteFixture()
         {
             host = TPVWS.Servicio.Abrir(Url);
+            tienda = TiendaPS.Tienda.Abrir(ConfigurationManager.AppSettings["UrlPS"], RegistroTienda);
             try
             {
                 Entrar();
             }
             catch
             {
+                tienda.Close();
                 host.Close();
                 throw;
             }
@@ -130,6 +136,7 @@ namespace TPV.Tests
         {
             if (terminalCreado != null && terminalCreado.Id.HasValue)
                 new ListasDatos().Eliminar(terminalCreado);
+            tienda.Close();
             host.Close();
         }
     }

@@ -51,7 +51,7 @@ namespace TPV.Tests
             }
         }
 
-        private static void EnUI(Action a)
+        internal static void EnUI(Action a)
         {
             ClienteFixture.EnUI(delegate
             {
@@ -111,7 +111,7 @@ namespace TPV.Tests
         /// While it runs, every dialog shown that holds a T is cancelled (the cash register dialog
         /// that a ticket screen opens when the register is not open just once).
         /// </summary>
-        private static IDisposable Cancelar<T>() where T : Control
+        internal static IDisposable Cancelar<T>() where T : Control
         {
             Timer t = new Timer { Interval = 100 };
             t.Tick += delegate
@@ -131,7 +131,7 @@ namespace TPV.Tests
             Assert.True(hecho(), "timed out");
         }
 
-        private static object Campo(object o, string nombre)
+        internal static object Campo(object o, string nombre)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
             {
@@ -164,7 +164,7 @@ namespace TPV.Tests
         /// <summary>
         /// The screen on a form and loaded, as mainface opens it from the menu.
         /// </summary>
-        private static Form Abrir(uc_objeto uc)
+        internal static Form Abrir(uc_objeto uc)
         {
             Form f = new Form { Size = new Size(1200, 800) };
             uc.Dock = DockStyle.Fill;
