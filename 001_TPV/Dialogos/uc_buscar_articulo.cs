@@ -90,9 +90,9 @@ namespace TPV
 
         /// <summary>
         /// The document line reads the article's own data (Articulo.IdImpuesto, uc_mov), which the
-        /// detail from the server lacks.
+        /// detail from the server lacks (also for a barcode found at once, utilidades).
         /// </summary>
-        private static articuloDetDto completar(articuloDetDto art)
+        internal static articuloDetDto completar(articuloDetDto art)
         {
             if (art != null && art.Articulo == null && art.IdArticulo > 0)
                 art.Articulo = new ListasDatos().dameObjetoPorId<articuloDto>(art.IdArticulo);

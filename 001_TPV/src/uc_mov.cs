@@ -262,7 +262,10 @@ namespace TPV {
 
         public void InsertarLineaClick(object sender, EventArgs e) {
 
-            LineasDtoBS.AddNew();
+            // The new line is made the current one, which the next scan fills: Mono's
+            // BindingSource.AddNew leaves the position where it was.
+            object nueva = LineasDtoBS.AddNew();
+            LineasDtoBS.Position = LineasDtoBS.IndexOf(nueva);
             codebarTextBox.Focus();
 
 
@@ -692,8 +695,14 @@ namespace TPV {
         public virtual bool CambiarEstado(movimientoDto mov) {
             ListasDatos DM = new ListasDatos();
             // A null result from Modificar counts as failure.
-            if (DM.Modificar(mov) == null) {
+            objetoDto guardado = DM.Modificar(mov);
+            if (guardado == null) {
                 return false;
+            }
+            // The screen's document takes the state saved (IdEstado, Estado), so the next change
+            // starts from it.
+            if (guardado is movimientoDto) {
+                mov.iguala(guardado);
             }
             return true;
         }

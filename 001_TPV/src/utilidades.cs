@@ -388,6 +388,11 @@ namespace TPV
                 {
                     dats = ld.buscar<articuloDetDto>(art);
                 }
+                // The details from the server lack the article's own data (Articulo), which a
+                // document line reads (uc_mov.incluirArticuloLinea); it is added as the search
+                // dialog does for those it gives.
+                if (dats != null)
+                    dats.ForEach(d => uc_buscar_articulo.completar(d));
                 // A null result from buscar is treated the same as no match.
                 if (dats == null || dats.Count == 0)
                 {

@@ -25,7 +25,7 @@ namespace TPV.Tests
     {
         private const BindingFlags Todo = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-        private static T Campo<T>(object o, string nombre)
+        internal static T Campo<T>(object o, string nombre)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
             {
@@ -36,7 +36,7 @@ namespace TPV.Tests
             throw new MissingFieldException(o.GetType().Name, nombre);
         }
 
-        private static void Llamar(object o, string metodo, params object[] args)
+        internal static void Llamar(object o, string metodo, params object[] args)
         {
             o.GetType().GetMethod(metodo, Todo).Invoke(o, args);
         }
@@ -46,7 +46,7 @@ namespace TPV.Tests
         /// shown Form that is, or holds, a T; the dialog is closed afterwards if still open. What
         /// accion throws is kept in errores.
         /// </summary>
-        private static System.Windows.Forms.Timer EnDialogo<T>(Action<Form, T> accion, List<string> errores) where T : Control
+        internal static System.Windows.Forms.Timer EnDialogo<T>(Action<Form, T> accion, List<string> errores) where T : Control
         {
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
             t.Tick += delegate
@@ -68,7 +68,7 @@ namespace TPV.Tests
             return t;
         }
 
-        private static Form EnVentana(Control c)
+        internal static Form EnVentana(Control c)
         {
             Form f = new Form { Width = 900, Height = 600 };
             c.Dock = DockStyle.Fill;
@@ -77,7 +77,7 @@ namespace TPV.Tests
             return f;
         }
 
-        private static void EsperarA(BackgroundWorker bw)
+        internal static void EsperarA(BackgroundWorker bw)
         {
             for (int i = 0; i < 100 && bw.IsBusy; i++)
                 ClienteFixture.Esperar(100);
@@ -148,9 +148,10 @@ namespace TPV.Tests
 
         /// <summary>
         /// One pass of Abrir/Cerrar caja, as the menu opens it: loaded on activation, then Aceptar.
-        /// Returns whether it was in closing mode and the result shown.
+        /// Returns whether it was in closing mode and the result shown; antes, if given, sees the
+        /// loaded screen before Aceptar.
         /// </summary>
-        private static string PasoCaja(List<string> mensajes, out bool cierre)
+        internal static string PasoCaja(List<string> mensajes, out bool cierre, Action<uc_abrir_cerrar_caja> antes = null)
         {
             var uc = new uc_abrir_cerrar_caja();
             using (Form f = EnVentana(uc))
@@ -159,6 +160,8 @@ namespace TPV.Tests
                 uc.onActivar();
                 EsperarA(Campo<BackgroundWorker>(uc, "backgroundWorker1"));
                 cierre = Campo<Control>(uc, "LAbierta").Visible;
+                if (antes != null)
+                    antes(uc);
                 Llamar(uc, "button1_Click", null, EventArgs.Empty);
                 ClienteFixture.Esperar(300);
                 Control r = Campo<Control>(uc, "LResultado");
