@@ -19,7 +19,12 @@ namespace TPVWS.Tests
         public ServicioFixture()
         {
             host = Servicio.Abrir(Url);
-            Cliente = new ChannelFactory<ITPVWSPortType>(new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, Url).CreateChannel();
+            // A connection per call: with keep-alive, mono's client now and then read another call's
+            // answer, or sent a request the service could not read, while test classes ran in parallel.
+            var binding = new System.ServiceModel.Channels.CustomBinding(new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue });
+            binding.Elements.Find<System.ServiceModel.Channels.HttpTransportBindingElement>().KeepAliveEnabled = false;
+            Cliente = new ChannelFactory<ITPVWSPortType>(binding, Url).CreateChannel();
+            ((IClientChannel)Cliente).Open();
         }
 
         /// <summary>Nuevo of an entity, the answer parsed.</summary>
