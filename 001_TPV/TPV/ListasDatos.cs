@@ -266,6 +266,7 @@ namespace TPV
             objetoDto re = respuesta(BD.Modificar(serializa(obj)), obj.GetType());
             if (re != null && !(re is errorDto))
             {
+                obj.objetoInsertadoLD(re);
                 lock (bloqueo)
                 {
                     guardaLocal(obj.GetType(), re, false);

@@ -118,7 +118,7 @@ namespace TPV.Tests
 
         /// <summary>
         /// A customer invoice made in its screen: two lines scanned (10 each, tax 21 %), 10 % off
-        /// the second in the line editor; saved with both lines and their discounts, so with the
+        /// the second in the line editor; saved (twice) with both lines and their discounts, so with the
         /// totals of a net of 19 and tax, and the screen's document holding that net.
         /// </summary>
         [Fact]
@@ -141,6 +141,9 @@ namespace TPV.Tests
                     }
                     uc.LineasDtoBS.Position = 1;
                     Escribir(P.Campo<Control>(uc, "porDesTextBox"), 10);
+                    uc.tsGuardar_Click(null, null);
+                    // Saved again: the lines are updated, not added twice.
+                    uc.tsModificar_Click(null, null);
                     uc.tsGuardar_Click(null, null);
                     enPantalla = (movimientoDto)((BindingSource)DialogosTests.Campo(uc, "_bs")).Current;
                 }

@@ -55,6 +55,20 @@ namespace CommonUtils.objetosDTOs
         }
 
         /// <summary>
+        /// After a save (ListasDatos), the new lines take the Ids the server gave them, in order, and
+        /// the removed ones are gone: the next save updates them and adds nothing twice.
+        /// </summary>
+        public override void objetoInsertadoLD(objetoDto o)
+        {
+            List<movLineaDto> mias = getArticulos(), suyas = ((movimientoDto)o).getArticulos();
+            if (mias == null || suyas == null) return;
+            Queue<movLineaDto> nuevas = new Queue<movLineaDto>(suyas.Where(s => !mias.Any(m => m.Id == s.Id)));
+            foreach (movLineaDto m in mias)
+                if (m.Id == null && nuevas.Count > 0) m.Id = nuevas.Dequeue().Id;
+            setArticulosBorrar(null);
+        }
+
+        /// <summary>
         /// Units, articles (lines with an article), net and total (with tax) of the lines.
         /// </summary>
         protected void calculaTotales(List<movLineaDto> lineas)
