@@ -119,7 +119,7 @@ namespace TPV.Tests
         /// <summary>
         /// A customer invoice made in its screen: two lines scanned (10 each, tax 21 %), 10 % off
         /// the second in the line editor; saved (twice) with both lines and their discounts, so with the
-        /// totals of a net of 19 and tax, and the screen's document holding that net.
+        /// totals of a net of 19 and tax, and the screen's document holding them.
         /// </summary>
         [Fact]
         public void FraCli_DosLineasConDescuento_SeGuardaConSusTotales()
@@ -154,6 +154,7 @@ namespace TPV.Tests
             Assert.Equal(19, guardada.TotalNeto, 2);
             Assert.Equal(22.99, guardada.Total, 2);
             Assert.Equal(19, enPantalla.TotalNeto, 2);
+            Assert.Equal(22.99, enPantalla.Total, 2);
         }
 
         /// One movement made in uc_mov_caja, as the menu opens it; the movement saved.

@@ -56,16 +56,30 @@ namespace CommonUtils.objetosDTOs
 
         /// <summary>
         /// After a save (ListasDatos), the new lines take the Ids the server gave them, in order, and
-        /// the removed ones are gone: the next save updates them and adds nothing twice.
+        /// the removed ones are gone: the next save updates them and adds nothing twice. The lines'
+        /// tax, the totals (which the server works out with the tax) and the state are the server's.
         /// </summary>
         public override void objetoInsertadoLD(objetoDto o)
         {
-            List<movLineaDto> mias = getArticulos(), suyas = ((movimientoDto)o).getArticulos();
-            if (mias == null || suyas == null) return;
-            Queue<movLineaDto> nuevas = new Queue<movLineaDto>(suyas.Where(s => !mias.Any(m => m.Id == s.Id)));
-            foreach (movLineaDto m in mias)
-                if (m.Id == null && nuevas.Count > 0) m.Id = nuevas.Dequeue().Id;
-            setArticulosBorrar(null);
+            movimientoDto guardado = (movimientoDto)o;
+            List<movLineaDto> mias = getArticulos(), suyas = guardado.getArticulos();
+            if (mias != null && suyas != null)
+            {
+                Queue<movLineaDto> nuevas = new Queue<movLineaDto>(suyas.Where(s => !mias.Any(m => m.Id == s.Id)));
+                foreach (movLineaDto m in mias)
+                {
+                    if (m.Id == null && nuevas.Count > 0) m.Id = nuevas.Dequeue().Id;
+                    movLineaDto suya = suyas.Find(s => s.Id == m.Id);
+                    if (suya != null) m.PorIva = suya.PorIva;
+                }
+                setArticulosBorrar(null);
+            }
+            TotalUnidades = guardado.TotalUnidades;
+            TotalArticulos = guardado.TotalArticulos;
+            TotalNeto = guardado.TotalNeto;
+            Total = guardado.Total;
+            IdEstado = guardado.IdEstado;
+            if (guardado.Estado != null) Estado = guardado.Estado;
         }
 
         /// <summary>
