@@ -157,6 +157,33 @@ namespace CommonUtils
         }
 
         /// <summary>
+        /// The screens count on BindingSource.AddNew making the new item the current one, as .NET's
+        /// does (a new document, a new line to scan into); mono's leaves Position where it was, so
+        /// each BindingSource of the screen is made to do it.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            HashSet<BindingSource> vistas = new HashSet<BindingSource>();
+            for (Type t = GetType(); t != typeof(uc_objeto); t = t.BaseType)
+                foreach (System.Reflection.FieldInfo f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    BindingSource bs = f.GetValue(this) as BindingSource;
+                    if (bs == null || !vistas.Add(bs)) continue;
+                    bool nuevo = false;
+                    bs.AddingNew += delegate { nuevo = true; };
+                    bs.ListChanged += (s, a) =>
+                    {
+                        if (nuevo && a.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)
+                        {
+                            nuevo = false;
+                            bs.Position = a.NewIndex;
+                        }
+                    };
+                }
+            base.OnLoad(e);
+        }
+
+        /// <summary>
         /// Loads the screen's data; called once the screen is placed (mainface, dialogs).
         /// </summary>
         public virtual void bind()

@@ -262,10 +262,7 @@ namespace TPV {
 
         public void InsertarLineaClick(object sender, EventArgs e) {
 
-            // The new line is made the current one, which the next scan fills: Mono's
-            // BindingSource.AddNew leaves the position where it was.
-            object nueva = LineasDtoBS.AddNew();
-            LineasDtoBS.Position = LineasDtoBS.IndexOf(nueva);
+            LineasDtoBS.AddNew();
             codebarTextBox.Focus();
 
 
