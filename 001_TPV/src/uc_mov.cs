@@ -691,15 +691,9 @@ namespace TPV {
 
         public virtual bool CambiarEstado(movimientoDto mov) {
             ListasDatos DM = new ListasDatos();
-            // A null result from Modificar counts as failure.
-            objetoDto guardado = DM.Modificar(mov);
-            if (guardado == null) {
+            // A null result from Modificar, or the server's refusal (errorDto), counts as failure.
+            if (DM.Modificar(mov) is null or errorDto) {
                 return false;
-            }
-            // The screen's document takes the state saved (IdEstado, Estado), so the next change
-            // starts from it.
-            if (guardado is movimientoDto) {
-                mov.iguala(guardado);
             }
             return true;
         }
