@@ -5,7 +5,7 @@ using TPVWS;
 using Xunit;
 
 // One test at a time: under requests from several test classes at once the service now and then
-// answers from the wrong data (an update not made, a search that finds nothing); see README.
+// answers wrongly (an update not made, a search that finds nothing); see README.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TPVWS.Tests
