@@ -38,11 +38,6 @@ namespace TPV.TPVws
         public TPVWSPortTypeClient(string endpointConfigurationName, EndpointAddress remoteAddress)
             : base(endpointConfigurationName, remoteAddress)
         {
-            // A connection per call: on mono a client that keeps connections alive now and then
-            // gets another call's answer when calls overlap (screens' background work, the queue).
-            System.ServiceModel.Channels.CustomBinding binding = new System.ServiceModel.Channels.CustomBinding(Endpoint.Binding);
-            binding.Elements.Find<System.ServiceModel.Channels.HttpTransportBindingElement>().KeepAliveEnabled = false;
-            Endpoint.Binding = binding;
         }
 
         /// <summary>

@@ -4,8 +4,9 @@ using System.Xml.Linq;
 using TPVWS;
 using Xunit;
 
-// One test at a time: under requests from several test classes at once the service now and then
-// answers wrongly (an update not made, a search that finds nothing); see README.
+// One test at a time: the tests share one channel (Cliente), and mono's WCF client is not safe when
+// an operation's first calls come from several threads at once (its formatter's cache of serializers
+// breaks, and later requests of that run go out wrong or make it throw).
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TPVWS.Tests
@@ -23,12 +24,7 @@ namespace TPVWS.Tests
         public ServicioFixture()
         {
             host = Servicio.Abrir(Url);
-            // A connection per call: with keep-alive, mono's client now and then read another call's
-            // answer, or sent a request the service could not read, while test classes ran in parallel.
-            var binding = new System.ServiceModel.Channels.CustomBinding(new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue });
-            binding.Elements.Find<System.ServiceModel.Channels.HttpTransportBindingElement>().KeepAliveEnabled = false;
-            Cliente = new ChannelFactory<ITPVWSPortType>(binding, Url).CreateChannel();
-            ((IClientChannel)Cliente).Open();
+            Cliente = new ChannelFactory<ITPVWSPortType>(new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, Url).CreateChannel();
         }
 
         /// <summary>Nuevo of an entity, the answer parsed.</summary>
