@@ -388,11 +388,6 @@ namespace TPV
                 {
                     dats = ld.buscar<articuloDetDto>(art);
                 }
-                // The details from the server lack the article's own data (Articulo), which a
-                // document line reads (uc_mov.incluirArticuloLinea); it is added as the search
-                // dialog does for those it gives.
-                if (dats != null)
-                    dats.ForEach(d => uc_buscar_articulo.completar(d));
                 // A null result from buscar is treated the same as no match.
                 if (dats == null || dats.Count == 0)
                 {
@@ -403,6 +398,10 @@ namespace TPV
                 {
                     dats = abrirBuscadorArticulos(dats,true);
                 }
+                // The one found at once lacks the article's own data (Articulo), which a document
+                // line reads (uc_mov.incluirArticuloLinea); the search dialog adds it to those it gives.
+                else
+                    uc_buscar_articulo.completar(dats[0]);
              
             }
             return dats;
