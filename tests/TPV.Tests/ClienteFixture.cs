@@ -93,6 +93,17 @@ namespace TPV.Tests
         }
 
         /// <summary>
+        /// Parametros as at the program's start: the values read from the server again (ListasDatos
+        /// keeps what Nuevo answers, which lacks the code joined from parametros) and Parametros' own
+        /// copy dropped, so that its next getParametro loads them.
+        /// </summary>
+        public static void ReleerParametros()
+        {
+            new ListasDatos().cargaLista<parametroValorDto>();
+            typeof(Parametros).GetField("listaCompleta", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+        }
+
+        /// <summary>
         /// Pumps the messages of the calling (UI) thread for a while.
         /// </summary>
         public static void Esperar(int milisegundos)

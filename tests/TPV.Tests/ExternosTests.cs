@@ -60,12 +60,9 @@ namespace TPV.Tests
         {
             string registro = Path.Combine(Directory.GetCurrentDirectory(), "ImpresoraFiscal.log");
             File.Delete(registro);
-            var cache = typeof(Parametros).GetField("listaCompleta", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
             ListasDatos ld = new ListasDatos();
             var valor = (parametroValorDto)ld.Nuevo(new parametroValorDto { IdParametro = 7, Valor = "ImpresoraFiscal %1", FechaDesde = DateTime.Today.AddDays(-1), FechaHasta = DateTime.Today.AddDays(1) });
-            // Parametros reads the whole list afresh (the answer of Nuevo has no CodParametro).
-            ld.cargaLista<parametroValorDto>();
-            cache.SetValue(null, null);
+            ClienteFixture.ReleerParametros();
             try
             {
                 etiquetasHelper.ImprimirTicket(new ticketDto
@@ -80,7 +77,7 @@ namespace TPV.Tests
             finally
             {
                 ld.Eliminar(valor);
-                cache.SetValue(null, null);
+                ClienteFixture.ReleerParametros();
             }
             string[] lineas = File.ReadAllLines(registro);
             Assert.Equal("ticket_424242.txt", lineas[0]);

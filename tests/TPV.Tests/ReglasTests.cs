@@ -43,21 +43,17 @@ namespace TPV.Tests
             parametroDto par = (parametroDto)ld.Nuevo(new parametroDto { CodParametro = "PRUEBA_" + Guid.NewGuid().ToString("N").Substring(0, 8) });
             var valores = new[] { ld.Nuevo(new parametroValorDto { IdParametro = par.Id, Valor = "pasado", FechaDesde = hoy.AddDays(-9), FechaHasta = hoy }),
                 ld.Nuevo(new parametroValorDto { IdParametro = par.Id, Valor = "hoy", FechaDesde = hoy, FechaHasta = hoy.AddDays(1) }) };
-            FieldInfo cache = typeof(Parametros).GetField("listaCompleta", BindingFlags.Static | BindingFlags.NonPublic);
             try
             {
-                // As the program starts: the values read anew (ListasDatos keeps what Nuevo answers,
-                // which lacks the code joined from parametros).
-                ld.cargaLista<parametroValorDto>();
-                cache.SetValue(null, null);
+                ClienteFixture.ReleerParametros();
                 Assert.Equal("hoy", Parametros.getParametro(par.CodParametro));
             }
             finally
             {
-                cache.SetValue(null, null);
                 foreach (objetoDto v in valores)
                     ld.Eliminar(v);
                 ld.Eliminar(par);
+                ClienteFixture.ReleerParametros();
             }
         }
 
