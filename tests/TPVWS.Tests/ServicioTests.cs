@@ -65,6 +65,26 @@ namespace TPVWS.Tests
             Assert.Empty(ws.Buscar(entidad, "<Id>" + id + "</Id>").Elements());
         }
 
+        /// <summary>
+        /// Modificar, Buscar and Eliminar hand their values to the query as parameters: quotes,
+        /// backslashes and SQL in a value are stored, found and matched as they are.
+        /// </summary>
+        [Fact]
+        public void ValuesWithQuotesAndSqlAreKeptAndMatchedAsTheyAre()
+        {
+            string nombre = "O'Brien \\ \"x\" ' or '1'='1";
+            string id = Id(ws.Nuevo("fabricanteDto", "<Nombre>F</Nombre><Activo>true</Activo>"));
+            XElement modificado = XElement.Parse(ws.Cliente.Modificar("<fabricanteDto><Id>" + id + "</Id><Nombre>" + System.Security.SecurityElement.Escape(nombre) + "</Nombre></fabricanteDto>"));
+            Assert.Equal(nombre, (string)modificado.Element("Nombre"));
+
+            XElement encontrados = ws.Buscar("fabricanteDto", "<Nombre>" + System.Security.SecurityElement.Escape(nombre) + "</Nombre>");
+            Assert.Equal(new[] { id }, encontrados.Elements().Select(f => (string)f.Element("Id")));
+            Assert.Empty(ws.Buscar("fabricanteDto", "<Nombre>x' or '1'='1</Nombre>").Elements());
+
+            Assert.Equal("1", ws.Cliente.Eliminar("<fabricanteDto><Id>" + id + "</Id></fabricanteDto>"));
+            Assert.Empty(ws.Buscar("fabricanteDto", "<Id>" + id + "</Id>").Elements());
+        }
+
         [Fact]
         public void ListarTodosAnswersTheListAndAnUnknownEntityAnErrorDto()
         {

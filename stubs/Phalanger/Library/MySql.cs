@@ -123,37 +123,50 @@ namespace PHP.Library.Data
 		/// any other statement, false on error (the text is kept for mysql_error).</summary>
 		public static object Query(object query, PhpResource linkIdentifier)
 		{
+			return Query(query, linkIdentifier, null);
+		}
+
+		/// <summary>mysql_query with values: the n-th ? of the sql takes values[n] as a MySqlParameter
+		/// (PHP null is SQL NULL). Answers as mysql_query does.</summary>
+		public static object Query(object query, PhpResource linkIdentifier, object[] values)
+		{
 			string sql = PHP.Core.Convert.ObjectToString(query);
 			MySqlLink link = AsLink(linkIdentifier, "mysql_query");
 			if (link == null) return false;
 			try {
-				using (MySqlCommand command = new MySqlCommand(sql, link.Connection) { CommandTimeout = 0 })
-				using (MySqlDataReader reader = command.ExecuteReader()) {
-					MySqlResult result = null;
-					if (reader.FieldCount > 0) {
-						string[] columns = new string[reader.FieldCount], types = new string[columns.Length];
-						int[] fractions = new int[columns.Length];
-						var schema = reader.GetColumnSchema();
-						for (int i = 0; i < columns.Length; i++) {
-							columns[i] = reader.GetName(i);
-							types[i] = reader.GetDataTypeName(i).ToUpperInvariant();
-							// DATETIME(n), TIMESTAMP(n) and TIME(n) carry n fraction digits past their basic width.
-							int basic = types[i] == "TIME" ? 10 : 19, size = schema[i].ColumnSize ?? 0;
-							bool timed = types[i] == "DATETIME" || types[i] == "TIMESTAMP" || types[i] == "TIME";
-							fractions[i] = timed && size > basic + 1 ? System.Math.Min(6, size - basic - 1) : 0;
+				using (MySqlCommand command = new MySqlCommand(sql, link.Connection) { CommandTimeout = 0 }) {
+					if (values != null)
+						foreach (object value in values) {
+							object v = value is PhpReference r ? r.Value : value;
+							command.Parameters.Add(new MySqlParameter { Value = v ?? DBNull.Value });
 						}
-						result = new MySqlResult(columns);
-						while (reader.Read()) {
-							string[] row = new string[columns.Length];
-							for (int i = 0; i < row.Length; i++) row[i] = ValueText(reader, i, types[i], fractions[i]);
-							result.Rows.Add(row);
+					using (MySqlDataReader reader = command.ExecuteReader()) {
+						MySqlResult result = null;
+						if (reader.FieldCount > 0) {
+							string[] columns = new string[reader.FieldCount], types = new string[columns.Length];
+							int[] fractions = new int[columns.Length];
+							var schema = reader.GetColumnSchema();
+							for (int i = 0; i < columns.Length; i++) {
+								columns[i] = reader.GetName(i);
+								types[i] = reader.GetDataTypeName(i).ToUpperInvariant();
+								// DATETIME(n), TIMESTAMP(n) and TIME(n) carry n fraction digits past their basic width.
+								int basic = types[i] == "TIME" ? 10 : 19, size = schema[i].ColumnSize ?? 0;
+								bool timed = types[i] == "DATETIME" || types[i] == "TIMESTAMP" || types[i] == "TIME";
+								fractions[i] = timed && size > basic + 1 ? System.Math.Min(6, size - basic - 1) : 0;
+							}
+							result = new MySqlResult(columns);
+							while (reader.Read()) {
+								string[] row = new string[columns.Length];
+								for (int i = 0; i < row.Length; i++) row[i] = ValueText(reader, i, types[i], fractions[i]);
+								result.Rows.Add(row);
+							}
 						}
+						while (reader.NextResult()) { }
+						link.LastError = "";
+						if (result != null) return result;
+						link.LastInsertId = System.Math.Max(0, command.LastInsertedId);
+						return true;
 					}
-					while (reader.NextResult()) { }
-					link.LastError = "";
-					if (result != null) return result;
-					link.LastInsertId = System.Math.Max(0, command.LastInsertedId);
-					return true;
 				}
 			}
 			catch (Exception e) {
