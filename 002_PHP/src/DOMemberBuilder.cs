@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using PHP.Core;
@@ -28,29 +27,17 @@ public class DAO : PhpObject
 }
 
 /// <summary>
-/// Records the columns of a type: mb.Property("Id").NotNull().Int().
+/// Describes the columns of a type: mb.Property("Id").NotNull().Int().
 /// </summary>
 public sealed class DOMemberBuilder
 {
-    internal static readonly Dictionary<PhpTypeDesc, List<DOMember>> Miembros = new Dictionary<PhpTypeDesc, List<DOMember>>();
-    private readonly PhpTypeDesc typeDesc;
-
     public DOMemberBuilder(PhpTypeDesc typeDesc)
     {
-        this.typeDesc = typeDesc;
     }
 
     public DOMember Property(string name)
     {
-        DOMember miembro = new DOMember(name);
-        lock (Miembros)
-        {
-            List<DOMember> columnas;
-            if (!Miembros.TryGetValue(typeDesc, out columnas)) Miembros[typeDesc] = columnas = new List<DOMember>();
-            columnas.RemoveAll(c => c.Name == name);
-            columnas.Add(miembro);
-        }
-        return miembro;
+        return new DOMember(name);
     }
 }
 

@@ -254,13 +254,6 @@ public class WarehouseProductLocationDao : Dao, IDataAccess {
 
     private static void __PopulateTypeDesc(PHP.Core.Reflection.PhpTypeDesc typeDesc)
     {
-        // The column list that WarehouseProductLocationDao.2.cs describes.
-        DOMemberBuilder mb = new DOMemberBuilder(typeDesc);
-        mb.Property("Id").NotNull().Int();
-        mb.Property("IdArticulo").NotNull().Int();
-        mb.Property("IdCombinacion").NotNull().Int();
-        mb.Property("IdAlmacen").NotNull().Int();
-        mb.Property("Hueco").Default(PHP.Core.PhpVariable.Null).VarChar(40);
         typeDesc.AddMethod("__construct", PHP.Core.Reflection.PhpMemberAttributes.Constructor, new PHP.Core.RoutineDelegate(__construct));
         typeDesc.AddMethod("buscar", PHP.Core.Reflection.PhpMemberAttributes.Public, new PHP.Core.RoutineDelegate(buscar));
         typeDesc.AddMethod("nuevo", PHP.Core.Reflection.PhpMemberAttributes.Public, new PHP.Core.RoutineDelegate(nuevo));

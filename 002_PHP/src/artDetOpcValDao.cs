@@ -275,10 +275,6 @@ public class artDetOpcValDao : Dao, IDataAccess {
 
 	private static void __PopulateTypeDesc(PhpTypeDesc type)
 	{
-		// The column list that artDetOpcValDao.2.cs describes.
-		DOMemberBuilder mb = new DOMemberBuilder(type);
-		mb.Property("IdArticuloDet").NotNull().Int();
-		mb.Property("IdArtOpcValor").PrimaryKeyAnchor().NotNull().Int();
 		type.AddMethod("__construct", PhpMemberAttributes.Constructor, __construct);
 		type.AddMethod("buscar", PhpMemberAttributes.Public, buscar);
 		type.AddMethod("nuevo", PhpMemberAttributes.Public, nuevo);

@@ -72,13 +72,14 @@ public class carroDao : Dao, IDataAccess
     public override object nuevo(ScriptContext context, object DtoPHP)
     {
         PhpArray rowArray = new PhpArray();
+        PhpReference row = new PhpReference(rowArray);
 
         if (!(DtoPHP is objetoDtoPHP))
             PhpException.InvalidArgumentType("DtoPHP", "objetoDtoPHP");
 
         // The cart insert goes first in the batch, so the row for the cart comes before every
-        // cart_row row, and its id is the one returned.
-        rowArray.Add(PhpVariable.Copy(nuevo_pre(context, DtoPHP), CopyReason.ReturnedByCopy));
+        // cart_row row; obtenerId reads the id from the result of this whole batch.
+        rowArray.Add(PhpVariable.Copy(((dynamic)this).getInsert(DtoPHP), CopyReason.ReturnedByCopy));
 
         // Articulos must be iterable; if it is missing or not enumerable, a PHP warning is raised
         // and only the cart insert is executed, with no item rows.
@@ -93,26 +94,21 @@ public class carroDao : Dao, IDataAccess
             while (enumerador.MoveNext())
             {
                 object producto = enumerador.Value;
-                Insert productoInsert = new Insert(context, true);
-                productoInsert.from1(context, "cart_row");
-                productoInsert.values(context, crearValor(context, "id_product", Operators.GetProperty(producto, "IdArticulo", null, false)));
-                productoInsert.values(context, crearValor(context, "id_product_attribute", Operators.GetProperty(producto, "IdCombinacion", null, false)));
-                productoInsert.values(context, crearValor(context, "quantity", Operators.GetProperty(producto, "Cantidad", null, false)));
+                dynamic productoInsert = new Insert(context, true);
+                productoInsert.from("cart_row");
+                productoInsert.values(crearValor(context, "id_product", Operators.GetProperty(producto, "IdArticulo", null, false)));
+                productoInsert.values(crearValor(context, "id_product_attribute", Operators.GetProperty(producto, "IdCombinacion", null, false)));
+                productoInsert.values(crearValor(context, "quantity", Operators.GetProperty(producto, "Cantidad", null, false)));
                 // One cart_row per item: two items of the same product and variant still give two
                 // rows, since nothing here merges duplicates.
                 rowArray.Add(PhpVariable.Copy(productoInsert, CopyReason.Assigned));
             }
         }
 
-        // The inserts run in order through the database layer; the cart's row, the first, gives the id.
-        object resultado = null;
-        IDictionaryEnumerator inserts = rowArray.GetForeachEnumerator(false, false, null);
-        while (inserts.MoveNext())
-        {
-            object fila = ((IDataBean)bd.Value).nuevo(context, inserts.Value);
-            if (resultado == null) resultado = fila;
-        }
-        return Operators.GetItem(resultado, "id", Operators.GetItemKinds.Get);
+        // All inserts are sent in one execute call, wrapped in a reference to the array, so the
+        // database layer receives the whole batch at once.
+        object resultado = ((dynamic)bd.Value).execute(row);
+        return ((dynamic)this).obtenerId(resultado);
     }
 
     /// <summary>
