@@ -629,6 +629,7 @@ CREATE TABLE IF NOT EXISTS stock_available (
 -- values' names.
 CREATE OR REPLACE VIEW stock_listado AS
 SELECT s.id_stock_available AS id,
+  s.id_shop AS id_almacen,
   almacenes.referencia AS almacen,
   categorias.descripcion AS categoria,
   s.id_product AS id_articulo,
@@ -748,3 +749,27 @@ CREATE TABLE IF NOT EXISTS warehouse_product_location (
   id_warehouse INT NULL,
   location VARCHAR(255) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- WarehouseProductLocationDao.buscar (almArtDto): per warehouse, each article detail's stock as
+-- stock_listado gives it, with the warehouse's name and the detail's location there; a location
+-- with no stock row comes with no stock. The columns keep warehouse_product_location's names (the
+-- id is the location's, NULL where there is none), so that the DAO's map reads them.
+CREATE OR REPLACE VIEW almacenes_articulos AS
+SELECT w.id_warehouse_product_location,
+  l.id_articulo AS id_product,
+  l.id_articulo_det AS id_product_attribute,
+  l.id_almacen AS id_warehouse,
+  w.location,
+  almacenes.nombre AS almacen,
+  l.stock
+FROM stock_listado l
+LEFT JOIN almacenes ON almacenes.id = l.id_almacen
+LEFT JOIN warehouse_product_location w ON w.id_warehouse = l.id_almacen AND w.id_product = l.id_articulo
+  AND w.id_product_attribute = l.id_articulo_det
+UNION ALL
+SELECT w.id_warehouse_product_location, w.id_product, w.id_product_attribute, w.id_warehouse, w.location,
+  almacenes.nombre, NULL
+FROM warehouse_product_location w
+LEFT JOIN almacenes ON almacenes.id = w.id_warehouse
+WHERE NOT EXISTS (SELECT 1 FROM stock_listado l WHERE l.id_almacen = w.id_warehouse AND l.id_articulo = w.id_product
+  AND l.id_articulo_det = w.id_product_attribute);

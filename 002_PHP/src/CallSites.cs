@@ -59,10 +59,10 @@ internal static class AlmArtDaoPropertySites
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdArticulo", WarehouseProductLocationDao.TypeDescriptor, true, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> IdArticuloSite =
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdArticulo", WarehouseProductLocationDao.TypeDescriptor, false, typeof(object)));
-    public static readonly CallSite<Func<CallSite, object, object>> IdCombinacionQuietSite =
-        CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdCombinacion", WarehouseProductLocationDao.TypeDescriptor, true, typeof(object)));
-    public static readonly CallSite<Func<CallSite, object, object>> IdCombinacionSite =
-        CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdCombinacion", WarehouseProductLocationDao.TypeDescriptor, false, typeof(object)));
+    public static readonly CallSite<Func<CallSite, object, object>> IdArticuloDetQuietSite =
+        CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdArticuloDet", WarehouseProductLocationDao.TypeDescriptor, true, typeof(object)));
+    public static readonly CallSite<Func<CallSite, object, object>> IdArticuloDetSite =
+        CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdArticuloDet", WarehouseProductLocationDao.TypeDescriptor, false, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> IdAlmacenQuietSite =
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdAlmacen", WarehouseProductLocationDao.TypeDescriptor, true, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> IdAlmacenSite =
@@ -79,8 +79,8 @@ internal static class AlmArtDtoPhpPropertySites
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("Id", StockLocationDto.StockLocationTypeDesc, false, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> IdArticuloDtoSite =
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdArticulo", StockLocationDto.StockLocationTypeDesc, false, typeof(object)));
-    public static readonly CallSite<Func<CallSite, object, object>> IdCombinacionDtoSite =
-        CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdCombinacion", StockLocationDto.StockLocationTypeDesc, false, typeof(object)));
+    public static readonly CallSite<Func<CallSite, object, object>> IdArticuloDetDtoSite =
+        CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdArticuloDet", StockLocationDto.StockLocationTypeDesc, false, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> IdAlmacenDtoSite =
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdAlmacen", StockLocationDto.StockLocationTypeDesc, false, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> HuecoDtoSite =

@@ -19,7 +19,15 @@ public abstract partial class Dao
     }
 
     /// <summary>
-    /// Selects the rows of tabla() that match every mapped, non-empty field of the filter object.
+    /// The table or view buscar reads: tabla() unless the DAO reads its rows from a view.
+    /// </summary>
+    protected virtual object tablaBuscar(ScriptContext context)
+    {
+        return tabla(context);
+    }
+
+    /// <summary>
+    /// Selects the rows of tablaBuscar() that match every mapped, non-empty field of the filter object.
     /// pre_select may add joins and columns to the query; each row is copied into a fresh getDtoPHP() through
     /// bd->getValor, as nuevo_post does, and then handed to post_asigna_fila. Returns the array of
     /// objects.
@@ -30,7 +38,7 @@ public abstract partial class Dao
         DtoPHP = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
         if (!(DtoPHP is objetoDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "objetoDtoPHP");
 
-        object tabla = this.tabla(context);
+        object tabla = this.tablaBuscar(context);
         Query query = new Query(context, true);
         query.select(context, Operators.Concat(tabla, ".*"));
         query.from1(context, tabla, Arg.Default);

@@ -9,9 +9,11 @@ using PHP.Core.Reflection;
 public class StockLocationDto : objetoDtoPHP {
 	[EditorBrowsable(EditorBrowsableState.Never)] public PhpReference Id;
 	[EditorBrowsable(EditorBrowsableState.Never)] public PhpReference IdArticulo;
-	[EditorBrowsable(EditorBrowsableState.Never)] public PhpReference IdCombinacion;
+	[EditorBrowsable(EditorBrowsableState.Never)] public PhpReference IdArticuloDet;
 	[EditorBrowsable(EditorBrowsableState.Never)] public PhpReference IdAlmacen;
 	[EditorBrowsable(EditorBrowsableState.Never)] public PhpReference Hueco;
+	[EditorBrowsable(EditorBrowsableState.Never)] public PhpReference Almacen;
+	[EditorBrowsable(EditorBrowsableState.Never)] public PhpReference Stock;
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public static readonly PhpTypeDesc StockLocationTypeDesc;
@@ -144,7 +146,7 @@ public class StockLocationDto : objetoDtoPHP {
 		// value ends up stored as 0 rather than left empty.
 		Operators.SetObjectFieldDirect(PHP.Core.Convert.ObjectToInteger(AlmArtDtoPhpPropertySites.IdDtoSite.Target.Invoke(AlmArtDtoPhpPropertySites.IdDtoSite, xml)), this, Id, "Id", StockLocationTypeDesc);
 		Operators.SetObjectFieldDirect(PHP.Core.Convert.ObjectToInteger(AlmArtDtoPhpPropertySites.IdArticuloDtoSite.Target.Invoke(AlmArtDtoPhpPropertySites.IdArticuloDtoSite, xml)), this, IdArticulo, "IdArticulo", StockLocationTypeDesc);
-		Operators.SetObjectFieldDirect(PHP.Core.Convert.ObjectToInteger(AlmArtDtoPhpPropertySites.IdCombinacionDtoSite.Target.Invoke(AlmArtDtoPhpPropertySites.IdCombinacionDtoSite, xml)), this, IdCombinacion, "IdCombinacion", StockLocationTypeDesc);
+		Operators.SetObjectFieldDirect(PHP.Core.Convert.ObjectToInteger(AlmArtDtoPhpPropertySites.IdArticuloDetDtoSite.Target.Invoke(AlmArtDtoPhpPropertySites.IdArticuloDetDtoSite, xml)), this, IdArticuloDet, "IdArticuloDet", StockLocationTypeDesc);
 		Operators.SetObjectFieldDirect(PHP.Core.Convert.ObjectToInteger(AlmArtDtoPhpPropertySites.IdAlmacenDtoSite.Target.Invoke(AlmArtDtoPhpPropertySites.IdAlmacenDtoSite, xml)), this, IdAlmacen, "IdAlmacen", StockLocationTypeDesc);
 		// Hueco is the one field read as a string, so a slot label with letters or leading zeros
 		// is kept as written.
@@ -177,9 +179,12 @@ public class StockLocationDto : objetoDtoPHP {
 		// 0.
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Id, "Id", StockLocationTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, Id, "Id", StockLocationTypeDesc, false)), ref xmlVS, "Id", StockLocationTypeDesc, context);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, IdArticulo, "IdArticulo", StockLocationTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, IdArticulo, "IdArticulo", StockLocationTypeDesc, false)), ref xmlVS, "IdArticulo", StockLocationTypeDesc, context);
-		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, IdCombinacion, "IdCombinacion", StockLocationTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, IdCombinacion, "IdCombinacion", StockLocationTypeDesc, false)), ref xmlVS, "IdCombinacion", StockLocationTypeDesc, context);
+		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, IdArticuloDet, "IdArticuloDet", StockLocationTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, IdArticuloDet, "IdArticuloDet", StockLocationTypeDesc, false)), ref xmlVS, "IdArticuloDet", StockLocationTypeDesc, context);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, IdAlmacen, "IdAlmacen", StockLocationTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, IdAlmacen, "IdAlmacen", StockLocationTypeDesc, false)), ref xmlVS, "IdAlmacen", StockLocationTypeDesc, context);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Hueco, "Hueco", StockLocationTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToString(Operators.GetObjectFieldDirect(this, Hueco, "Hueco", StockLocationTypeDesc, false)), ref xmlVS, "Hueco", StockLocationTypeDesc, context);
+		// The warehouse's name and the stock come only from a search (WarehouseProductLocationDao.post_asigna_fila).
+		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Almacen, "Almacen", StockLocationTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToString(Operators.GetObjectFieldDirect(this, Almacen, "Almacen", StockLocationTypeDesc, false)), ref xmlVS, "Almacen", StockLocationTypeDesc, context);
+		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Stock, "Stock", StockLocationTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, Stock, "Stock", StockLocationTypeDesc, false)), ref xmlVS, "Stock", StockLocationTypeDesc, context);
 		return xmlVS;
 	}
 
@@ -204,7 +209,7 @@ public class StockLocationDto : objetoDtoPHP {
 		// The type descriptor is assigned only for this exact class, so a subclass keeps the
 		// descriptor set by its own constructor.
 		if (this.GetType() == typeof(StockLocationDto)) this.typeDesc = StockLocationTypeDesc;
-		// All five fields start as fresh references, so reading a field before loadXmlVS or a
+		// All the fields start as fresh references, so reading a field before loadXmlVS or a
 		// setter gives an empty value instead of a null reference.
 		InitFields(context);
 		__InitializeStaticFields(context);
@@ -231,13 +236,15 @@ public class StockLocationDto : objetoDtoPHP {
 	{
 		Id = new PhpSmartReference();
 		IdArticulo = new PhpSmartReference();
-		IdCombinacion = new PhpSmartReference();
+		IdArticuloDet = new PhpSmartReference();
 		IdAlmacen = new PhpSmartReference();
 		Hueco = new PhpSmartReference();
+		Almacen = new PhpSmartReference();
+		Stock = new PhpSmartReference();
 	}
 
 	/// <summary>
-	/// Registers the script-visible methods and the five fields as public properties; a member left
+	/// Registers the script-visible methods and the fields as public properties; a member left
 	/// out here cannot be reached from script.
 	/// </summary>
 	private static void __PopulateTypeDesc(PhpTypeDesc type)
@@ -252,9 +259,11 @@ public class StockLocationDto : objetoDtoPHP {
 
 		type.AddProperty("Id", PhpMemberAttributes.Public, GetIdValue, SetIdValue);
 		type.AddProperty("IdArticulo", PhpMemberAttributes.Public, GetIdArticuloValue, SetIdArticuloValue);
-		type.AddProperty("IdCombinacion", PhpMemberAttributes.Public, GetIdCombinacionValue, SetIdCombinacionValue);
+		type.AddProperty("IdArticuloDet", PhpMemberAttributes.Public, GetIdArticuloDetValue, SetIdArticuloDetValue);
 		type.AddProperty("IdAlmacen", PhpMemberAttributes.Public, GetIdAlmacenValue, SetIdAlmacenValue);
 		type.AddProperty("Hueco", PhpMemberAttributes.Public, GetHuecoValue, SetHuecoValue);
+		type.AddProperty("Almacen", PhpMemberAttributes.Public, GetAlmacenValue, SetAlmacenValue);
+		type.AddProperty("Stock", PhpMemberAttributes.Public, GetStockValue, SetStockValue);
 	}
 
 	internal static object GetIdValue(object instance)
@@ -277,14 +286,14 @@ public class StockLocationDto : objetoDtoPHP {
 		((StockLocationDto)instance).IdArticulo = (PhpReference)value;
 	}
 
-	internal static object GetIdCombinacionValue(object instance)
+	internal static object GetIdArticuloDetValue(object instance)
 	{
-		return ((StockLocationDto)instance).IdCombinacion;
+		return ((StockLocationDto)instance).IdArticuloDet;
 	}
 
-	internal static void SetIdCombinacionValue(object instance, object value)
+	internal static void SetIdArticuloDetValue(object instance, object value)
 	{
-		((StockLocationDto)instance).IdCombinacion = (PhpReference)value;
+		((StockLocationDto)instance).IdArticuloDet = (PhpReference)value;
 	}
 
 	internal static object GetIdAlmacenValue(object instance)
@@ -305,6 +314,26 @@ public class StockLocationDto : objetoDtoPHP {
 	internal static void SetHuecoValue(object instance, object value)
 	{
 		((StockLocationDto)instance).Hueco = (PhpReference)value;
+	}
+
+	internal static object GetAlmacenValue(object instance)
+	{
+		return ((StockLocationDto)instance).Almacen;
+	}
+
+	internal static void SetAlmacenValue(object instance, object value)
+	{
+		((StockLocationDto)instance).Almacen = (PhpReference)value;
+	}
+
+	internal static object GetStockValue(object instance)
+	{
+		return ((StockLocationDto)instance).Stock;
+	}
+
+	internal static void SetStockValue(object instance, object value)
+	{
+		((StockLocationDto)instance).Stock = (PhpReference)value;
 	}
 	#endregion
 }

@@ -17,7 +17,7 @@ public class WarehouseProductLocationDao : DAO
 
         mb.Property("Id").NotNull().Int();
         mb.Property("IdArticulo").NotNull().Int();
-        mb.Property("IdCombinacion").NotNull().Int();
+        mb.Property("IdArticuloDet").NotNull().Int();
         mb.Property("IdAlmacen").NotNull().Int();
         mb.Property("Hueco").Default(PhpVariable.Null).VarChar(40);
     }

@@ -57,7 +57,7 @@ public class WarehouseProductLocationDao : Dao, IDataAccess {
         filterDto.__construct(context);
         object @filtro = filterDto;
         // A property read without a notice decides whether the field is set at all. PHP emptiness
-        // means 0, "0", "" and null are all skipped. For example, IdCombinacion = 0 adds no
+        // means 0, "0", "" and null are all skipped. For example, IdArticuloDet = 0 adds no
         // variant condition, so rows are matched for every variant.
         if (!PHP.Core.PhpVariable.IsEmpty(AlmArtDaoPropertySites.IdQuietSite.Target.Invoke(AlmArtDaoPropertySites.IdQuietSite, DtoPHP)))
         {
@@ -69,9 +69,9 @@ public class WarehouseProductLocationDao : Dao, IDataAccess {
         {
             PHP.Core.Operators.SetProperty((object)PHP.Core.PhpVariable.Copy(AlmArtDaoPropertySites.IdArticuloSite.Target.Invoke(AlmArtDaoPropertySites.IdArticuloSite, DtoPHP), PHP.Core.CopyReason.Assigned), ref @filtro, "IdArticulo", WarehouseProductLocationDao.TypeDescriptor, context);
         }
-        if (!PHP.Core.PhpVariable.IsEmpty(AlmArtDaoPropertySites.IdCombinacionQuietSite.Target.Invoke(AlmArtDaoPropertySites.IdCombinacionQuietSite, DtoPHP)))
+        if (!PHP.Core.PhpVariable.IsEmpty(AlmArtDaoPropertySites.IdArticuloDetQuietSite.Target.Invoke(AlmArtDaoPropertySites.IdArticuloDetQuietSite, DtoPHP)))
         {
-            PHP.Core.Operators.SetProperty((object)PHP.Core.PhpVariable.Copy(AlmArtDaoPropertySites.IdCombinacionSite.Target.Invoke(AlmArtDaoPropertySites.IdCombinacionSite, DtoPHP), PHP.Core.CopyReason.Assigned), ref @filtro, "IdCombinacion", WarehouseProductLocationDao.TypeDescriptor, context);
+            PHP.Core.Operators.SetProperty((object)PHP.Core.PhpVariable.Copy(AlmArtDaoPropertySites.IdArticuloDetSite.Target.Invoke(AlmArtDaoPropertySites.IdArticuloDetSite, DtoPHP), PHP.Core.CopyReason.Assigned), ref @filtro, "IdArticuloDet", WarehouseProductLocationDao.TypeDescriptor, context);
         }
         if (!PHP.Core.PhpVariable.IsEmpty(AlmArtDaoPropertySites.IdAlmacenQuietSite.Target.Invoke(AlmArtDaoPropertySites.IdAlmacenQuietSite, DtoPHP)))
         {
@@ -163,8 +163,29 @@ public class WarehouseProductLocationDao : Dao, IDataAccess {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     protected override System.Object tabla(global::PHP.Core.ScriptContext context)
     {
-        // The table name the base class uses for every statement of this class.
+        // The table name the base class uses for every statement of this class but buscar.
         return (object)("warehouse_product_location");
+    }
+
+    /// <summary>
+    /// buscar reads the view almacenes_articulos: per warehouse, each article detail's stock (as
+    /// stock_listado gives it) with the warehouse's name and the location there, under the
+    /// location table's column names.
+    /// </summary>
+    protected override object tablaBuscar(ScriptContext context)
+    {
+        return "almacenes_articulos";
+    }
+
+    /// <summary>
+    /// A row that buscar found gives the warehouse's name (Almacen) and the stock (Stock), which
+    /// are not columns of the location table.
+    /// </summary>
+    protected override object post_asigna_fila(ScriptContext context, object row, object DtoPHP)
+    {
+        PHP.Core.Operators.SetProperty(PHP.Core.Convert.ObjectToString(PHP.Core.Operators.GetItem(row, "almacen", PHP.Core.Operators.GetItemKinds.Get)), ref DtoPHP, "Almacen", WarehouseProductLocationDao.TypeDescriptor, context);
+        PHP.Core.Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(PHP.Core.Operators.GetItem(row, "stock", PHP.Core.Operators.GetItemKinds.Get)), ref DtoPHP, "Stock", WarehouseProductLocationDao.TypeDescriptor, context);
+        return null;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -209,7 +230,7 @@ public class WarehouseProductLocationDao : Dao, IDataAccess {
         PHP.Core.Operators.SetItemExact((object)productColumn, "IdArticulo", ref map, 1731313996);
         Columna combinationColumn = new Columna(context, true);
         combinationColumn.__construct(context, (object)"id_product_attribute", (object)"ENTERO");
-        PHP.Core.Operators.SetItemExact((object)combinationColumn, "IdCombinacion", ref map, -236353187);
+        PHP.Core.Operators.SetItemExact((object)combinationColumn, "IdArticuloDet", ref map, 1348698969);
         Columna warehouseColumn = new Columna(context, true);
         warehouseColumn.__construct(context, (object)"id_warehouse", (object)"ENTERO");
         PHP.Core.Operators.SetItemExact((object)warehouseColumn, "IdAlmacen", ref map, -1435320269);
@@ -258,7 +279,7 @@ public class WarehouseProductLocationDao : Dao, IDataAccess {
         DOMemberBuilder mb = new DOMemberBuilder(typeDesc);
         mb.Property("Id").NotNull().Int();
         mb.Property("IdArticulo").NotNull().Int();
-        mb.Property("IdCombinacion").NotNull().Int();
+        mb.Property("IdArticuloDet").NotNull().Int();
         mb.Property("IdAlmacen").NotNull().Int();
         mb.Property("Hueco").Default(PHP.Core.PhpVariable.Null).VarChar(40);
         typeDesc.AddMethod("__construct", PHP.Core.Reflection.PhpMemberAttributes.Constructor, new PHP.Core.RoutineDelegate(__construct));
