@@ -652,6 +652,16 @@ LEFT JOIN proveedores ON proveedores.id = articulos.id_proveedor
 LEFT JOIN articulos_det d ON d.id = IF(s.id_product_attribute <> 0, s.id_product_attribute,
   (SELECT MIN(x.id) FROM articulos_det x WHERE x.id_articulo = s.id_product));
 
+-- Stock.cs: what each confirmed document moved (cantidad, added to the stock_available row), to
+-- undo it when the document leaves its confirmed state; documento is its entity (ticketDto ...)
+CREATE TABLE IF NOT EXISTS stock_movimientos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  documento VARCHAR(255) NULL,
+  id_documento INT NULL,
+  id_stock_available INT NULL,
+  cantidad DECIMAL(15,4) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- temporadaDao
 CREATE TABLE IF NOT EXISTS temporadas (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,

@@ -405,7 +405,11 @@ public abstract class DocumentosBean : BeanTabla
         }
         object filtro = ((DObject)bean).InvokeMethod("getDtoPHP", context, new object[0]);
         Asigna(context, filtro, "Id", id);
-        foreach (object encontrado in ((PhpArray)((DObject)bean).InvokeMethod("buscar", context, new object[] { filtro })).Values) return encontrado;
+        foreach (object encontrado in ((PhpArray)((DObject)bean).InvokeMethod("buscar", context, new object[] { filtro })).Values)
+        {
+            Stock.cambioEstado(context, documento, encontrado);
+            return encontrado;
+        }
         return null;
     }
 
