@@ -122,11 +122,13 @@ namespace TPV
                     res = ld.buscar<articuloDetDto>(art);
                 }
                 // Only an unambiguous match is counted; zero or several matches are written to the
-                // capture log instead, so a scan is never added to the wrong article.
+                // capture log instead, so a scan is never added to the wrong article. The detail
+                // found lacks the article's own data (Articulo), which the line reads
+                // (uc_mov.incluirArticuloLinea), as utilidades.procesoBuscarPorCodebar adds it.
                 if (res.Count == 1)
                 {
                     double stock = GetStock(res[0]);
-                    incluirArticuloEnGrid(res[0], stock);
+                    incluirArticuloEnGrid(uc_buscar_articulo.completar(res[0]), stock);
                 }
                 else
                 {
