@@ -260,7 +260,8 @@ namespace TPV.Tests
         {
             ListasDatos ld = new ListasDatos();
             valeDto vale = (valeDto)ld.Nuevo(new valeDto { IdValeTipo = 1 });
-            string ruta = null, texto = null;
+            string ruta = null;
+            List<valeDto> datos = null;
             Exception alImprimir = null;
             try
             {
@@ -269,7 +270,7 @@ namespace TPV.Tests
                     etiquetasHelper.imprimirVale(vale.Id.Value, false);
                     FReportes fr = Application.OpenForms.OfType<FReportes>().Single();
                     ruta = fr.reportViewer1.LocalReport.ReportPath;
-                    texto = fr.reportViewer1.Controls[0].Text;
+                    datos = (List<valeDto>)fr.reportViewer1.LocalReport.DataSources.Single(d => d.Name == "Vale").Value;
                     fr.Close();
                     try { etiquetasHelper.imprimirVale(vale.Id.Value, true); }
                     catch (Exception ex) { alImprimir = ex; }
@@ -279,10 +280,9 @@ namespace TPV.Tests
             {
                 ld.Eliminar(vale);
             }
-            // The report file is beside the program, and its data sets are filled.
+            // The report file is beside the program, and its data set Vale holds the voucher.
             Assert.Equal("vale.rdlc", ruta);
-            Assert.Contains("== Vale (1 row) ==", texto);
-            Assert.Contains("Id = " + vale.Id, texto);
+            Assert.Equal(vale.Id, datos.Single().Id);
             if (PrinterSettings.InstalledPrinters.Count == 0)
                 Assert.IsType<InvalidPrinterException>(alImprimir);
             else

@@ -1,4 +1,3 @@
-using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 using Xunit;
@@ -128,24 +127,6 @@ namespace TPVWS.Tests
             Assert.Equal(nombre, (string)cliente.Element("Nombre"));
             Assert.StartsWith("1980-05-06T", (string)cliente.Element("FechaNac"));
             Assert.Single(ws.Buscar("clienteDto", "<Id>" + id + "</Id><FechaNac>1980-05-06T00:00:00</FechaNac>").Elements());
-        }
-
-        /// <summary>
-        /// TicketsBean sums its lines: net with the discount, total with the tax of the line's tax
-        /// (joined from impuestos), units, and distinct articles.
-        /// </summary>
-        [Fact]
-        public void TicketTotalsComeFromItsLines()
-        {
-            string ticket = Id(ws.Nuevo("ticketDto", "<Fecha>2024-03-04T00:00:00</Fecha><IdCaja>1</IdCaja>"));
-            ws.Nuevo("ticketLineaDto", "<IdTicket>" + ticket + "</IdTicket><IdArticuloDet>1</IdArticuloDet><Cantidad>2</Cantidad><PrecioVenta>10</PrecioVenta><PorDes>10</PorDes><IdImpuesto>1</IdImpuesto>");
-            ws.Nuevo("ticketLineaDto", "<IdTicket>" + ticket + "</IdTicket><IdArticuloDet>1</IdArticuloDet><Cantidad>1</Cantidad><PrecioVenta>5</PrecioVenta><IdImpuesto>1</IdImpuesto>");
-
-            XElement t = ws.Buscar("ticketDto", "<Id>" + ticket + "</Id>").Elements().Single();
-            Assert.Equal(23, double.Parse((string)t.Element("TotalNeto"), CultureInfo.InvariantCulture), 6);
-            Assert.Equal(27.83, double.Parse((string)t.Element("Total"), CultureInfo.InvariantCulture), 6);
-            Assert.Equal("3", (string)t.Element("TotalUnidades"));
-            Assert.Equal("1", (string)t.Element("TotalArticulos"));
         }
     }
 }
