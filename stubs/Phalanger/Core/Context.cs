@@ -10,9 +10,7 @@ namespace PHP.Core
 {
 	public enum PhpError
 	{
-		Error = 1, Warning = 2, ParseError = 4, Notice = 8, CoreError = 16, CoreWarning = 32,
-		CompileError = 64, CompileWarning = 128, UserError = 256, UserWarning = 512, UserNotice = 1024,
-		Strict = 2048, RecoverableError = 4096, Deprecated = 8192, UserDeprecated = 16384,
+		Error = 1, Warning = 2, Notice = 8, Strict = 2048, RecoverableError = 4096,
 	}
 
 	/// <summary>PHP errors that do not stop the script: a line on Console.Error, then execution goes on.</summary>
@@ -23,11 +21,10 @@ namespace PHP.Core
 			string kind;
 			switch (error)
 			{
-				case PhpError.Error: case PhpError.CoreError: case PhpError.CompileError: case PhpError.UserError: case PhpError.RecoverableError: kind = "Error"; break;
-				case PhpError.Warning: case PhpError.CoreWarning: case PhpError.CompileWarning: case PhpError.UserWarning: kind = "Warning"; break;
-				case PhpError.Notice: case PhpError.UserNotice: kind = "Notice"; break;
+				case PhpError.Error: case PhpError.RecoverableError: kind = "Error"; break;
+				case PhpError.Warning: kind = "Warning"; break;
+				case PhpError.Notice: kind = "Notice"; break;
 				case PhpError.Strict: kind = "Strict Standards"; break;
-				case PhpError.Deprecated: case PhpError.UserDeprecated: kind = "Deprecated"; break;
 				default: kind = error.ToString(); break;
 			}
 			Console.Error.WriteLine("PHP " + kind + ":  " + message);
@@ -64,7 +61,7 @@ namespace PHP.Core
 	}
 
 	[Flags]
-	public enum ResolveTypeFlags { None = 0, UseAutoload = 1, ThrowErrors = 2, SkipGenericNameParsing = 4 }
+	public enum ResolveTypeFlags { UseAutoload = 1, ThrowErrors = 2 }
 
 	/// <summary>Namespace and alias context of a class-name lookup (not used by this stand-in).</summary>
 	public sealed class NamingContext { }
@@ -142,7 +139,6 @@ namespace PHP.Core
 		private readonly PhpStack stack;
 		private readonly HashSet<DTypeDesc> staticInitDone = new HashSet<DTypeDesc>();
 		private readonly List<DObject> finalizable = new List<DObject>();
-		private readonly Dictionary<string, object> constants = new Dictionary<string, object>(StringComparer.Ordinal);
 
 		public ScriptContext(ApplicationContext applicationContext)
 		{
@@ -176,25 +172,12 @@ namespace PHP.Core
 			throw new ScriptDiedException(message);
 		}
 
-		/// <summary>define(name, value) for this script; ApplicationContext.DefineConstant defines one for all scripts.</summary>
-		public bool DefineConstant(string name, object value)
-		{
-			object dummy;
-			if (constants.ContainsKey(name) || applicationContext.TryGetConstant(name, out dummy))
-			{
-				PhpException.Throw(PhpError.Notice, "Constant " + name + " already defined");
-				return false;
-			}
-			constants[name] = value;
-			return true;
-		}
-
 		/// <summary>The value of constant name; an undefined constant is its own name, with a notice, as in PHP.</summary>
 		public object GetConstantValue(string name, string fallbackName)
 		{
 			object value;
-			if (constants.TryGetValue(name, out value) || applicationContext.TryGetConstant(name, out value)) return value;
-			if (fallbackName != null && (constants.TryGetValue(fallbackName, out value) || applicationContext.TryGetConstant(fallbackName, out value))) return value;
+			if (applicationContext.TryGetConstant(name, out value)) return value;
+			if (fallbackName != null && applicationContext.TryGetConstant(fallbackName, out value)) return value;
 			PhpException.Throw(PhpError.Notice, "Use of undefined constant " + name + " - assumed '" + name + "'");
 			return name;
 		}
@@ -232,27 +215,18 @@ namespace PHP.Core
 		}
 	}
 
-	/// <summary>Process-wide PHP declarations: functions, classes by PHP name, constants.</summary>
+	/// <summary>Process-wide PHP declarations: classes by PHP name, constants.</summary>
 	public sealed class ApplicationContext
 	{
 		private static readonly ApplicationContext defaultContext = new ApplicationContext();
 
-		private readonly Dictionary<string, RoutineDelegate> functions = new Dictionary<string, RoutineDelegate>(StringComparer.OrdinalIgnoreCase);
 		private readonly Dictionary<string, DTypeDesc> types = new Dictionary<string, DTypeDesc>(StringComparer.OrdinalIgnoreCase);
 		private readonly Dictionary<string, object> constants = new Dictionary<string, object>(StringComparer.Ordinal);
 
 		public static ApplicationContext Default { get { return defaultContext; } }
 
-		public void DeclareFunction(RoutineDelegate routine, string name, PhpMemberAttributes attributes, MethodInfo argfull)
-		{
-			lock (functions) functions[name] = routine;
-		}
-
-		public RoutineDelegate GetFunction(string name)
-		{
-			RoutineDelegate r;
-			lock (functions) return functions.TryGetValue(name, out r) ? r : null;
-		}
+		/// <summary>The compiled code calls its functions directly: nothing looks them up by name.</summary>
+		public void DeclareFunction(RoutineDelegate routine, string name, PhpMemberAttributes attributes, MethodInfo argfull) { }
 
 		/// <summary>Makes the class known to PHP code under name (new by name, class lookups).</summary>
 		public void DeclareType(PhpTypeDesc desc, string name)

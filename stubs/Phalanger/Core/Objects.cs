@@ -1,6 +1,6 @@
 // Part of the stand-in for the Phalanger runtime (PHP compiled to .NET), written from the callers
 // in 002_PHP/src (own code, not the maker's): PHP objects, type descriptors (classes, their
-// methods, properties and constants) and the CLR interop helpers.
+// methods and properties) and the CLR interop helpers.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,15 +12,11 @@ namespace PHP.Core.Reflection
 	[Flags]
 	public enum PhpMemberAttributes
 	{
-		None = 0,
 		Public = 0,
 		Private = 1,
 		Protected = 2,
 		VisibilityMask = 3,
 		Static = 4,
-		Abstract = 8,
-		Final = 16,
-		Interface = 32,
 		Constructor = 64,
 	}
 
@@ -80,7 +76,6 @@ namespace PHP.Core.Reflection
 		private readonly Dictionary<string, RoutineDelegate> methods = new Dictionary<string, RoutineDelegate>(StringComparer.OrdinalIgnoreCase);
 		private readonly List<DPropertyDesc> properties = new List<DPropertyDesc>();
 		private readonly Dictionary<string, DPropertyDesc> propertiesByName = new Dictionary<string, DPropertyDesc>(StringComparer.Ordinal);
-		private readonly Dictionary<string, object> constants = new Dictionary<string, object>(StringComparer.Ordinal);
 		internal Action<ScriptContext> staticInit;
 
 		protected DTypeDesc(Type realType)
@@ -90,7 +85,6 @@ namespace PHP.Core.Reflection
 		}
 
 		public Type RealType { get { return realType; } }
-		public RuntimeTypeHandle RealTypeHandle { get { return realType.TypeHandle; } }
 
 		/// <summary>The PHP class name (the name given to ApplicationContext.DeclareType, else the CLR name).</summary>
 		public string MakeFullName() { return phpName; }
@@ -157,7 +151,6 @@ namespace PHP.Core.Reflection
 			properties.Add(prop);
 			propertiesByName[prop.Name] = prop;
 		}
-		internal void AddConstantCore(string name, object value) { constants[name] = value; }
 
 		/// <summary>The routine named name (case-insensitive) in this class or an ancestor.</summary>
 		public RoutineDelegate GetMethod(string name)
@@ -201,17 +194,6 @@ namespace PHP.Core.Reflection
 			return result;
 		}
 
-		public bool TryGetConstant(string name, out object value)
-		{
-			for (DTypeDesc d = this; d != null; d = d.Base)
-			{
-				d.EnsurePopulated();
-				if (d.constants.TryGetValue(name, out value)) return true;
-			}
-			value = null;
-			return false;
-		}
-
 		/// <summary>Runs the SetStaticInit actions of this class and its ancestors for the context (once per context).</summary>
 		internal void EnsureStaticInit(ScriptContext context)
 		{
@@ -236,7 +218,8 @@ namespace PHP.Core.Reflection
 			AddPropertyCore(new DPropertyDesc(name, attributes, getter, setter, this));
 		}
 
-		public void AddConstant(string name, object value) { AddConstantCore(name, value); }
+		/// <summary>The compiled code reads class constants as CLR constants: nothing looks them up by name.</summary>
+		public void AddConstant(string name, object value) { }
 
 		public void SetStaticInit(Action<ScriptContext> init) { staticInit = init; }
 	}
@@ -260,9 +243,6 @@ namespace PHP.Core.Reflection
 
 		/// <summary>The PHP class name.</summary>
 		public string TypeName { get { return TypeDesc.MakeFullName(); } }
-
-		/// <summary>Properties set at run time that the class does not declare (null while none).</summary>
-		public PhpArray RuntimeFields { get { return runtimeFields; } set { runtimeFields = value; } }
 
 		public virtual object GetRuntimeProperty(string name, bool quiet)
 		{
@@ -369,7 +349,7 @@ namespace PHP.Core
 	/// <summary>PHP value to CLR value.</summary>
 	public static class ConvertToClr
 	{
-		public enum ConversionStrictness : byte { ImplExactMatch, ImplDomainChange, ImplPercisionLost, Explicit, Failed }
+		public enum ConversionStrictness : byte { ImplExactMatch, Failed }
 
 		public static T TryObjectToClass<T>(object obj, out ConversionStrictness strictness) where T : class
 		{

@@ -266,7 +266,6 @@ namespace PHP.Core
 
 		public static int CompareOp(object x, object y, bool comparingWithConstant) { return CompareOp(x, y); }
 
-		private static int Sign(double d) { return d < 0 ? -1 : d > 0 ? 1 : 0; }
 		private static int CompareBool(bool a, bool b) { return a == b ? 0 : a ? 1 : -1; }
 
 		private static bool IsNumber(object o) { return o is int || o is long || o is double; }
@@ -393,7 +392,7 @@ namespace PHP.Core
 	/// <summary>Operators the compiled PHP code calls.</summary>
 	public static class Operators
 	{
-		public enum GetItemKinds { Get, Isset, Empty, QuietGet }
+		public enum GetItemKinds { Get, QuietGet }
 
 		#region Properties
 

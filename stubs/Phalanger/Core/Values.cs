@@ -81,17 +81,14 @@ namespace PHP.Core
 	public abstract class PhpResource
 	{
 		private static int lastId;
-		private readonly string typeName;
 		private bool isValid = true;
 		public readonly int Id;
 
-		protected PhpResource(string typeName)
+		protected PhpResource()
 		{
-			this.typeName = typeName;
 			Id = System.Threading.Interlocked.Increment(ref lastId);
 		}
 
-		public string TypeName { get { return isValid ? typeName : "Unknown"; } }
 		public bool IsValid { get { return isValid; } }
 
 		public virtual void Close() { isValid = false; }
@@ -191,8 +188,7 @@ namespace PHP.Core
 			return false;
 		}
 
-		public void Add(object key, object value) { this[key] = value; }
-
+		/// <summary>$a[] = value (carroDao.nuevo, through a dynamic call).</summary>
 		public void Add(object value) { SetArrayItem(value); }
 
 		/// <summary>$a[] = value</summary>

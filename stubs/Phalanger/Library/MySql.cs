@@ -16,7 +16,7 @@ namespace PHP.Library.Data
 		internal string LastError = "";
 		internal long LastInsertId;
 
-		internal MySqlLink(MySqlConnection connection) : base("mysql link") { Connection = connection; }
+		internal MySqlLink(MySqlConnection connection) { Connection = connection; }
 
 		public override void Close()
 		{
@@ -32,7 +32,7 @@ namespace PHP.Library.Data
 		internal readonly List<string[]> Rows = new List<string[]>();
 		internal int Cursor;
 
-		internal MySqlResult(string[] columns) : base("mysql result") { Columns = columns; }
+		internal MySqlResult(string[] columns) { Columns = columns; }
 
 		public override void Close()
 		{

@@ -95,13 +95,12 @@ namespace PHP.Library.Xml
 			return e == null ? "" : e.Name.LocalName;
 		}
 
-		/// <summary>addChild($name[, $value]): the new element.</summary>
-		public SimpleXMLElement AddChild(string childName, string value = null)
+		/// <summary>addChild($name): the new element.</summary>
+		public SimpleXMLElement AddChild(string childName)
 		{
 			XElement parent = First(true);
 			if (parent == null) return null;
 			XElement child = NewChild(parent, childName);
-			if (value != null) child.Add(new XText(value));
 			parent.Add(child);
 			return new SimpleXMLElement(child);
 		}
@@ -301,10 +300,7 @@ namespace PHP.Library.Xml
 		{
 			switch (name.ToLowerInvariant()) {
 				case "getname": return GetName();
-				case "asxml": return (object)AsXml() ?? false;
-				case "addchild":
-					object value = args.Length > 1 ? PhpVariable.Dereference(args[1]) : null;
-					return AddChild(PHP.Core.Convert.ObjectToString(args.Length > 0 ? args[0] : null), value == null ? null : PHP.Core.Convert.ObjectToString(value));
+				case "addchild": return AddChild(PHP.Core.Convert.ObjectToString(args.Length > 0 ? args[0] : null));
 				case "children": return Children();
 				case "count": return ElementCount;
 				default: return base.InvokeMethod(name, context, args);
