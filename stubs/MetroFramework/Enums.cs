@@ -8,15 +8,15 @@ namespace MetroFramework
 
     public enum MetroLabelSize { Small, Medium, Tall }
 
-    public enum MetroLabelWeight { Light, Regular, Bold }
+    public enum MetroLabelWeight { Light, Bold }
 
-    public enum MetroTextBoxSize { Small, Medium, Tall }
+    public enum MetroTextBoxSize { Small, Medium }
 
-    public enum MetroDateTimeSize { Small, Medium, Tall }
+    public enum MetroDateTimeSize { Small, Medium }
 
-    public enum MetroComboBoxWeight { Light, Regular, Bold }
+    public enum MetroComboBoxWeight { Light, Regular }
 
-    public enum MetroTabControlSize { Small, Medium, Tall }
+    public enum MetroTabControlSize { Medium, Tall }
 
-    public enum MetroTabControlWeight { Light, Regular, Bold }
+    public enum MetroTabControlWeight { Light, Regular }
 }

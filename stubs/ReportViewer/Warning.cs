@@ -8,25 +8,8 @@ namespace Microsoft.Reporting.WinForms
     // Asked by Render for each output stream; the stand-in asks once, for its single text page.
     public delegate Stream CreateStreamCallback(string name, string extension, Encoding encoding, string mimeType, bool willSeek);
 
-    public enum Severity
-    {
-        Warning,
-        Error
-    }
-
+    // Render's warnings; the stand-in gives none, and the caller only receives the array.
     public sealed class Warning
     {
-        internal Warning(string code, string message, Severity severity)
-        {
-            Code = code;
-            Message = message;
-            Severity = severity;
-        }
-
-        public string Code { get; }
-
-        public string Message { get; }
-
-        public Severity Severity { get; }
     }
 }
