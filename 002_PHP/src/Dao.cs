@@ -302,8 +302,8 @@ public abstract partial class Dao : PhpObject
     }
 
     /// <summary>
-    /// Builds an Update for tabla(). The SET list holds only fields that are mapped and whose value
-    /// is not loosely equal to null.
+    /// Builds an Update for tabla(). The SET list holds only fields that are mapped and were sent
+    /// (not null): a false, 0 or "" is written.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     protected virtual object modificar_pre(ScriptContext context, [DTypeSpec(3, 33554439)] object @DtoPHP)
@@ -329,9 +329,10 @@ public abstract partial class Dao : PhpObject
                 object v = enumerator.Value;
                 object k = enumerator.Key;
 
-                // Loose comparison with null also excludes false, 0 and "" values. Unlike
-                // nuevo_pre, the string "0" is still included.
-                if (!PhpComparer.CompareEq(v, null))
+                // Only a field that was not sent is left out: null, or the empty node that a DTO
+                // keeping the request's node holds for a missing element. A false or 0 the client
+                // sends (a box it unticks or clears) is written.
+                if (v != null && !(v is PHP.Library.Xml.SimpleXMLElement && PhpComparer.CompareEq(v, null)))
                 {
                     bool mapped;
                     object mapField = Operators.GetObjectFieldDirect(this, mapDtoPHPBd, "mapDtoPHPBd", TypeDesc, false);

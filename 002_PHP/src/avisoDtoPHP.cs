@@ -56,14 +56,6 @@ public class avisoUsuarioDtoPHP : objetoDtoPHP
     public avisoUsuarioDtoPHP(ScriptContext context, bool newInstance) : base(context, newInstance) { }
     public avisoUsuarioDtoPHP(ScriptContext context, DTypeDesc caller) : base(context, caller) { }
     protected override string[] Campos { get { return new[] { "Id:ENTERO", "IdAviso:ENTERO", "IdUsuario:ENTERO", "Leido:ENTERO" }; } }
-
-    /// <summary>The fields; a notice ticked unread (Leido 0) is saved as such.</summary>
-    public override object loadXmlVS(ScriptContext context, object xml)
-    {
-        base.loadXmlVS(context, xml);
-        CeroExplicito.Aplica(context, this, xml, "Leido");
-        return null;
-    }
 }
 
 [Serializable]

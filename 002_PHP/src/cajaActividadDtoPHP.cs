@@ -123,8 +123,7 @@ public class CajasActividadBean : BeanTabla
             if (PhpVariable.IsEmpty(Operators.GetProperty(DtoPHP, "Id", TypeDesc, true)) || PhpVariables.Count(Dao(context, "buscar", filtro)) == 0)
                 context.Die("La caja no esta abierta");
 
-            // "0" and not 0: modificar_pre leaves out the values that == null, and 0 == null.
-            Operators.SetProperty("0", ref DtoPHP, "Abierta", TypeDesc, context);
+            Operators.SetProperty(0, ref DtoPHP, "Abierta", TypeDesc, context);
             Operators.SetProperty(new __PHP__DateTime(context, true), ref DtoPHP, "FechaCierre", TypeDesc, context);
         }
         return Dao(context, "modificar", DtoPHP);

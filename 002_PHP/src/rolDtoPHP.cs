@@ -30,20 +30,6 @@ public class RolesBean : BeanTabla
     public RolesBean(ScriptContext context, bool newInstance) : base(context, newInstance, "rolDto") { }
 }
 
-/// <summary>
-/// A false or 0 that the client sends for a field (a box it clears) is kept as "0": Dao.modificar_pre
-/// leaves out the values loosely equal to null, so a plain false or 0 would leave the column as it
-/// was, while "0" is written; being empty(), "0" still filters nothing and is not sent back.
-/// </summary>
-internal static class CeroExplicito
-{
-    public static void Aplica(ScriptContext context, object dto, object xml, string campo)
-    {
-        string texto = PHP.Core.Convert.ObjectToString(Operators.GetProperty(xml, campo, objetoDtoPHP.ObjetoDtoTypeDesc, false));
-        if (texto == "false" || texto == "0") Operators.SetProperty("0", ref dto, campo, objetoDtoPHP.ObjetoDtoTypeDesc, context);
-    }
-}
-
 [Serializable]
 [ImplementsType]
 public class botonRolDtoPHP : objetoDtoPHP
@@ -51,14 +37,6 @@ public class botonRolDtoPHP : objetoDtoPHP
     public botonRolDtoPHP(ScriptContext context, bool newInstance) : base(context, newInstance) { }
     public botonRolDtoPHP(ScriptContext context, DTypeDesc caller) : base(context, caller) { }
     protected override string[] Campos { get { return new[] { "Id:ENTERO", "IdBoton:ENTERO", "IdRol:ENTERO", "Boton:CADENA", "Rol:CADENA", "Visible:BOOLEANO" }; } }
-
-    /// <summary>The fields; a cleared Visible is saved as such.</summary>
-    public override object loadXmlVS(ScriptContext context, object xml)
-    {
-        base.loadXmlVS(context, xml);
-        CeroExplicito.Aplica(context, this, xml, "Visible");
-        return null;
-    }
 }
 
 /// <summary>
