@@ -25,7 +25,9 @@ CREATE TABLE IF NOT EXISTS almacenes (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   nombre VARCHAR(255) NULL,
   referencia VARCHAR(255) NULL,
-  id_direccion INT NULL
+  id_direccion INT NULL,
+  cabecera_ticket TEXT NULL,
+  pie_ticket TEXT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- botonDao
@@ -171,7 +173,8 @@ CREATE TABLE IF NOT EXISTS botones_roles (
 CREATE TABLE IF NOT EXISTS cajas (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   caja VARCHAR(255) NULL,
-  id_almacen INT NULL
+  id_almacen INT NULL,
+  saldo_apertura_defecto DECIMAL(15,4) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- cajaActividadDao (one row per opening of a cash register, abierta until it is closed)
@@ -360,7 +363,9 @@ CREATE TABLE IF NOT EXISTS fabricantes (
 -- formaPagoDao
 CREATE TABLE IF NOT EXISTS formas_pago (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  forma_pago VARCHAR(255) NULL
+  forma_pago VARCHAR(255) NULL,
+  es_efectivo TINYINT(1) NOT NULL DEFAULT 0,
+  acceso_rapido VARCHAR(255) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- fraCliDao (movimientoDao: the document base columns first)
@@ -662,7 +667,8 @@ CREATE TABLE IF NOT EXISTS terminales (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   terminal VARCHAR(255) NULL,
   id_caja INT NULL,
-  id_almacen INT NULL
+  id_almacen INT NULL,
+  apertura_cajon VARCHAR(255) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ticketDao (joins cajas on id_caja for cajas.id_almacen)
@@ -685,7 +691,9 @@ CREATE TABLE IF NOT EXISTS tickets_lineas (
   cantidad DECIMAL(15,4) NULL,
   precio_venta DECIMAL(15,4) NULL,
   por_des DECIMAL(15,4) NULL,
-  id_impuesto DECIMAL(15,4) NULL
+  id_impuesto DECIMAL(15,4) NULL,
+  id_linea_devolucion INT NULL,
+  id_motivo_devolucion INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ticketPagoDao

@@ -164,9 +164,9 @@ INSERT IGNORE INTO fabricantes (id, nombre, activo) VALUES
   (1, 'Fabricante generico', 1);
 
 -- formas_pago
-INSERT IGNORE INTO formas_pago (id, forma_pago) VALUES
-  (1, 'Efectivo'),
-  (2, 'Tarjeta');
+INSERT IGNORE INTO formas_pago (id, forma_pago, es_efectivo, acceso_rapido) VALUES
+  (1, 'Efectivo', 1, NULL),
+  (2, 'Tarjeta', 0, NULL);
 
 -- impuestos
 INSERT IGNORE INTO impuestos (id, descripcion, activo, por_imp) VALUES

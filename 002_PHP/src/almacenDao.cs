@@ -282,6 +282,14 @@ public class almacenDao : Dao, IDataAccess
 		Columna columnaIdDireccion = new Columna(_SC, true);
 		columnaIdDireccion.__construct(_SC, "id_direccion", "ENTERO");
 		Operators.SetItemExact(columnaIdDireccion, "IdDireccion", ref mapDtoPHPBd, -2114588137);
+		// The ticket's header and footer of the warehouse (Maestros > Almacenes), which the first
+		// version lacks.
+		Columna cabecera_ticket = new Columna(_SC, true);
+		cabecera_ticket.__construct(_SC, "cabecera_ticket", "CADENA");
+		Operators.SetItem(cabecera_ticket, "CabeceraTicket", ref mapDtoPHPBd);
+		Columna pie_ticket = new Columna(_SC, true);
+		pie_ticket.__construct(_SC, "pie_ticket", "CADENA");
+		Operators.SetItem(pie_ticket, "PieTicket", ref mapDtoPHPBd);
 		// The map is stored on the instance before base.obtenerMap runs, so the base logic finds
 		// the complete map when it reads it.
 		Operators.SetObjectFieldDirect(PhpVariable.Copy(/*this->mapDtoPHPBd = */mapDtoPHPBd, CopyReason.Assigned), this, this.mapDtoPHPBd, "mapDtoPHPBd", TypeDesc2);

@@ -122,6 +122,9 @@ public class almacenDtoPHP : objetoDtoPHP {
         // existing XML.
         return "almacenDtoPHP"; }
 
+    /// <summary>The client's fields the first version lacks: the ticket's header and footer.</summary>
+    protected override string[] Campos { get { return new[] { "CabeceraTicket:CADENA", "PieTicket:CADENA" }; } }
+
     ///<summary>Rellena los datos pasados en XML.</summary>
     ///<param name="xml">Datos en XML.</param>
     [SpecialName]
@@ -147,6 +150,8 @@ public class almacenDtoPHP : objetoDtoPHP {
         // writing 0.
         if (!(PhpVariable.IsEmpty(AlmacenDtoPhpSites.IdDireccionQuietSite.Target(AlmacenDtoPhpSites.IdDireccionQuietSite, xml))))
             op.SetObjectFieldDirect((object)cv.ObjectToInteger(AlmacenDtoPhpSites.IdDireccionSite.Target(AlmacenDtoPhpSites.IdDireccionSite, xml)), this, this.IdDireccion, "IdDireccion", AlmacenDtoTypeDesc);
+        // The fields of Campos.
+        base.loadXmlVS(context, xml);
         return null; }
 
     ///<summary>Devuelve los campos necesarios y rellenos para el nodo de un XML.</summary>
@@ -175,6 +180,7 @@ public class almacenDtoPHP : objetoDtoPHP {
             op.SetProperty((object)cv.ObjectToString(op.GetObjectFieldDirect(this, this.Referencia, "Referencia", AlmacenDtoTypeDesc, false)), ref xmlVS, "Referencia", AlmacenDtoTypeDesc, context);
         if (!(PhpVariable.IsEmpty(op.GetObjectFieldDirect(this, this.IdDireccion, "IdDireccion", AlmacenDtoTypeDesc, true))))
             op.SetProperty((object)cv.ObjectToInteger(op.GetObjectFieldDirect(this, this.IdDireccion, "IdDireccion", AlmacenDtoTypeDesc, false)), ref xmlVS, "IdDireccion", AlmacenDtoTypeDesc, context);
+        base.toXmlVS(context, xmlVS);
         // Returns the copy made on entry, so the caller must use the return value rather than rely
         // on its argument being modified.
         return (object)xmlVS; }

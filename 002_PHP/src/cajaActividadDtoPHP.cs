@@ -31,14 +31,14 @@ public class cajaActividadDao : DaoTabla
 
     /// <summary>
     /// The payments of the register's tickets, one row each with the ticket's date (fecha), the
-    /// amount (importe) and the name of the payment method (forma_pago).
+    /// amount (importe) and whether the payment method is cash (es_efectivo).
     /// </summary>
     public virtual PhpArray cobros(ScriptContext context, object idCaja)
     {
         Query query = new Query(context, true);
         query.select(context, "tickets.fecha fecha");
         query.select(context, "tickets_pagos.importe importe");
-        query.select(context, "formas_pago.forma_pago forma_pago");
+        query.select(context, "formas_pago.es_efectivo es_efectivo");
         query.from1(context, "tickets", Arg.Default);
         query.innerJoin(context, "tickets_pagos", null, "tickets_pagos.id_ticket=tickets.id");
         query.innerJoin(context, "formas_pago", null, "formas_pago.id=tickets_pagos.id_forma_pago");
@@ -66,13 +66,6 @@ public class cajaActividadDao : DaoTabla
 [ImplementsType]
 public class CajasActividadBean : BeanTabla
 {
-    /// <summary>
-    /// The payment method whose ticket payments go into the cash drawer. formas_pago has no column
-    /// that says so (the client's formaPagoDto.EsEfectivo is not on the server), so it is the
-    /// seeded cash method's name.
-    /// </summary>
-    private const string EFECTIVO = "Efectivo";
-
     public CajasActividadBean(ScriptContext context, bool newInstance) : base(context, newInstance, "cajaActividadDto") { }
 
     /// <summary>
@@ -111,7 +104,8 @@ public class CajasActividadBean : BeanTabla
     }
 
     /// <summary>
-    /// With Cerrar: the closing of an open activity, closed today with the balances the client sends.
+    /// With Cerrar: the closing of an open activity, closed today with the balances the client sends;
+    /// the balance left for the next day (SaldoDiaSiguiente) is the register's next opening balance.
     /// </summary>
     public override object modificar(ScriptContext context, object DtoPHP)
     {
@@ -125,6 +119,16 @@ public class CajasActividadBean : BeanTabla
 
             Operators.SetProperty(0, ref DtoPHP, "Abierta", TypeDesc, context);
             Operators.SetProperty(new __PHP__DateTime(context, true), ref DtoPHP, "FechaCierre", TypeDesc, context);
+
+            // By the register's Id only: an Update without Id would change every register.
+            object idCaja = Operators.GetProperty(DtoPHP, "IdCaja", TypeDesc, true);
+            if (!PhpVariable.IsEmpty(idCaja))
+            {
+                object caja = new cajaDtoPHP(context, true);
+                Operators.SetProperty(idCaja, ref caja, "Id", TypeDesc, context);
+                Operators.SetProperty(Operators.GetProperty(DtoPHP, "SaldoDiaSiguiente", TypeDesc, true), ref caja, "SaldoAperturaDefecto", TypeDesc, context);
+                ((Dao)DaoFactory.getDao(context, "cajaDto")).modificar(context, caja);
+            }
         }
         return Dao(context, "modificar", DtoPHP);
     }
@@ -158,7 +162,7 @@ public class CajasActividadBean : BeanTabla
         while (cobros.MoveNext())
         {
             object fila = cobros.Value;
-            if (PhpComparer.CompareEq(Operators.GetItem(fila, "forma_pago", Operators.GetItemKinds.Get), EFECTIVO)
+            if (!PhpVariable.IsEmpty(Operators.GetItem(fila, "es_efectivo", Operators.GetItemKinds.Get))
                 && string.CompareOrdinal(PHP.Core.Convert.ObjectToString(Operators.GetItem(fila, "fecha", Operators.GetItemKinds.Get)), PHP.Core.Convert.ObjectToString(desde)) >= 0)
                 saldo = Operators.Add(saldo, Operators.GetItem(fila, "importe", Operators.GetItemKinds.Get));
         }

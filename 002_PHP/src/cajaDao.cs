@@ -192,6 +192,10 @@ using PHP.Core.Reflection;
 		Columna _IdAlmacen_ = new Columna(context, true);
 				_IdAlmacen_.__construct(context, "id_almacen", "ENTERO");
 			Operators.SetItemExact(_IdAlmacen_, "IdAlmacen" , ref _objetobd, -1435320269);
+			// The default opening balance (Configuración > Cajas), which the first version lacks.
+			Columna saldo_apertura_defecto = new Columna(context, true);
+			saldo_apertura_defecto.__construct(context, "saldo_apertura_defecto", "DECIMAL");
+			Operators.SetItem(saldo_apertura_defecto, "SaldoAperturaDefecto", ref _objetobd);
 			// The finished map is copied into mapDtoPHPBd before base.obtenerMap runs, so the base
 			// class reads the full map.
 			Operators.SetObjectFieldDirect(

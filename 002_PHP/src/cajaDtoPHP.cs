@@ -149,6 +149,9 @@ public class cajaDtoPHP : objetoDtoPHP
 		return "cajaDtoPHP";
 	}
 	
+	/// <summary>The client's field the first version lacks: the default opening balance.</summary>
+	protected override string[] Campos { get { return new[] { "SaldoAperturaDefecto:DECIMAL" }; } }
+
 	// CALL RUNTIME METHOD 
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 	public static new object loadXmlVS(object/*!*/ instance, PhpStack/*!*/ stack)
@@ -174,6 +177,8 @@ public class cajaDtoPHP : objetoDtoPHP
 		Operators.SetObjectFieldDirect((object)(PhpComparer.CompareEq((object)PHP.Core.Convert.ObjectToString(CashBoxDtoSites.CajaGetSite.Target(CashBoxDtoSites.CajaGetSite, xml)), "") ? null : PHP.Core.Convert.ObjectToString(CashBoxDtoSites.CajaGetSiteCopy.Target(CashBoxDtoSites.CajaGetSiteCopy, xml))), (DObject)this, this.Caja, "Caja", TypeDesc);
 		// this->IdAlmacen = (strcmp(xml->IdAlmacen,"")==0)?NULL:integer(xml->IdAlmacen);
 		Operators.SetObjectFieldDirect(PhpComparer.CompareEq((object)PHP.Core.Convert.ObjectToString(CashBoxDtoSites.IdAlmacenGetSite.Target(CashBoxDtoSites.IdAlmacenGetSite, xml)), "") ? null : (object)PHP.Core.Convert.ObjectToInteger(CashBoxDtoSites.IdAlmacenGetSiteCopy.Target(CashBoxDtoSites.IdAlmacenGetSiteCopy, xml)), (DObject)this, this.IdAlmacen, "IdAlmacen", TypeDesc);
+		// The fields of Campos.
+		base.loadXmlVS(context, xml);
 		// return null;
 		return null;
 	}
@@ -208,6 +213,7 @@ public class cajaDtoPHP : objetoDtoPHP
 		if (!(PhpVariable.IsEmpty(Operators.GetObjectFieldDirect((DObject)this, this.IdAlmacen, "IdAlmacen", TypeDesc, true))))
 		// $xmlVS->IdAlmacen = int( $this->IdAlmacen );		
 		Operators.SetProperty((object)PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect((DObject)this, this.IdAlmacen, "IdAlmacen", TypeDesc, false)), ref xmlVS, "IdAlmacen", TypeDesc, context);
+		base.toXmlVS(context, xmlVS);
 		// return $xmlVS;
 		return xmlVS;
 	}

@@ -212,6 +212,14 @@ public class formaPagoDao : Dao, IDataAccess {
         PHP.Core.Operators.SetItemExact(
             (object)formaPagoColumn, "FormaPago", ref map, -1953675778);
 
+        // The client's fields that the first version lacks (a cash method, its hot key).
+        Columna es_efectivo = new Columna(i, true);
+        es_efectivo.__construct(i, "es_efectivo", "BOOLEANO");
+        PHP.Core.Operators.SetItem(es_efectivo, "EsEfectivo", ref map);
+        Columna acceso_rapido = new Columna(i, true);
+        acceso_rapido.__construct(i, "acceso_rapido", "CADENA");
+        PHP.Core.Operators.SetItem(acceso_rapido, "AccesoRapido", ref map);
+
         // The map is stored before base.obtenerMap runs, so the base version receives the
         // completed mapping.
         PHP.Core.Operators.SetObjectFieldDirect((object)

@@ -228,6 +228,10 @@ public class terminalDao : Dao, IDataAccess
 		Columna columnaIdAlmacen = new Columna(context, true);
 		columnaIdAlmacen.__construct(context, "id_almacen", "ENTERO");
 		Operators.SetItemExact(columnaIdAlmacen, "IdAlmacen", ref mapa, -1435320269);
+		// The cash drawer's opening codes (Configuración > Terminales), which the first version lacks.
+		Columna apertura_cajon = new Columna(context, true);
+		apertura_cajon.__construct(context, "apertura_cajon", "CADENA");
+		Operators.SetItem(apertura_cajon, "AperturaCajon", ref mapa);
 		// mapDtoPHPBd is assigned before base.obtenerMap, so the base class sees this type's
 		// columns when it runs.
 		Operators.SetObjectFieldDirect(PhpVariable.Copy(mapa, CopyReason.Assigned), this, mapDtoPHPBd, "mapDtoPHPBd", DaoTypeDesc4);

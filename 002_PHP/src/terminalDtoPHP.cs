@@ -142,6 +142,9 @@ public class terminalDtoPHP : objetoDtoPHP
 		return "terminalDtoPHP";
 	}
 
+	/// <summary>The client's field the first version lacks: the cash drawer's opening codes.</summary>
+	protected override string[] Campos { get { return new[] { "AperturaCajon:CADENA" }; } }
+
 	[SpecialName]
 	public static object loadXmlVS(object instance, PhpStack stack)
 	{
@@ -164,6 +167,8 @@ public class terminalDtoPHP : objetoDtoPHP
 		Operators.SetObjectFieldDirect(PhpComparer.CompareEq(PHP.Core.Convert.ObjectToString(TerminalDtoCallSites.SetTerminalFirst.Target.Invoke(TerminalDtoCallSites.SetTerminalFirst, xml)), "") ? null : PHP.Core.Convert.ObjectToString(TerminalDtoCallSites.SetTerminalSecond.Target.Invoke(TerminalDtoCallSites.SetTerminalSecond, xml)), this, Terminal, "Terminal", DtoTypeDesc);
 		Operators.SetObjectFieldDirect(PhpComparer.CompareEq(PHP.Core.Convert.ObjectToString(TerminalDtoCallSites.SetCashBoxIdFirst.Target.Invoke(TerminalDtoCallSites.SetCashBoxIdFirst, xml)), "") ? null : (object)PHP.Core.Convert.ObjectToInteger(TerminalDtoCallSites.SetCashBoxIdSecond.Target.Invoke(TerminalDtoCallSites.SetCashBoxIdSecond, xml)), this, IdCaja, "IdCaja", DtoTypeDesc);
 		Operators.SetObjectFieldDirect(PhpComparer.CompareEq(PHP.Core.Convert.ObjectToString(TerminalDtoCallSites.SetWarehouseIdFirst.Target.Invoke(TerminalDtoCallSites.SetWarehouseIdFirst, xml)), "") ? null : (object)PHP.Core.Convert.ObjectToInteger(TerminalDtoCallSites.SetWarehouseIdSecond.Target.Invoke(TerminalDtoCallSites.SetWarehouseIdSecond, xml)), this, IdAlmacen, "IdAlmacen", DtoTypeDesc);
+		// The fields of Campos.
+		base.loadXmlVS(context, xml);
 		return null;
 	}
 
@@ -191,6 +196,7 @@ public class terminalDtoPHP : objetoDtoPHP
 			Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, IdCaja, "IdCaja", DtoTypeDesc, false)), ref xmlVS, "IdCaja", DtoTypeDesc, context);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, IdAlmacen, "IdAlmacen", DtoTypeDesc, true)))
 			Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, IdAlmacen, "IdAlmacen", DtoTypeDesc, false)), ref xmlVS, "IdAlmacen", DtoTypeDesc, context);
+		base.toXmlVS(context, xmlVS);
 		// The same object that came in is returned with the set properties added, so calls can be
 		// chained.
 		return xmlVS;

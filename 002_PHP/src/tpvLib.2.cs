@@ -153,6 +153,8 @@ public class formaPagoDtoPHP : objetoDtoPHP
 		// Element name used for a single record in XML.
 		return "formaPagoDtoPHP";
 	}
+	/// <summary>The client's fields the first version lacks: a cash method, and its hot key in the payment dialog.</summary>
+	protected override string[] Campos { get { return new[] { "EsEfectivo:BOOLEANO", "AccesoRapido:CADENA" }; } }
 	[SpecialName]
 	public static Object loadXmlVS(Object instance, PhpStack stack)
 	{
@@ -191,6 +193,8 @@ public class formaPagoDtoPHP : objetoDtoPHP
 		{
 			Operators.SetObjectFieldDirect(PHP.Core.Convert.ObjectToString(FormaPagoDtoBinders.FormaPagoSecondSite.Target.Invoke(FormaPagoDtoBinders.FormaPagoSecondSite, xml)), this, FormaPago, "FormaPago", FormaPagoDtoTypeDesc);
 		}
+		// The fields of Campos.
+		base.loadXmlVS(context, xml);
 		
 		return null;
 	}
@@ -214,6 +218,7 @@ public class formaPagoDtoPHP : objetoDtoPHP
 		// left off xmlVS, and loadXmlVS then turns the missing value back into null.
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Id, "Id", FormaPagoDtoTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, Id, "Id", FormaPagoDtoTypeDesc, false)), ref xmlVS, "Id", FormaPagoDtoTypeDesc, context);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, FormaPago, "FormaPago", FormaPagoDtoTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToString(Operators.GetObjectFieldDirect(this, FormaPago, "FormaPago", FormaPagoDtoTypeDesc, false)), ref xmlVS, "FormaPago", FormaPagoDtoTypeDesc, context);
+		base.toXmlVS(context, xmlVS);
 		return xmlVS;
 	}
 	#endregion
