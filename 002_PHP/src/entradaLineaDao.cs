@@ -160,6 +160,8 @@ public class entradaLineaDao : Dao, IDataAccess
 		// An inner join drops every line whose id_impuesto has no matching row in impuestos, so
 		// such lines never appear in search results.
 		EntradaLineaDaoBindings.InnerJoinCallSite.Target.Invoke(EntradaLineaDaoBindings.InnerJoinCallSite, @query, @__ctx, "impuestos", null, "impuestos.id=entradas_lineas.id_impuesto");
+		// The line's article, which the client's line base shows.
+		movLineaDao.seleccionaArticulo(@__ctx, @query, "entradas_lineas");
 		return null;
 	}
 
@@ -188,6 +190,7 @@ public class entradaLineaDao : Dao, IDataAccess
 		// The tax rate is converted to a double before being stored; a missing or non-numeric
 		// por_imp in the row ends up as 0 through PHP conversion rather than failing.
 		PHP.Core.Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(PHP.Core.Operators.GetItemExact(@row, "por_imp", default(PHP.Core.Operators.GetItemKinds), 1475368043)), ref @DtoPHP, "PorImp", TypeDescriptor, @__ctx);
+		movLineaDao.asignaArticulo(@__ctx, @row, @DtoPHP);
 		return null;
 	}
 

@@ -304,8 +304,8 @@ public class entradaLineaDtoPHP : objetoDtoPHP
         return self.toXmlVS(context, xmlVS);
     }
 
-    /// <summary>The client's line base field the first version lacks: PorIva, the tax percentage the bean gives a found line.</summary>
-    protected override string[] Campos { get { return new[] { "PorIva:DECIMAL" }; } }
+    /// <summary>The client's line base fields the first version lacks: the article, and PorIva, the tax percentage the bean gives a found line.</summary>
+    protected override string[] Campos { get { return movimientoDtoPHP.CamposLineaBase; } }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public override object toXmlVS(PHP.Core.ScriptContext context, object @xmlVS)

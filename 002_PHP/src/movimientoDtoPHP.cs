@@ -30,6 +30,12 @@ public abstract class movimientoDtoPHP : objetoDtoPHP
     /// </summary>
     public static readonly string[] CamposBase = { "IdEstado:ENTERO", "IdEstadoNuevo:ENTERO", "EstadoDescripcion:CADENA", "Observaciones:CADENA" };
 
+    /// <summary>
+    /// The Campos of the first-version documents' lines: the line base fields their tables lack,
+    /// the article (movLineaDao.asignaArticulo) and the tax percentage (PorIva).
+    /// </summary>
+    public static readonly string[] CamposLineaBase = { "IdArticulo:ENTERO", "Articulo:CADENA", "Denominacion:CADENA", "Codebar:CADENA", "Referencia:CADENA", "PorIva:DECIMAL" };
+
     /// <summary>The fields of the concrete document, as "Name:TIPO".</summary>
     protected abstract string[] CamposDoc { get; }
 
@@ -248,6 +254,31 @@ public abstract class movLineaDao : DaoTabla
 
     protected movLineaDao(ScriptContext context, bool newInstance, string entidad, string tabla, string claseDto, string mapa)
         : base(context, newInstance, entidad, tabla, claseDto, MapaLinea + mapa) { }
+
+    /// <summary>
+    /// The pre_select of a first-version document's lines (tickets_lineas, entradas_lineas,
+    /// traspasos_lineas), whose tables keep only the article detail: its article's Id, the
+    /// article's name and the detail's barcode and reference, joined as articuloDetDao joins them.
+    /// </summary>
+    public static void seleccionaArticulo(ScriptContext context, object query, string tabla)
+    {
+        ((Query)query).select(context, "articulos_det.id_articulo id_articulo, articulos.denominacion denominacion, articulos_det.codebar codebar, articulos_det.referencia referencia");
+        ((Query)query).innerJoin(context, "articulos_det", null, "articulos_det.id=" + tabla + ".id_articulo_det");
+        ((Query)query).innerJoin(context, "articulos", null, "articulos.id=articulos_det.id_articulo");
+    }
+
+    /// <summary>
+    /// The post_asigna_fila of those lines: what seleccionaArticulo joined, under the client's
+    /// names (the article's name is the line's Articulo and Denominacion, as uc_mov gives it).
+    /// </summary>
+    public static void asignaArticulo(ScriptContext context, object row, object DtoPHP)
+    {
+        Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetItem(row, "id_articulo", Operators.GetItemKinds.Get)), ref DtoPHP, "IdArticulo", objetoDtoPHP.ObjetoDtoTypeDesc, context);
+        Operators.SetProperty(Operators.GetItem(row, "denominacion", Operators.GetItemKinds.Get), ref DtoPHP, "Articulo", objetoDtoPHP.ObjetoDtoTypeDesc, context);
+        Operators.SetProperty(Operators.GetItem(row, "denominacion", Operators.GetItemKinds.Get), ref DtoPHP, "Denominacion", objetoDtoPHP.ObjetoDtoTypeDesc, context);
+        Operators.SetProperty(Operators.GetItem(row, "codebar", Operators.GetItemKinds.Get), ref DtoPHP, "Codebar", objetoDtoPHP.ObjetoDtoTypeDesc, context);
+        Operators.SetProperty(Operators.GetItem(row, "referencia", Operators.GetItemKinds.Get), ref DtoPHP, "Referencia", objetoDtoPHP.ObjetoDtoTypeDesc, context);
+    }
 }
 
 /// <summary>

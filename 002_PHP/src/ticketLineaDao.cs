@@ -89,6 +89,9 @@ public override object buscar(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeSpec(3, 
 					PHP.Core.Operators.SetProperty(PHP.Core.PhpVariable.Copy(TicketLineaDaoBinders.PorDesRead.Target.Invoke(TicketLineaDaoBinders.PorDesRead, DtoPHP), PHP.Core.CopyReason.Unknown), ref newDto, "PorDes", TypeDescriptor, @__ctx);
 				if (!(PHP.Core.PhpVariable.IsEmpty(TicketLineaDaoBinders.IdImpuestoReadQuiet.Target.Invoke(TicketLineaDaoBinders.IdImpuestoReadQuiet, DtoPHP))))
 					PHP.Core.Operators.SetProperty(PHP.Core.PhpVariable.Copy(TicketLineaDaoBinders.IdImpuestoRead.Target.Invoke(TicketLineaDaoBinders.IdImpuestoRead, DtoPHP), PHP.Core.CopyReason.Unknown), ref newDto, "IdImpuesto", TypeDescriptor, @__ctx);
+				// The returns of a sold line (uc_tickets_devolucion).
+				if (!(PHP.Core.PhpVariable.IsEmpty(PHP.Core.Operators.GetProperty(DtoPHP, "IdLineaDevolucion", TypeDescriptor, true))))
+					PHP.Core.Operators.SetProperty(PHP.Core.Operators.GetProperty(DtoPHP, "IdLineaDevolucion", TypeDescriptor, true), ref newDto, "IdLineaDevolucion", TypeDescriptor, @__ctx);
 				// The base search receives the rebuilt DTO, never the caller's object.
 				return PHP.Core.PhpVariable.Copy(base.buscar(@__ctx, newDto), PHP.Core.CopyReason.PassedByCopy);
 			}
@@ -119,6 +122,8 @@ protected override object pre_select(ScriptContext/*!*/ @__ctx, [PHP.Core.DTypeS
 				// This is an inner join, so a line whose id_impuesto has no matching row in
 				// impuestos is left out of every result.
 				TicketLineaDaoBinders.InnerJoinCall.Target.Invoke(TicketLineaDaoBinders.InnerJoinCall, query, @__ctx, "impuestos", null, "impuestos.id=tickets_lineas.id_impuesto");
+				// The line's article, which the client's line base shows.
+				movLineaDao.seleccionaArticulo(@__ctx, query, "tickets_lineas");
 				
 				return null;
 }
@@ -145,6 +150,7 @@ protected override object post_asigna_fila(ScriptContext/*!*/ @__ctx, object row
 				// The joined rate is converted to a double and stored as PorImp. It comes from the
 				// join alias and not from the column map, so writes never touch it.
 				Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(PHP.Core.Operators.GetItemExact(row, "por_imp", PHP.Core.Operators.GetItemKinds.Get, 1475368043)), ref DtoPHP, "PorImp", TypeDescriptor, @__ctx);
+				movLineaDao.asignaArticulo(@__ctx, row, DtoPHP);
 				return null;
 }
 
@@ -293,6 +299,13 @@ protected override object obtenerMap(ScriptContext/*!*/ @__ctx)
 				// id_impuesto is tagged DECIMAL, whereas the other id columns are tagged ENTERO.
 				columnaIdImpuesto.__construct(@__ctx, "id_impuesto", "DECIMAL");
 				PHP.Core.Operators.SetItemExact(columnaIdImpuesto, "IdImpuesto", ref __temp_arrvar0, -804494278);
+				// The return's link to the sold line and its reason, which the first version lacks.
+				Columna id_linea_devolucion = new Columna(@__ctx, true);
+				id_linea_devolucion.__construct(@__ctx, "id_linea_devolucion", "ENTERO");
+				PHP.Core.Operators.SetItem(id_linea_devolucion, "IdLineaDevolucion", ref __temp_arrvar0);
+				Columna id_motivo_devolucion = new Columna(@__ctx, true);
+				id_motivo_devolucion.__construct(@__ctx, "id_motivo_devolucion", "ENTERO");
+				PHP.Core.Operators.SetItem(id_motivo_devolucion, "IdMotivoDevolucion", ref __temp_arrvar0);
 				
 				// The map is stored before the base class's obtenerMap runs, so the base class can
 				// read the map when it runs.

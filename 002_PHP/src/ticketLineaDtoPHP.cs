@@ -1,3 +1,4 @@
+using System.Linq;
 using PHP.Core;
 using PHP.Core.Reflection;
 /// <summary>
@@ -153,8 +154,11 @@ public class ticketLineaDtoPHP : objetoDtoPHP
 		return "ticketLineaDtoPHP";
 	}
 	#endregion
-	/// <summary>The client's line base field the first version lacks: PorIva, the tax percentage the bean gives a found line.</summary>
-	protected override string[] Campos { get { return new[] { "PorIva:DECIMAL" }; } }
+	/// <summary>
+	/// The client's line base fields the first version lacks: the article, PorIva (the tax
+	/// percentage the bean gives a found line), and a return's link to the sold line and its reason.
+	/// </summary>
+	protected override string[] Campos { get { return movimientoDtoPHP.CamposLineaBase.Concat(new[] { "IdLineaDevolucion:ENTERO", "IdMotivoDevolucion:ENTERO" }).ToArray(); } }
 	#region loadXmlVS
 	
 	/// <summary>
@@ -193,6 +197,8 @@ public class ticketLineaDtoPHP : objetoDtoPHP
 		Operators.SetObjectFieldDirect(PhpComparer.CompareEq(Convert.ObjectToString(TicketLineaDtoBinders.PorDesReadA.Target(TicketLineaDtoBinders.PorDesReadA, xml)), "") ? null : (object)Convert.ObjectToDouble(TicketLineaDtoBinders.PorDesReadB.Target(TicketLineaDtoBinders.PorDesReadB, xml)), this, this.PorDes, "PorDes", TypeDesc);
 		// IdImpuesto is converted as a double.
 		Operators.SetObjectFieldDirect(PhpComparer.CompareEq(Convert.ObjectToString(TicketLineaDtoBinders.IdImpuestoReadA.Target(TicketLineaDtoBinders.IdImpuestoReadA, xml)), "") ? null : (object)Convert.ObjectToDouble(TicketLineaDtoBinders.IdImpuestoReadB.Target(TicketLineaDtoBinders.IdImpuestoReadB, xml)), this, this.IdImpuesto, "IdImpuesto", TypeDesc);
+		// The fields of Campos.
+		base.loadXmlVS(_this, xml);
 		return null;
 	}
 	#endregion

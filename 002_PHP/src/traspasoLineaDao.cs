@@ -179,6 +179,19 @@ public class traspasoLineaDao : Dao, IDataAccess
 	}
 	
 	#endregion
+
+	/// <summary>The line's article, which the client's line base shows.</summary>
+	protected override object pre_select(ScriptContext context, object query)
+	{
+		movLineaDao.seleccionaArticulo(context, query, "traspasos_lineas");
+		return null;
+	}
+
+	protected override object post_asigna_fila(ScriptContext context, object row, object DtoPHP)
+	{
+		movLineaDao.asignaArticulo(context, row, DtoPHP);
+		return null;
+	}
 	#region instance getDtoPHP
 	
 	[SpecialName]

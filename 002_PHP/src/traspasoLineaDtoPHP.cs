@@ -127,6 +127,8 @@ public class traspasoLineaDtoPHP : objetoDtoPHP
 	}
 	
 	#endregion
+	/// <summary>The client's line base fields the first version lacks: the article.</summary>
+	protected override string[] Campos { get { return movimientoDtoPHP.CamposLineaBase; } }
 	#region instance loadXmlVS
 	
 	[SpecialName]
@@ -186,6 +188,7 @@ public class traspasoLineaDtoPHP : objetoDtoPHP
 		// Cantidad is written as a double, matching the DECIMAL column and the conversion in
 		// loadXmlVS.
 		if (!(PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, this.@Cantidad, "Cantidad", DtoTypeDesc, true)))) Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, this.@Cantidad, "Cantidad", DtoTypeDesc, false)), ref @xmlVS, ("Cantidad"), DtoTypeDesc, context);
+		base.toXmlVS(context, @xmlVS);
 		// The parameter is a by-value copy, so the caller must use the returned object to see the
 		// added properties.
 		return (@xmlVS);
