@@ -95,7 +95,8 @@ CREATE TABLE IF NOT EXISTS articulos (
   id_fabricante INT NULL,
   id_categoria INT NULL,
   id_impuesto INT NULL,
-  activo TINYINT(1) NOT NULL DEFAULT 0
+  activo TINYINT(1) NOT NULL DEFAULT 0,
+  id_temporada INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- articuloDetDao (nuevo deletes "unico = 1 AND id_articulo = X" first)
@@ -676,7 +677,8 @@ CREATE TABLE IF NOT EXISTS tickets (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_cliente INT NULL,
-  id_caja INT NULL
+  id_caja INT NULL,
+  id_usuario INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ticketDao: the client's document base fields its first version lacks (IdEstado, Observaciones),
@@ -701,7 +703,8 @@ CREATE TABLE IF NOT EXISTS tickets_pagos (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   id_ticket INT NULL,
   id_forma_pago INT NULL,
-  importe DECIMAL(15,4) NULL
+  importe DECIMAL(15,4) NULL,
+  fecha DATE NULL DEFAULT (CURDATE())
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- traspasoDao
@@ -728,7 +731,8 @@ CREATE TABLE IF NOT EXISTS traspasos_lineas (
 CREATE TABLE IF NOT EXISTS usuarios (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   usuario VARCHAR(255) NULL,
-  clave VARCHAR(255) NULL
+  clave VARCHAR(255) NULL,
+  es_admin TINYINT(1) NOT NULL DEFAULT 0
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- valeDao

@@ -120,6 +120,7 @@ public class traspasoDtoPHP:
 		// The client's document base fields that the first version lacks (state, notes), by Campos.
 		base.loadXmlVS(context, xml);
 		movimientoDtoPHP.aplicaEstadoNuevo(context, this);
+		movimientoDtoPHP.cargaEstados(context, this, xml);
 		// The lines (Lineas, LineasBorrar) the client sends inside the transfer.
 		movimientoDtoPHP.cargaLineas(context, this, xml, "traspasoLineaDtoPHP");
 		return null;
@@ -317,6 +318,8 @@ public class traspasoDtoPHPFiltro:
 	private void InitFields(ScriptContext context)
 	{
 	}
+	/// <summary>The client's filter: the document base fields and the date range.</summary>
+	protected override string[] Campos { get { return movimientoDtoPHP.CamposBaseFiltro; } }
 	private static void __PopulateTypeDesc(PHP.Core.Reflection.PhpTypeDesc type)
 	{
 	}

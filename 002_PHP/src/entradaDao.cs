@@ -140,7 +140,8 @@ public class entradaDao : Dao, IDataAccess
 			Operators.SetProperty(PHP.Core.PhpVariable.Copy(EntradaDaoBindings.IdProveedorReadSite.Target(EntradaDaoBindings.IdProveedorReadSite, DtoPHP), PHP.Core.CopyReason.Assigned), ref atributos, "IdProveedor", TypeDesc7, context);
 		// The result is copied on return so the caller gets its own value, not a reference into
 		// the base class's state.
-		return (PHP.Core.PhpVariable.Copy(base.buscar(context,atributos), PHP.Core.CopyReason.ReturnedByCopy));
+		// The client's document base: a filter's date range and states.
+		return (PHP.Core.PhpVariable.Copy(movimientoDao.filtra(context, DtoPHP, base.buscar(context,atributos)), PHP.Core.CopyReason.ReturnedByCopy));
 
 	}
 

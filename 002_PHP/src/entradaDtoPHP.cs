@@ -178,7 +178,7 @@ public class entradaDtoPHP :
 		// The client's document base fields that the first version lacks (state, notes), by Campos.
 		// The lines (Lineas, LineasBorrar) the client sends inside the entry.
 		{ movimientoDtoPHP.cargaLineas(@context, this, @xml, "entradaLineaDtoPHP"); }
-		{ base.loadXmlVS(@context, @xml); movimientoDtoPHP.aplicaEstadoNuevo(@context, this); return null; }
+		{ base.loadXmlVS(@context, @xml); movimientoDtoPHP.aplicaEstadoNuevo(@context, this); movimientoDtoPHP.cargaEstados(@context, this, @xml); return null; }
 	}
 	[System.Runtime.CompilerServices.SpecialName]
 	public static object @toXmlVS(object @instance, PHP.Core.PhpStack/*!*/ stack)
@@ -385,6 +385,9 @@ public class entradaDtoPHPFiltro :
 	private void __InitializeInstanceFields(PHP.Core.ScriptContext/*!*/ context)
 	{
 	}
+
+	/// <summary>The client's filter: the document base fields and the date range.</summary>
+	protected override string[] Campos { get { return movimientoDtoPHP.CamposBaseFiltro; } }
 
 	private static void __PopulateTypeDesc(PHP.Core.Reflection.PhpTypeDesc/*!*/ typeDesc)
 	{

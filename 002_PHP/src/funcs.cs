@@ -52,9 +52,9 @@ public static object @fechaFromPs(PHP.Core.ScriptContext @__CurrentContext, obje
 @valor = PhpVariable.Copy(@valor, CopyReason.PassedByCopy);
 // A value whose first two characters are "00", such as an all-zero date, counts as no date and
 // returns null, like an empty value does. The concatenation with "" makes the substring test work
-// on a non-string value too.
+// on a non-string value too. "!" gives the stored day at 00:00:00, not at the time of the request.
 if (((!PHP.Core.Convert.ObjectToBoolean(PhpVariable.Copy(@vacio(@__CurrentContext, @valor), CopyReason.ReturnedByCopy)) && !PhpComparer.CompareEq(
-		((object)PhpStrings.Substring(Operators.Concat(@valor, ""), 0, 2) ?? false), "00")))) return (PhpDateTime.DateCreateFromFormat(@__CurrentContext, "Y-m-d", PHP.Core.Convert.ObjectToString(@valor)) ?? false);
+		((object)PhpStrings.Substring(Operators.Concat(@valor, ""), 0, 2) ?? false), "00")))) return (PhpDateTime.DateCreateFromFormat(@__CurrentContext, "!Y-m-d", PHP.Core.Convert.ObjectToString(@valor)) ?? false);
 else 
 		return null;
 }

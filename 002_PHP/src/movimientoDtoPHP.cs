@@ -30,11 +30,14 @@ public abstract class movimientoDtoPHP : objetoDtoPHP
     /// </summary>
     public static readonly string[] CamposBase = { "IdEstado:ENTERO", "IdEstadoNuevo:ENTERO", "EstadoDescripcion:CADENA", "Observaciones:CADENA" };
 
+    /// <summary>The Campos of their ...DtoPHPFiltro: CamposBase and the date range.</summary>
+    public static readonly string[] CamposBaseFiltro = ConFiltro(CamposBase);
+
     /// <summary>
     /// The Campos of the first-version documents' lines: the line base fields their tables lack,
     /// the article (movLineaDao.asignaArticulo) and the tax percentage (PorIva).
     /// </summary>
-    public static readonly string[] CamposLineaBase = { "IdArticulo:ENTERO", "Articulo:CADENA", "Denominacion:CADENA", "Codebar:CADENA", "Referencia:CADENA", "PorIva:DECIMAL" };
+    public static readonly string[] CamposLineaBase = { "IdArticulo:ENTERO", "Articulo:CADENA", "Denominacion:CADENA", "Opciones:CADENA", "Codebar:CADENA", "Referencia:CADENA", "PorIva:DECIMAL" };
 
     /// <summary>The fields of the concrete document, as "Name:TIPO".</summary>
     protected abstract string[] CamposDoc { get; }
@@ -76,8 +79,7 @@ public abstract class movimientoDtoPHP : objetoDtoPHP
     {
         base.loadXmlVS(context, xml);
         cargaLineas(context, this, xml, ClaseLinea);
-        object self = this;
-        Operators.SetProperty(Lista(context, xml, "IdEstadoIn", null), ref self, "IdEstadoIn", ObjetoDtoTypeDesc, context);
+        cargaEstados(context, this, xml);
         aplicaEstadoNuevo(context, this);
         return null;
     }
@@ -158,6 +160,12 @@ public abstract class movimientoDtoPHP : objetoDtoPHP
         if (estado != null) estado.InvokeMethod("toXmlVS", context, new object[] { ((DObject)xmlVS).InvokeMethod("addChild", context, new object[] { "Estado" }) });
     }
 
+    /// <summary>A filter's states (IdEstadoIn) as an array of ids; every document's loadXmlVS.</summary>
+    public static void cargaEstados(ScriptContext context, object dto, object xml)
+    {
+        Operators.SetProperty(Lista(context, xml, "IdEstadoIn", null), ref dto, "IdEstadoIn", ObjetoDtoTypeDesc, context);
+    }
+
     /// <summary>IdEstadoNuevo, when given, is the state the document is saved with (every document's loadXmlVS).</summary>
     public static void aplicaEstadoNuevo(ScriptContext context, object dto)
     {
@@ -199,7 +207,7 @@ public abstract class movLineaDtoPHP : objetoDtoPHP
 /// <summary>
 /// The DAO of a document's header: buscar applies a filter's date range (FechaDesde,
 /// FechaHasta) and states (IdEstadoIn) to the rows Dao.buscar finds by the mapped fields (IdAlmacen
-/// and any other field given).
+/// and any other field given), as filtra does for the first-version documents.
 /// </summary>
 [Serializable]
 [ImplementsType]
@@ -213,17 +221,27 @@ public abstract class movimientoDao : DaoTabla
 
     public override object buscar(ScriptContext context, object DtoPHP)
     {
+        return filtra(context, DtoPHP, base.buscar(context, DtoPHP));
+    }
+
+    /// <summary>
+    /// The documents found (filas) within the filter's date range, states and warehouse (IdAlmacen,
+    /// which a ticket takes from its till); the buscar of every document's DAO.
+    /// </summary>
+    public static PhpArray filtra(ScriptContext context, object DtoPHP, object filas)
+    {
         object desde = Module.fechaToPs(context, Operators.GetProperty(DtoPHP, "FechaDesde", TypeDesc, true));
         object hasta = Module.fechaToPs(context, Operators.GetProperty(DtoPHP, "FechaHasta", TypeDesc, true));
         PhpArray estados = Operators.GetProperty(DtoPHP, "IdEstadoIn", TypeDesc, true) as PhpArray;
-        PhpArray filas = (PhpArray)base.buscar(context, DtoPHP);
+        object almacen = Operators.GetProperty(DtoPHP, "IdAlmacen", TypeDesc, true);
         PhpArray lista = new PhpArray(0, 0);
-        foreach (object dto in filas.Values)
+        foreach (object dto in ((PhpArray)filas).Values)
         {
             object fecha = Module.fechaToPs(context, Operators.GetProperty(dto, "Fecha", TypeDesc, true));
             if (!PhpVariable.IsEmpty(desde) && PhpComparer.CompareOp(fecha, desde, false) < 0) continue;
             if (!PhpVariable.IsEmpty(hasta) && PhpComparer.CompareOp(fecha, hasta, false) > 0) continue;
             if (estados != null && !Contiene(estados, Operators.GetProperty(dto, "IdEstado", TypeDesc, true))) continue;
+            if (!PhpVariable.IsEmpty(almacen) && !PhpComparer.CompareEq(Operators.GetProperty(dto, "IdAlmacen", TypeDesc, true), almacen)) continue;
             lista.SetArrayItem(dto);
         }
         return lista;
@@ -258,11 +276,13 @@ public abstract class movLineaDao : DaoTabla
     /// <summary>
     /// The pre_select of a first-version document's lines (tickets_lineas, entradas_lineas,
     /// traspasos_lineas), whose tables keep only the article detail: its article's Id, the
-    /// article's name and the detail's barcode and reference, joined as articuloDetDao joins them.
+    /// article's name, the detail's options (its values' names, as stock_listado gives them),
+    /// barcode and reference, joined as articuloDetDao joins them.
     /// </summary>
     public static void seleccionaArticulo(ScriptContext context, object query, string tabla)
     {
         ((Query)query).select(context, "articulos_det.id_articulo id_articulo, articulos.denominacion denominacion, articulos_det.codebar codebar, articulos_det.referencia referencia");
+        ((Query)query).select(context, "(SELECT GROUP_CONCAT(v.descripcion ORDER BY v.id SEPARATOR ' ') FROM articulos_det_opc_valor ov INNER JOIN art_opc_valores v ON v.id = ov.id_art_opc_valor WHERE ov.id_articulo_det = articulos_det.id) opciones");
         ((Query)query).innerJoin(context, "articulos_det", null, "articulos_det.id=" + tabla + ".id_articulo_det");
         ((Query)query).innerJoin(context, "articulos", null, "articulos.id=articulos_det.id_articulo");
     }
@@ -276,6 +296,7 @@ public abstract class movLineaDao : DaoTabla
         Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetItem(row, "id_articulo", Operators.GetItemKinds.Get)), ref DtoPHP, "IdArticulo", objetoDtoPHP.ObjetoDtoTypeDesc, context);
         Operators.SetProperty(Operators.GetItem(row, "denominacion", Operators.GetItemKinds.Get), ref DtoPHP, "Articulo", objetoDtoPHP.ObjetoDtoTypeDesc, context);
         Operators.SetProperty(Operators.GetItem(row, "denominacion", Operators.GetItemKinds.Get), ref DtoPHP, "Denominacion", objetoDtoPHP.ObjetoDtoTypeDesc, context);
+        Operators.SetProperty(Operators.GetItem(row, "opciones", Operators.GetItemKinds.Get), ref DtoPHP, "Opciones", objetoDtoPHP.ObjetoDtoTypeDesc, context);
         Operators.SetProperty(Operators.GetItem(row, "codebar", Operators.GetItemKinds.Get), ref DtoPHP, "Codebar", objetoDtoPHP.ObjetoDtoTypeDesc, context);
         Operators.SetProperty(Operators.GetItem(row, "referencia", Operators.GetItemKinds.Get), ref DtoPHP, "Referencia", objetoDtoPHP.ObjetoDtoTypeDesc, context);
     }

@@ -138,8 +138,8 @@ public class objetoDtoPHP : PhpObject {
             object valor = Operators.GetProperty(this, partes[0], ObjetoDtoTypeDesc, true);
             if (PhpVariable.IsEmpty(valor)) continue;
             if (partes[1] == "BOOLEANO") valor = Module.boolToVs(context, valor);
-            // A FECHA is a day: fechaFromPs's date_create_from_format("Y-m-d") fills in the time of
-            // the request, which is not the stored date's, so the day goes out at 00:00:00.
+            // A FECHA is a day: one the server sets (the time of the request) goes out at 00:00:00,
+            // as the stored day does.
             else if (partes[1] == "FECHA") {
                 valor = Module.fechaToVs(context, valor);
                 string dia = cv.ObjectToString(valor);

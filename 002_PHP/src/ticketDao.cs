@@ -79,7 +79,8 @@ public class ticketDao : Dao, IDataAccess
 		if (!PhpVariable.IsEmpty(TicketDaoCallSites.GetDate.Target.Invoke(TicketDaoCallSites.GetDate, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TicketDaoCallSites.SetDate.Target.Invoke(TicketDaoCallSites.SetDate, DtoPHP), CopyReason.Assigned), ref query, "Fecha", TicketTypeDesc, context);
 		if (!PhpVariable.IsEmpty(TicketDaoCallSites.GetClientId.Target.Invoke(TicketDaoCallSites.GetClientId, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TicketDaoCallSites.SetClientId.Target.Invoke(TicketDaoCallSites.SetClientId, DtoPHP), CopyReason.Assigned), ref query, "IdCliente", TicketTypeDesc, context);
 		// The result is returned by copy so callers cannot alter what the base search holds.
-		return PhpVariable.Copy(base.buscar(context, query), CopyReason.ReturnedByCopy);
+		// The client's document base: a filter's date range, states and warehouse.
+		return PhpVariable.Copy(movimientoDao.filtra(context, DtoPHP, base.buscar(context, query)), CopyReason.ReturnedByCopy);
 	}
 
 	[SpecialName]
@@ -104,6 +105,8 @@ public class ticketDao : Dao, IDataAccess
 		// Inner join: tickets whose till id has no matching row in the tills table are dropped
 		// from every select.
 		TicketDaoCallSites.InnerJoinCall.Target.Invoke(TicketDaoCallSites.InnerJoinCall, query, context, "cajas", null, "cajas.id=tickets.id_caja");
+		// The names of the ticket's payment methods, which the sales listing shows.
+		((Query)query).select(context, "(SELECT GROUP_CONCAT(DISTINCT formas_pago.forma_pago SEPARATOR ', ') FROM tickets_pagos INNER JOIN formas_pago ON formas_pago.id = tickets_pagos.id_forma_pago WHERE tickets_pagos.id_ticket = tickets.id) forma_pago");
 		return null;
 	}
 
@@ -127,6 +130,10 @@ public class ticketDao : Dao, IDataAccess
 		// The warehouse id from the joined row is converted to a double before being stored on the
 		// ticket; a missing or non-numeric value becomes 0.
 		Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(Operators.GetItemExact(row, "id_almacen", Operators.GetItemKinds.Get, 822152699)), ref DtoPHP, "IdAlmacen", TicketTypeDesc, context);
+		// The ticket's number, which the user gives to find it (and a return's ticket), as its
+		// printed reference; and its payment methods.
+		Operators.SetProperty(PHP.Core.Convert.ObjectToString(Operators.GetItem(row, "id", Operators.GetItemKinds.Get)), ref DtoPHP, "RefTicket", TicketTypeDesc, context);
+		Operators.SetProperty(Operators.GetItem(row, "forma_pago", Operators.GetItemKinds.Get), ref DtoPHP, "FormaPago", TicketTypeDesc, context);
 		return null;
 	}
 
@@ -259,6 +266,10 @@ public class ticketDao : Dao, IDataAccess
 		Columna observaciones = new Columna(context, true);
 		observaciones.__construct(context, "observaciones", "CADENA");
 		Operators.SetItem(observaciones, "Observaciones", ref map);
+		// The user who made the sale, which the first version lacks.
+		Columna id_usuario = new Columna(context, true);
+		id_usuario.__construct(context, "id_usuario", "ENTERO");
+		Operators.SetItem(id_usuario, "IdUsuario", ref map);
 		// The map is stored before the base class runs its own mapping step, which reads this
 		// field.
 		Operators.SetObjectFieldDirect(PhpVariable.Copy(map, CopyReason.Assigned), this, mapDtoPHPBd, "mapDtoPHPBd", TicketTypeDesc);

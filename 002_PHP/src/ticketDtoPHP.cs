@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
@@ -141,8 +142,11 @@ public class ticketDtoPHP : objetoDtoPHP
 
     #endregion
 
-    /// <summary>The client's document base fields that the first version lacks.</summary>
-    protected override string[] Campos { get { return movimientoDtoPHP.CamposBase; } }
+    /// <summary>
+    /// The client's document base fields that the first version lacks, the user who made the sale,
+    /// and the ticket's reference and payment methods as ticketDao gives them.
+    /// </summary>
+    protected override string[] Campos { get { return movimientoDtoPHP.CamposBase.Concat(new[] { "IdUsuario:ENTERO", "RefTicket:CADENA", "FormaPago:CADENA" }).ToArray(); } }
 
     #region loadXmlVS Method
 
@@ -178,6 +182,7 @@ public class ticketDtoPHP : objetoDtoPHP
         // The client's document base fields that the first version lacks (state, notes), by Campos.
         base.loadXmlVS(context, xml);
         movimientoDtoPHP.aplicaEstadoNuevo(context, this);
+        movimientoDtoPHP.cargaEstados(context, this, xml);
         // The lines (Lineas, LineasBorrar) and the payments the client sends inside the ticket.
         movimientoDtoPHP.cargaLineas(context, this, xml, "ticketLineaDtoPHP", "FormasPago:ticketPagoDtoPHP");
         return null;

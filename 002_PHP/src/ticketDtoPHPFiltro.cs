@@ -56,6 +56,9 @@ public class ticketDtoPHPFiltro : ticketDtoPHP
 
     #endregion
 
+    /// <summary>The client's filter: the document base fields and the date range.</summary>
+    protected override string[] Campos { get { return movimientoDtoPHP.CamposBaseFiltro; } }
+
     #region InitFields
 
     private void InitializeInstanceFields(ScriptContext context)

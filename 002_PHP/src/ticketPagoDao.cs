@@ -180,6 +180,18 @@ public class ticketPagoDao : Dao, IDataAccess {
 			return pagoDao.obtenerMap(context);
 		}
 
+	/// <summary>The payment method's name, which the ticket's payments show and print.</summary>
+	protected override object pre_select(ScriptContext __php_context, object query) {
+		((Query)query).select(__php_context, "formas_pago.forma_pago forma_pago");
+		((Query)query).innerJoin(__php_context, "formas_pago", null, "formas_pago.id=tickets_pagos.id_forma_pago");
+		return null;
+	}
+
+	protected override object post_asigna_fila(ScriptContext __php_context, object row, object DtoPHP) {
+		Operators.SetProperty(Operators.GetItem(row, "forma_pago", Operators.GetItemKinds.Get), ref DtoPHP, "FormaPago", TypeDescriptor, __php_context);
+		return null;
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	protected override object obtenerMap(ScriptContext __php_context) {
 		// Keys are the record property names and values describe the table column and its type;
@@ -201,6 +213,10 @@ public class ticketPagoDao : Dao, IDataAccess {
 		// Importe is the only column mapped as DECIMAL; the other three are ENTERO.
 		Importe.__construct(__php_context, "importe", "DECIMAL");
 		Operators.SetItemExact(Importe, "Importe", ref map, -327578946);
+		// The payment's day, which the first version lacks (the table's default is the day it is made).
+		Columna fecha = new Columna(__php_context, true);
+		fecha.__construct(__php_context, "fecha", "FECHA");
+		Operators.SetItem(fecha, "Fecha", ref map);
 		// The map must be stored on mapDtoPHPBd before the base call below, because the base
 		// mapping step runs after this class has filled it in.
 		Operators.SetObjectFieldDirect(PhpVariable.Copy(map, CopyReason.Assigned), this, mapDtoPHPBd, "mapDtoPHPBd", TypeDescriptor);

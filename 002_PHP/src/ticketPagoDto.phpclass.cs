@@ -256,6 +256,9 @@ public class ticketPagoDtoPHP : objetoDtoPHP
 		return instance.getNodoObjeto(context);
 	}
 
+	/// <summary>The client's fields the first version lacks: the payment method's name and the payment's day.</summary>
+	protected override string[] Campos { get { return new[] { "FormaPago:CADENA", "Fecha:FECHA" }; } }
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public override object loadXmlVS(ScriptContext/*!*/ context, object xml)
 	{
@@ -266,6 +269,8 @@ public class ticketPagoDtoPHP : objetoDtoPHP
 		Operators.SetObjectFieldDirect((PhpComparer.CompareEq((object)PHP.Core.Convert.ObjectToString(TicketPagoDtoBindings.TicketPagoTicketIdGet.Target(TicketPagoDtoBindings.TicketPagoTicketIdGet, xml)), "")) ? ((object)null) : (PHP.Core.Convert.ObjectToInteger(TicketPagoDtoBindings.TicketPagoTicketIdGetSecond.Target(TicketPagoDtoBindings.TicketPagoTicketIdGetSecond, xml))), this, this.IdTicket, "IdTicket", TypeDescriptor);
 		Operators.SetObjectFieldDirect((PhpComparer.CompareEq((object)PHP.Core.Convert.ObjectToString(TicketPagoDtoBindings.TicketPagoFormaPagoIdGet.Target(TicketPagoDtoBindings.TicketPagoFormaPagoIdGet, xml)), "")) ? ((object)null) : (PHP.Core.Convert.ObjectToInteger(TicketPagoDtoBindings.TicketPagoFormaPagoIdGetSecond.Target(TicketPagoDtoBindings.TicketPagoFormaPagoIdGetSecond, xml))), this, this.IdFormaPago, "IdFormaPago", TypeDescriptor);
 		Operators.SetObjectFieldDirect((PhpComparer.CompareEq((object)PHP.Core.Convert.ObjectToString(TicketPagoDtoBindings.TicketPagoAmountGet.Target(TicketPagoDtoBindings.TicketPagoAmountGet, xml)), "")) ? ((object)null) : (PHP.Core.Convert.ObjectToDouble(TicketPagoDtoBindings.TicketPagoAmountGetSecond.Target(TicketPagoDtoBindings.TicketPagoAmountGetSecond, xml))), this, this.Importe, "Importe", TypeDescriptor);
+		// The fields of Campos.
+		base.loadXmlVS(context, xml);
 		return null;
 	}
 
@@ -294,6 +299,7 @@ public class ticketPagoDtoPHP : objetoDtoPHP
 			Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, this.IdFormaPago, "IdFormaPago", TypeDescriptor, false)), ref xmlVS, "IdFormaPago", TypeDescriptor, context);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, this.Importe, "Importe", TypeDescriptor, true)))
 			Operators.SetProperty(PHP.Core.Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, this.Importe, "Importe", TypeDescriptor, false)), ref xmlVS, "Importe", TypeDescriptor, context);
+		base.toXmlVS(context, xmlVS);
 		return xmlVS;
 	}
 

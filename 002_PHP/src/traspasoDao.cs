@@ -145,7 +145,8 @@ public class traspasoDao : Dao, IDataAccess
       // A transfer object with all four properties empty gives a filter with nothing set. Whatever
       // base.buscar does with that decides the result.
       if (!PhpVariable.IsEmpty(TraspasoDaoBindings.DateGet.Target.Invoke(TraspasoDaoBindings.DateGet, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TraspasoDaoBindings.DateGetSecond.Target.Invoke(TraspasoDaoBindings.DateGetSecond, DtoPHP), CopyReason.Assigned), ref tmp1, "Fecha", TypeDescriptor, context);
-      return PhpVariable.Copy(base.buscar(context, (object)tmp1), CopyReason.ReturnedByCopy);
+      // The client's document base: a filter's date range and states.
+      return PhpVariable.Copy(movimientoDao.filtra(context, DtoPHP, base.buscar(context, (object)tmp1)), CopyReason.ReturnedByCopy);
     }
 	}
 
