@@ -290,8 +290,8 @@ INSERT IGNORE INTO terminales (id, terminal, id_caja, id_almacen) VALUES
   (1, 'localhost', 1, 1);
 
 -- usuarios: clave is the client's Encriptacion.md5encrypt("admin"), kept exactly as it produces it
-INSERT IGNORE INTO usuarios (id, usuario, clave) VALUES
-  (1, 'admin', '21232F297A57A5A743894A0E4A801F');
+INSERT IGNORE INTO usuarios (id, usuario, clave, es_admin) VALUES
+  (1, 'admin', '21232F297A57A5A743894A0E4A801F', 1);
 
 -- vales_tipos
 INSERT IGNORE INTO vales_tipos (id, descripcion) VALUES

@@ -223,6 +223,10 @@ public class articuloDao : Dao ,IDataAccess {
 		Columna columna7 = new Columna(context, true);
 		columna7.__construct(context, "activo", "BOOLEANO");
 		Operators.SetItemExact((object)columna7, "Activo", ref map, -1929134039);
+		// The article's season, which the first version lacks.
+		Columna id_temporada = new Columna(context, true);
+		id_temporada.__construct(context, "id_temporada", "ENTERO");
+		Operators.SetItem(id_temporada, "IdTemporada", ref map);
 		// The map must be stored before base.obtenerMap runs so the base class finds it. Because
 		// it is assigned as a copy, later edits to the local array do not reach the field.
 		Operators.SetObjectFieldDirect((object)PhpVariable.Copy(map , CopyReason.Assigned), (DObject)this, this.mapDtoPHPBd, "mapDtoPHPBd", DaoTypeDesc2);

@@ -113,6 +113,8 @@ public static object loadXmlVS(object instance, PhpStack stack)
 stack.CalleeName = "loadXmlVS"; articuloDtoPHP _this = (articuloDtoPHP)instance; var context = stack.Context; object xml = stack.PeekValue(1);stack.RemoveFrame();
 return _this.loadXmlVS(context, xml);
 }
+/// <summary>The client's field the first version lacks: the article's season.</summary>
+protected override string[] Campos { get { return new[] { "IdTemporada:ENTERO" }; } }
 [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 public override object loadXmlVS(ScriptContext context, object xml)
 {
@@ -142,6 +144,8 @@ objetoDetDtoPHP=this.articuloDetDtoPHP.IsSet ? Operators.EnsureVariableIsObject(
 objetoDetDtoPHP=this.articuloDetDtoPHP.IsSet ? Operators.EnsureVariableIsObject(ref this.articuloDetDtoPHP.value, context) : Operators.EnsurePropertyIsObject(this, "articuloDetDtoPHP", ClassDesc, context); if (objetoDetDtoPHP!=null) Operators.SetObjectProperty(objetoDetDtoPHP, "RefProv", PhpComparer.CompareEq(Convert.ObjectToString(ArticuloDtoGetters.GetRefProvFirst.Target(ArticuloDtoGetters.GetRefProvFirst, xml)), "") ? null : Convert.ObjectToString(ArticuloDtoGetters.GetRefProvSecond.Target(ArticuloDtoGetters.GetRefProvSecond, xml)), ClassDesc);
 objetoDetDtoPHP=this.articuloDetDtoPHP.IsSet ? Operators.EnsureVariableIsObject(ref this.articuloDetDtoPHP.value, context) : Operators.EnsurePropertyIsObject(this, "articuloDetDtoPHP", ClassDesc, context); if (objetoDetDtoPHP!=null) Operators.SetObjectProperty(objetoDetDtoPHP, "Referencia", PhpComparer.CompareEq(Convert.ObjectToString(ArticuloDtoGetters.GetReferenciaFirst.Target(ArticuloDtoGetters.GetReferenciaFirst, xml)), "") ? null : Convert.ObjectToString(ArticuloDtoGetters.GetReferenciaSecond.Target(ArticuloDtoGetters.GetReferenciaSecond, xml)), ClassDesc);
 objetoDetDtoPHP=this.articuloDetDtoPHP.IsSet ? Operators.EnsureVariableIsObject(ref this.articuloDetDtoPHP.value, context) : Operators.EnsurePropertyIsObject(this, "articuloDetDtoPHP", ClassDesc, context); if (objetoDetDtoPHP!=null) Operators.SetObjectProperty(objetoDetDtoPHP, "Codebar", PhpComparer.CompareEq(Convert.ObjectToString(ArticuloDtoGetters.GetCodebarFirst.Target(ArticuloDtoGetters.GetCodebarFirst, xml)), "") ? null : Convert.ObjectToString(ArticuloDtoGetters.GetCodebarSecond.Target(ArticuloDtoGetters.GetCodebarSecond, xml)), ClassDesc);
+// The fields of Campos.
+base.loadXmlVS(context, xml);
 return default(object);
 }
 
@@ -178,6 +182,7 @@ if(!PhpVariable.IsEmpty(ArticuloDtoGetters.GetPrecioVentaChecked.Target(Articulo
 if(!PhpVariable.IsEmpty(ArticuloDtoGetters.GetRefProvChecked.Target(ArticuloDtoGetters.GetRefProvChecked, Operators.GetObjectFieldDirect(this, this.articuloDetDtoPHP, "articuloDetDtoPHP", ClassDesc, true)))){Operators.SetProperty(Convert.ObjectToString(ArticuloDtoGetters.GetRefProvUnchecked.Target(ArticuloDtoGetters.GetRefProvUnchecked, Operators.GetObjectFieldDirect(this, this.articuloDetDtoPHP, "articuloDetDtoPHP", ClassDesc, false))), ref xmlVS, "RefProv", ClassDesc, context);} 
 if(!PhpVariable.IsEmpty(ArticuloDtoGetters.GetReferenciaChecked.Target(ArticuloDtoGetters.GetReferenciaChecked, Operators.GetObjectFieldDirect(this, this.articuloDetDtoPHP, "articuloDetDtoPHP", ClassDesc, true)))){Operators.SetProperty(Convert.ObjectToString(ArticuloDtoGetters.GetReferenciaUnchecked.Target(ArticuloDtoGetters.GetReferenciaUnchecked, Operators.GetObjectFieldDirect(this, this.articuloDetDtoPHP, "articuloDetDtoPHP", ClassDesc, false))), ref xmlVS, "Referencia", ClassDesc, context);} 
 if(!PhpVariable.IsEmpty(ArticuloDtoGetters.GetCodebarChecked.Target(ArticuloDtoGetters.GetCodebarChecked, Operators.GetObjectFieldDirect(this, this.articuloDetDtoPHP, "articuloDetDtoPHP", ClassDesc, true)))){Operators.SetProperty(Convert.ObjectToString(ArticuloDtoGetters.GetCodebarUnchecked.Target(ArticuloDtoGetters.GetCodebarUnchecked, Operators.GetObjectFieldDirect(this, this.articuloDetDtoPHP, "articuloDetDtoPHP", ClassDesc, false))), ref xmlVS, "Codebar", ClassDesc, context);} 
+base.toXmlVS(context, xmlVS);
 // xmlVS was copied on entry, so the caller gets back a filled copy, and the value passed in stays
 // as it was.
 return xmlVS;

@@ -128,6 +128,19 @@ using PHP.Core.Reflection;
         return "categorias";
     }
 
+	/// <summary>The parent category's name (Depende), which the category screen shows.</summary>
+	protected override object pre_select(ScriptContext context, object query)
+	{
+		((Query)query).select(context, "(SELECT padre.descripcion FROM categorias padre WHERE padre.id = categorias.id_depende) depende");
+		return null;
+	}
+
+	protected override object post_asigna_fila(ScriptContext context, object row, object DtoPHP)
+	{
+		Operators.SetProperty(Operators.GetItem(row, "depende", Operators.GetItemKinds.Get), ref DtoPHP, "Depende", TypeDesc5, context);
+		return null;
+	}
+
 
 
 

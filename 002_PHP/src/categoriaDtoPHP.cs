@@ -317,6 +317,9 @@ public class categoriaDtoPHP : objetoDtoPHP
 		return @this.loadXmlVS(context, xml);
 	}
 		#endregion
+		/// <summary>The client's field the first version lacks: the parent category's name, as categoriaDao gives it.</summary>
+		protected override string[] Campos { get { return new[] { "Depende:CADENA" }; } }
+
 		#region toXmlVS
 		/// <summary>
 		/// Writes only the non-empty fields onto the given object and returns it.
@@ -335,6 +338,7 @@ public class categoriaDtoPHP : objetoDtoPHP
 				// therefore produces no Activo property at all, rather than a false one.
 				if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Activo, "Activo", ClassTypeDesc, true))) Operators.SetProperty(PhpVariable.Copy(Module.boolToVs(context, Operators.GetObjectFieldDirect(this, Activo, "Activo", ClassTypeDesc, false)), CopyReason.ReturnedByCopy), ref xmlVS, "Activo", ClassTypeDesc, context);
 				if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, IdDepende, "IdDepende", ClassTypeDesc, true))) Operators.SetProperty(PHP.Core.Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, IdDepende, "IdDepende", ClassTypeDesc, false)), ref xmlVS, "IdDepende", ClassTypeDesc, context);
+				base.toXmlVS(context, xmlVS);
 			// The caller gets the modified copy. Because of the copy on entry, a PHP array passed
 			// in is not changed in place.
 			return xmlVS;

@@ -177,6 +177,10 @@ public class usuarioDao : Dao, IDataAccess {
 	Columna columnaClave = new Columna(__php_ctx, true);
 	columnaClave.__construct(__php_ctx, "clave", "CADENA" );
 	Operators.SetItemExact(columnaClave, "Clave", ref mapDtoPHPBd, 1925294941);
+	// An administrator, which the first version lacks.
+	Columna es_admin = new Columna(__php_ctx, true);
+	es_admin.__construct(__php_ctx, "es_admin", "BOOLEANO");
+	Operators.SetItem(es_admin, "EsAdmin", ref mapDtoPHPBd);
 	// The map is stored on the instance before the base call, which may depend on it.
 	Operators.SetObjectFieldDirect(PhpVariable.Copy(mapDtoPHPBd, CopyReason.Assigned), this, this.mapDtoPHPBd, "mapDtoPHPBd", UsuarioDaoTypeInfo);
 	

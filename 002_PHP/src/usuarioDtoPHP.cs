@@ -375,6 +375,9 @@ public class usuarioDtoPHP : objetoDtoPHP
 	/// </summary>
 	/// <param name="xml"></param>
 	/// <returns>(mixed) Nothing.</returns>
+	/// <summary>The client's field the first version lacks: an administrator (uc_tickets lets only them change a ticket's user).</summary>
+	protected override string[] Campos { get { return new[] { "EsAdmin:BOOLEANO" }; } }
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public override object   loadXmlVS(ScriptContext context,  object xml)
 	{
@@ -406,7 +409,8 @@ public class usuarioDtoPHP : objetoDtoPHP
 		: PHP.Core.Convert.ObjectToString(UsuarioDtoBinders.ClavePropertySecond.Target(UsuarioDtoBinders.ClavePropertySecond, xml)),
 		this, this.Clave, "Clave", usuarioDtoPHP.Descriptor);
 		
-		
+		// The fields of Campos.
+		base.loadXmlVS(context, xml);
 		
 		return null;
 	}
@@ -469,7 +473,7 @@ public class usuarioDtoPHP : objetoDtoPHP
 		// through XML.
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, this.Clave, "Clave", usuarioDtoPHP.Descriptor, true)))
 		Operators.SetProperty(PHP.Core.Convert.ObjectToString(Operators.GetObjectFieldDirect(this, this.Clave, "Clave", usuarioDtoPHP.Descriptor, false)), ref xmlVS, "Clave", usuarioDtoPHP.Descriptor, context);
-		
+		base.toXmlVS(context, xmlVS);
 		
 		
 		// Returns the same node it was given, so calls can be chained.
