@@ -159,7 +159,9 @@ namespace CommonUtils
         /// <summary>
         /// The screens count on BindingSource.AddNew making the new item the current one, as .NET's
         /// does (a new document, a new line to scan into); mono's leaves Position where it was, so
-        /// each BindingSource of the screen is made to do it.
+        /// each BindingSource of the screen is made to do it. They also count on CurrentChanged when
+        /// an item is added to an empty list (a document found, whose customer and payments
+        /// uc_tickets shows then), which mono does not raise: a reset of the bindings raises it.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -178,6 +180,8 @@ namespace CommonUtils
                             nuevo = false;
                             bs.Position = a.NewIndex;
                         }
+                        else if (a.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && bs.Count == 1)
+                            bs.ResetBindings(false);
                     };
                 }
             base.OnLoad(e);

@@ -1,7 +1,8 @@
 // Own code of the client (TPV), written from its caller: a return on the ticket being entered
 // (uc_tickets.NuevaDevolucionClick, F7).
 // The user gives the number of the ticket the article was sold on; its sale lines are listed, one
-// is picked and the quantity returned (at most the quantity sold) is given. The dialog closes with
+// is picked and the quantity returned (at most the quantity sold less what earlier returns of the
+// line took back) is given. The dialog closes with
 // OK and currentLinea is that sold line (its Id, article, price, discount and tax) with the
 // quantity returned, which the caller puts on the ticket as a negative line.
 namespace TPV
@@ -28,6 +29,9 @@ namespace TPV
         private NumericUpDown cantidadNumericUpDown;
         private MetroFramework.Controls.MetroButton aceptarButton;
         private MetroFramework.Controls.MetroButton cancelarButton;
+        // The quantity already returned of each sale line listed (by its Id): the lines whose
+        // IdLineaDevolucion is it.
+        private readonly Dictionary<int, double> devuelto = new Dictionary<int, double>();
 
         public uc_tickets_devolucion()
         {
@@ -53,6 +57,7 @@ namespace TPV
         private void buscarButton_Click(object sender, EventArgs e)
         {
             ticketLineaDtoBindingSource.Clear();
+            devuelto.Clear();
             int id;
             if (!Int32.TryParse(ticketTextBox.Text.Trim(), out id) || id <= 0)
             {
@@ -71,6 +76,10 @@ namespace TPV
                     if (String.IsNullOrEmpty(l.Opciones)) l.Opciones = art.Opciones;
                     if (l.IdArticulo <= 0) l.IdArticulo = art.IdArticulo;
                 }
+                double ya = 0;
+                foreach (ticketLineaDto d in new ListasDatos().buscar<ticketLineaDto>(new ticketLineaDto { IdLineaDevolucion = l.Id }))
+                    if (d.IdLineaDevolucion == l.Id) ya -= d.Cantidad;
+                devuelto[l.Id.Value] = ya;
                 ticketLineaDtoBindingSource.Add(l);
             }
             LMensaje.Text = ticketLineaDtoBindingSource.Count == 0 ? "No hay ventas en el ticket " + id : "";
@@ -80,12 +89,13 @@ namespace TPV
         }
 
         /// <summary>
-        /// The quantity offered is that of the line chosen, and no more can be returned.
+        /// The quantity offered is what is left to return of the line chosen, and no more can be
+        /// returned.
         /// </summary>
         private void ticketLineaDtoBindingSource_CurrentChanged(object sender, EventArgs e)
         {
             ticketLineaDto l = ticketLineaDtoBindingSource.Current as ticketLineaDto;
-            decimal max = l == null ? 0 : (decimal)l.Cantidad;
+            decimal max = l == null ? 0 : (decimal)(l.Cantidad - devuelto[l.Id.Value]);
             cantidadNumericUpDown.Maximum = Math.Max(max, 0);
             cantidadNumericUpDown.Value = cantidadNumericUpDown.Maximum;
         }
