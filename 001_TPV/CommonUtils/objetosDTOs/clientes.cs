@@ -121,6 +121,8 @@ namespace CommonUtils.objetosDTOs
     {
         private int? ii_id_cliente; public int? IdCliente { get { return ii_id_cliente; } set { ii_id_cliente = value; } }
         private int ii_id_vale_tipo; public int IdValeTipo { get { return ii_id_vale_tipo; } set { ii_id_vale_tipo = value; } }
+        private double idb_importe; public double Importe { get { return idb_importe; } set { idb_importe = value; } }
+        private DateTime? idt_fecha; public DateTime? Fecha { get { return idt_fecha; } set { idt_fecha = value; } }
 
         public override void iguala(objetoDto o)
         {
@@ -128,6 +130,8 @@ namespace CommonUtils.objetosDTOs
             valeDto p = (valeDto)o;
             IdCliente = p.IdCliente;
             IdValeTipo = p.IdValeTipo;
+            Importe = p.Importe;
+            Fecha = p.Fecha;
         }
     }
 }

@@ -539,6 +539,14 @@ namespace CommonUtils.objetosDTOs
     [Serializable]
     public class valeTipoDto : objetoDto
     {
+        private string is_descripcion; public string Descripcion { get { return is_descripcion; } set { is_descripcion = value; } }
+
+        public override void iguala(objetoDto o)
+        {
+            base.iguala(o);
+            valeTipoDto p = (valeTipoDto)o;
+            Descripcion = p.Descripcion;
+        }
     }
 
     [Serializable]
