@@ -147,7 +147,8 @@ namespace TPVWS.Tests
 
         /// <summary>
         /// uc_tickets, uc_entrada and uc_traspasos save the document whole (a sale: the ticket with
-        /// its lines and its payment): it is found again with them, its lines' tax and its totals.
+        /// its lines and its payment): it is found again with them, its lines' article and tax and
+        /// its totals.
         /// </summary>
         [Theory]
         [InlineData("ticketDto", "<IdCaja>1</IdCaja><FormasPago><ticketPagoDto><Id xsi:nil=\"true\" /><IdFormaPago>1</IdFormaPago><Importe>27.83</Importe></ticketPagoDto></FormasPago>", "ticketLineaDto", "PrecioVenta")]
@@ -162,6 +163,7 @@ namespace TPVWS.Tests
 
             XElement doc = ws.Buscar(entidad, "<Id>" + id + "</Id>").Elements().Single();
             Assert.Equal(2, doc.Element("Lineas").Elements().Count());
+            Assert.All(doc.Element("Lineas").Elements(), l => Assert.Equal("Articulo de prueba", (string)l.Element("Articulo")));
             Assert.Equal(3, Num(doc, "TotalUnidades"));
             if (precio != null)
             {
