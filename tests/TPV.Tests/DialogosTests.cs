@@ -559,5 +559,82 @@ namespace TPV.Tests
                 }
             });
         }
+
+        /// <summary>
+        /// A sale found again by its number on an empty ticket screen shows its customer and its
+        /// payments (uc_tickets' CurrentChanged), each with its method's name.
+        /// </summary>
+        [Fact]
+        public void Tickets_BuscadoPorNumero_MuestraSuClienteYSusPagos()
+        {
+            ListasDatos ld = new ListasDatos();
+            clienteDto cli = Assert.IsType<clienteDto>(ld.Nuevo(new clienteDto { Nombre = "Cliente " + Unico(), Apellido1 = "Prueba" }));
+            ticketDto t = new ticketDto { Fecha = DateTime.Now, IdCaja = 1, IdAlmacen = 1, IdCliente = cli.Id, IdUsuario = contexto.idUsuario };
+            t.setArticulos(new List<movLineaDto> {
+                new ticketLineaDto { IdArticulo = 1, IdArticuloDet = 1, Cantidad = 1, PrecioVenta = 10, IdImpuesto = 1, PorIva = 21 } });
+            t.FormasPago = new List<ticketPagoDto> { new ticketPagoDto { IdFormaPago = 1, Importe = 12.1 } };
+            ticketDto ticket = Assert.IsType<ticketDto>(ld.Nuevo(t));
+            try
+            {
+                EnUI(delegate
+                {
+                    using (Cancelar<uc_abrir_cerrar_caja>())
+                    using (uc_tickets uc = new uc_tickets())
+                    using (Form pantalla = Abrir(uc))
+                    {
+                        BuscarPorNumero(uc, ticket.Id.Value);
+                        Assert.Equal(cli.Id, ((ucCliente)Campo(uc, "ucCliente1")).getIdCliente());
+                        BindingSource pagos = (BindingSource)Campo(uc, "ticketPagoDtoBindingSource");
+                        Assert.Equal("Efectivo", Assert.IsType<ticketPagoDto>(pagos.Cast<object>().Single()).FormaPago);
+                    }
+                });
+            }
+            finally
+            {
+                foreach (ticketLineaDto l in ticket.Lineas) ld.Eliminar(l);
+                foreach (ticketPagoDto p in ticket.FormasPago) ld.Eliminar(p);
+                ld.Eliminar(ticket);
+                ld.Eliminar(cli);
+            }
+        }
+
+        /// <summary>
+        /// A sold line whose units were all returned already offers nothing more to return.
+        /// </summary>
+        [Fact]
+        public void TicketsDevolucion_LoYaDevueltoNoSeOfreceOtraVez()
+        {
+            ListasDatos ld = new ListasDatos();
+            ticketDto vendido = NuevoTicket();
+            ticketLineaDto vendida = Assert.Single(vendido.Lineas);
+            ticketDto d1 = new ticketDto { Fecha = DateTime.Now, IdCaja = 1, IdAlmacen = 1, IdUsuario = contexto.idUsuario };
+            d1.setArticulos(new List<movLineaDto> {
+                new ticketLineaDto { IdArticulo = 1, IdArticuloDet = 1, Cantidad = -2, PrecioVenta = 10, IdImpuesto = 1, IdLineaDevolucion = vendida.Id } });
+            ticketDto devolucion = Assert.IsType<ticketDto>(ld.Nuevo(d1));
+            try
+            {
+                EnUI(delegate
+                {
+                    using (Form f = new Form())
+                    using (uc_tickets_devolucion dev = new uc_tickets_devolucion())
+                    {
+                        f.Controls.Add(dev);
+                        f.Show();
+                        Hijo<TextBox>(dev, "ticketTextBox").Text = vendido.Id.ToString();
+                        Pulsar(dev, "buscarButton");
+                        FilaCon(Hijo<DataGridView>(dev, "ticketLineaDtoDataGridView"), o => ((ticketLineaDto)o).Id == vendida.Id);
+                        Assert.Equal(0, Hijo<NumericUpDown>(dev, "cantidadNumericUpDown").Maximum);
+                    }
+                });
+            }
+            finally
+            {
+                foreach (ticketDto doc in new[] { vendido, devolucion })
+                {
+                    foreach (ticketLineaDto l in doc.Lineas) ld.Eliminar(l);
+                    ld.Eliminar(doc);
+                }
+            }
+        }
     }
 }

@@ -259,7 +259,7 @@ namespace TPV.Tests
         public void Vale_SeMuestraEnFReportes_YSinImpresoraNoSeImprime()
         {
             ListasDatos ld = new ListasDatos();
-            valeDto vale = (valeDto)ld.Nuevo(new valeDto { IdValeTipo = 1 });
+            valeDto vale = (valeDto)ld.Nuevo(new valeDto { IdValeTipo = 1, Importe = 30, Fecha = DateTime.Today });
             string ruta = null, texto = null;
             Exception alImprimir = null;
             try
@@ -283,6 +283,10 @@ namespace TPV.Tests
             Assert.Equal("vale.rdlc", ruta);
             Assert.Contains("== Vale (1 row) ==", texto);
             Assert.Contains("Id = " + vale.Id, texto);
+            // The voucher's amount and day and its type's name, which vale.rdlc prints.
+            Assert.Contains("Importe = 30", texto);
+            Assert.Contains("Fecha = " + DateTime.Today, texto);
+            Assert.Contains("Descripcion = Entrega a cuenta", texto);
             if (PrinterSettings.InstalledPrinters.Count == 0)
                 Assert.IsType<InvalidPrinterException>(alImprimir);
             else
