@@ -55,8 +55,8 @@ public class presupuestoLineaDao : movLineaDao
 
 /// <summary>
 /// The quotes. A state change (IdEstadoNuevo) into a confirmed state (docEstadoDto.Confirmado) of a
-/// quote that has no ticket yet makes its ticket: dated today, on the quote's till (IdCaja) and
-/// customer, in the first state of the tickets' flow, with a ticket line for each of the quote's
+/// quote that has no ticket yet makes its ticket: dated today, on the quote's till (IdCaja),
+/// customer and user, in the first state of the tickets' flow, with a ticket line for each of the quote's
 /// lines (article, quantity, price, discount, tax); the quote keeps its Id in IdTicket.
 /// </summary>
 [Serializable]
@@ -78,6 +78,7 @@ public class PresupuestosBean : DocumentosBean
         Asigna(context, ticket, "Fecha", Module.fechaFromVs(context, DateTime.Now.ToString("yyyy-MM-dd")));
         Asigna(context, ticket, "IdCaja", Campo(DtoPHP, "IdCaja") ?? Campo(presupuesto, "IdCaja"));
         Asigna(context, ticket, "IdCliente", Campo(presupuesto, "IdCliente"));
+        Asigna(context, ticket, "IdUsuario", Campo(DtoPHP, "IdUsuario") ?? Campo(presupuesto, "IdUsuario"));
         Asigna(context, ticket, "IdEstado", EstadoInicial(context, "ticketDto"));
         object idTicket = Campo(tickets.InvokeMethod("nuevo", context, new object[] { ticket }), "Id");
 
