@@ -164,9 +164,9 @@ INSERT IGNORE INTO fabricantes (id, nombre, activo) VALUES
   (1, 'Fabricante generico', 1);
 
 -- formas_pago
-INSERT IGNORE INTO formas_pago (id, forma_pago) VALUES
-  (1, 'Efectivo'),
-  (2, 'Tarjeta');
+INSERT IGNORE INTO formas_pago (id, forma_pago, es_efectivo, acceso_rapido) VALUES
+  (1, 'Efectivo', 1, NULL),
+  (2, 'Tarjeta', 0, NULL);
 
 -- impuestos
 INSERT IGNORE INTO impuestos (id, descripcion, activo, por_imp) VALUES
@@ -290,8 +290,8 @@ INSERT IGNORE INTO terminales (id, terminal, id_caja, id_almacen) VALUES
   (1, 'localhost', 1, 1);
 
 -- usuarios: clave is the client's Encriptacion.md5encrypt("admin"), kept exactly as it produces it
-INSERT IGNORE INTO usuarios (id, usuario, clave) VALUES
-  (1, 'admin', '21232F297A57A5A743894A0E4A801F');
+INSERT IGNORE INTO usuarios (id, usuario, clave, es_admin) VALUES
+  (1, 'admin', '21232F297A57A5A743894A0E4A801F', 1);
 
 -- vales_tipos
 INSERT IGNORE INTO vales_tipos (id, descripcion) VALUES

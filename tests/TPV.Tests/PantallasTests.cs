@@ -259,9 +259,10 @@ namespace TPV.Tests
         public void Vale_SeMuestraEnFReportes_YSinImpresoraNoSeImprime()
         {
             ListasDatos ld = new ListasDatos();
-            valeDto vale = (valeDto)ld.Nuevo(new valeDto { IdValeTipo = 1 });
+            valeDto vale = (valeDto)ld.Nuevo(new valeDto { IdValeTipo = 1, Importe = 30, Fecha = DateTime.Today });
             string ruta = null;
             List<valeDto> datos = null;
+            List<valeTipoDto> tipos = null;
             Exception alImprimir = null;
             try
             {
@@ -271,6 +272,7 @@ namespace TPV.Tests
                     FReportes fr = Application.OpenForms.OfType<FReportes>().Single();
                     ruta = fr.reportViewer1.LocalReport.ReportPath;
                     datos = (List<valeDto>)fr.reportViewer1.LocalReport.DataSources.Single(d => d.Name == "Vale").Value;
+                    tipos = (List<valeTipoDto>)fr.reportViewer1.LocalReport.DataSources.Single(d => d.Name == "ValeTipo").Value;
                     fr.Close();
                     try { etiquetasHelper.imprimirVale(vale.Id.Value, true); }
                     catch (Exception ex) { alImprimir = ex; }
@@ -283,6 +285,10 @@ namespace TPV.Tests
             // The report file is beside the program, and its data set Vale holds the voucher.
             Assert.Equal("vale.rdlc", ruta);
             Assert.Equal(vale.Id, datos.Single().Id);
+            // The voucher's amount and day and its type's name, which vale.rdlc prints.
+            Assert.Equal(30, datos.Single().Importe);
+            Assert.Equal(DateTime.Today, datos.Single().Fecha);
+            Assert.Equal("Entrega a cuenta", tipos.Single().Descripcion);
             if (PrinterSettings.InstalledPrinters.Count == 0)
                 Assert.IsType<InvalidPrinterException>(alImprimir);
             else
