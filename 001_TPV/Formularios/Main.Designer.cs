@@ -21,6 +21,7 @@ namespace TPV
             this.pageCollection1 = new MetroFramework.Controls.MetroTabControl();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.LAyuda = new System.Windows.Forms.ToolStripStatusLabel();
+            this.LNotificaciones = new System.Windows.Forms.ToolStripStatusLabel();
             this.statusStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -51,7 +52,8 @@ namespace TPV
             // statusStrip1
             // 
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.LAyuda});
+            this.LAyuda,
+            this.LNotificaciones});
             this.statusStrip1.Location = new System.Drawing.Point(0, 746);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(1024, 22);
@@ -63,6 +65,13 @@ namespace TPV
             this.LAyuda.Size = new System.Drawing.Size(1009, 17);
             this.LAyuda.Spring = true;
             this.LAyuda.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // LNotificaciones
+            // 
+            this.LNotificaciones.IsLink = true;
+            this.LNotificaciones.Name = "LNotificaciones";
+            this.LNotificaciones.Size = new System.Drawing.Size(120, 17);
+            this.LNotificaciones.Click += new System.EventHandler(this.LNotificaciones_Click);
             // 
             // Main
             // 
@@ -90,5 +99,6 @@ namespace TPV
         public MetroFramework.Controls.MetroTabControl pageCollection1;
         private System.Windows.Forms.StatusStrip statusStrip1;
         public System.Windows.Forms.ToolStripStatusLabel LAyuda;
+        public System.Windows.Forms.ToolStripStatusLabel LNotificaciones;
     }
 }

@@ -3,8 +3,11 @@
 // a menu item opens its screen in a tab of pageCollection1, and LAyuda shows the item's help
 // text while the pointer is on it, _version otherwise. The screen of the tab shown is activated
 // (uc_objeto.onActivar), once the work that showed it is done, so a screen that mainface has
-// just put on a new tab is activated after its bind().
+// just put on a new tab is activated after its bind(). LNotificaciones shows how many of the
+// logged-in user's notices are unread and opens them (FormNotificaciones); unread ones are shown
+// when the window opens.
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using CommonUtils;
 using CommonUtils.objetosDTOs;
@@ -21,6 +24,11 @@ namespace TPV
 
         private bool activacionPendiente = false;
 
+        /// <summary>
+        /// The logged-in user's notices, read by bind().
+        /// </summary>
+        private List<avisoDto> avisos = new List<avisoDto>();
+
         public Main()
         {
             InitializeComponent();
@@ -34,6 +42,44 @@ namespace TPV
         public void bind()
         {
             new mainface(this).CargarMenu();
+            avisos = new ListasDatos().buscar<avisoDto>(new avisoDto { IdUsuario = contexto.idUsuario });
+            MostrarPendientes(avisos.FindAll(a => !a.Leido).Count);
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (avisos.Exists(a => !a.Leido))
+                AbrirNotificaciones();
+        }
+
+        private void LNotificaciones_Click(object sender, EventArgs e)
+        {
+            AbrirNotificaciones();
+        }
+
+        /// <summary>
+        /// The notices in FormNotificaciones; ticking one read or unread updates the count.
+        /// </summary>
+        private void AbrirNotificaciones()
+        {
+            FormNotificaciones form = new FormNotificaciones();
+            form.Notificaciones.NumPendientesCambio += MostrarPendientes;
+            foreach (avisoDto aviso in avisos)
+                form.Notificaciones.AddNotification(aviso);
+            form.Show(this);
+        }
+
+        /// <summary>
+        /// The count of unread notices; a notice is ticked in the background, so the count may come
+        /// from another thread.
+        /// </summary>
+        private void MostrarPendientes(int pendientes)
+        {
+            if (InvokeRequired)
+                BeginInvoke(new Action<int>(MostrarPendientes), pendientes);
+            else
+                LNotificaciones.Text = "Notificaciones sin leer: " + pendientes;
         }
 
         private void pageCollection1_SelectedIndexChanged(object sender, EventArgs e)

@@ -25,6 +25,10 @@ namespace TPV {
             LTexto.Text = texto;
             LOrigen.Text = origen;
             LFecha.Text = fecha;
+            // The tick shows whether the notice is read; showing it does not mark it again.
+            CBLeido.CheckedChanged -= CBLeido_CheckedChanged;
+            CBLeido.Checked = aviso.Leido;
+            CBLeido.CheckedChanged += CBLeido_CheckedChanged;
             AutoSize = true;
             Location = new Point(3, 3);
             Size = new Size(295, 40);

@@ -9,6 +9,7 @@ namespace CommonUtils.objetosDTOs
     public class avisoDto : objetoDto
     {
         private int ii_id_aviso_usuario; public int IdAvisoUsuario { get { return ii_id_aviso_usuario; } set { ii_id_aviso_usuario = value; } }
+        private int ii_id_usuario; public int IdUsuario { get { return ii_id_usuario; } set { ii_id_usuario = value; } }
         private string is_aviso_tipo; public string AvisoTipo { get { return is_aviso_tipo; } set { is_aviso_tipo = value; } }
         private string is_descripcion; public string Descripcion { get { return is_descripcion; } set { is_descripcion = value; } }
         private DateTime idt_fecha; public DateTime Fecha { get { return idt_fecha; } set { idt_fecha = value; } }
@@ -19,6 +20,7 @@ namespace CommonUtils.objetosDTOs
             base.iguala(o);
             avisoDto p = (avisoDto)o;
             IdAvisoUsuario = p.IdAvisoUsuario;
+            IdUsuario = p.IdUsuario;
             AvisoTipo = p.AvisoTipo;
             Descripcion = p.Descripcion;
             Fecha = p.Fecha;
