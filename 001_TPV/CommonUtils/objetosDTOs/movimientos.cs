@@ -224,7 +224,7 @@ namespace CommonUtils.objetosDTOs
         private int ii_id_usuario; public int IdUsuario { get { return ii_id_usuario; } set { ii_id_usuario = value; } }
         private string is_ref_ticket; public string RefTicket { get { return is_ref_ticket; } set { is_ref_ticket = value; } }
         private string is_forma_pago; public string FormaPago { get { return is_forma_pago; } set { is_forma_pago = value; } }
-        private List<ticketPagoDto> il_formas_pago; public List<ticketPagoDto> FormasPago { get { return il_formas_pago; } set { il_formas_pago = value; } }
+        private List<ticketPagoDto> il_formas_pago = new List<ticketPagoDto>(); public List<ticketPagoDto> FormasPago { get { return il_formas_pago; } set { il_formas_pago = value; } }
         private List<valeDto> il_vales_destino; public List<valeDto> ValesDestino { get { return il_vales_destino; } set { il_vales_destino = value; } }
         private List<valeDto> il_vales_origen; public List<valeDto> ValesOrigen { get { return il_vales_origen; } set { il_vales_origen = value; } }
         private List<ticketLineaDto> il_lineas; public List<ticketLineaDto> Lineas { get { return il_lineas; } set { il_lineas = value; } }
