@@ -285,8 +285,10 @@ namespace TPV {
         public override void tsNuevo_Click(object sender, EventArgs e) {
             base.tsNuevo_Click(sender, e);
             // The delete list is reset for each new edit, so removals from an earlier, discarded
-            // edit are not applied.
+            // edit are not applied. A blank line of its own is then added, ready for scanning, as
+            // on entering edit mode: the line fields leave the line of the document shown before.
             LineasBorrar = new List<movLineaDto>();
+            LineasDtoBS.AddNew();
 
         }
         public override void tsModificar_Click(object sender, EventArgs e) {
