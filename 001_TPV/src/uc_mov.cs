@@ -481,6 +481,9 @@ namespace TPV {
 
             linDto.Referencia = articulo.Referencia;
             LineasDtoBS.ResetCurrentItem();
+            // The line's boxes show the article's data (mono's ResetCurrentItem does not refresh
+            // them), so the code typed in the barcode box is not saved back into the line.
+            foreach (Binding b in LineasDtoBS.CurrencyManager.Bindings) b.ReadValue();
         }
 
         protected void buscarDocumento<T>(int ID) where T : movimientoDto, new() {
