@@ -160,9 +160,8 @@ namespace TPV
         {
             //Quitamos el nodo del árbol
             TreeNode currentNode = treeView1.SelectedNode;
-            // Nodes.Remove on the root collection is used for the selected node even when it is a
-            // child.
-            treeView1.Nodes.Remove(currentNode);
+            // The selected node leaves its parent's collection, whether a child or a root.
+            currentNode.Remove();
         }
 
 
