@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using CommonUtils.objetosDTOs;
+using Xunit;
+using P = TPV.Tests.PantallasTests;
+
+namespace TPV.Tests
+{
+    /// <summary>
+    /// The document screens as the user works them: a ticket whose payment is cancelled, a new
+    /// invoice added while another is shown, a quote's lines and their barcodes; and the category
+    /// tree after a delete.
+    /// </summary>
+    [Collection("Cliente")]
+    public class DocumentosPantallaTests
+    {
+        private const string Codigo = "8400000000017";
+
+        private static void Esperar(Func<bool> hecho)
+        {
+            for (int i = 0; i < 200 && !hecho(); i++)
+                ClienteFixture.Esperar(50);
+            Assert.True(hecho(), "timed out");
+        }
+
+        private static BindingSource Documentos(uc_mov uc)
+        {
+            return (BindingSource)DialogosTests.Campo(uc, "_bs");
+        }
+
+        /// <summary>
+        /// A code typed in the screen's barcode box and Enter, as a scanner does it.
+        /// </summary>
+        private static void Escanear(uc_mov uc, string codigo)
+        {
+            Control codebar = P.Campo<Control>(uc, "codebarTextBox");
+            codebar.Focus();
+            codebar.Text = codigo;
+            uc.codebarTextBox_KeyPress(codebar, new KeyPressEventArgs('\r'));
+        }
+
+        /// <summary>
+        /// A new ticket scanned and saved; the payment dialog that opens is cancelled: the screen
+        /// stays on the saved ticket with no payments, and the server has none either.
+        /// </summary>
+        [Fact]
+        public void Tickets_CobroCanceladoTrasGuardar_QuedaElTicketSinCobrar()
+        {
+            List<string> errores = new List<string>();
+            ticketDto ticket = null;
+            int pagosEnPantalla = -1;
+            bool cancelado = false;
+            ListasDatos ld = new ListasDatos();
+            try
+            {
+                DialogosTests.EnUI(delegate
+                {
+                    using (ClienteFixture.CerrarMensajes(errores))
+                    using (DialogosTests.Cancelar<uc_abrir_cerrar_caja>())
+                    using (uc_tickets uc = new uc_tickets())
+                    using (Form pantalla = DialogosTests.Abrir(uc))
+                    {
+                        uc.tsNuevo_Click(null, null);
+                        Escanear(uc, Codigo);
+                        try
+                        {
+                            using (P.EnDialogo<uc_tickets_pago>((f, pago) =>
+                            {
+                                P.Campo<Button>(pago, "cancelarButton").PerformClick();
+                                cancelado = true;
+                            }, errores))
+                                uc.tsGuardar_Click(null, null);
+                            pagosEnPantalla = P.Campo<BindingSource>(uc, "ticketPagoDtoBindingSource").Count;
+                        }
+                        finally
+                        {
+                            ticket = (ticketDto)Documentos(uc).Current;
+                        }
+                    }
+                });
+                Assert.Empty(errores);
+                Assert.True(cancelado);
+                Assert.True(ticket.Id.HasValue);
+                Assert.Equal(0, pagosEnPantalla);
+                Assert.Empty(ld.buscar<ticketPagoDto>(new ticketPagoDto { IdTicket = ticket.Id }));
+                Assert.False(ld.dameObjetoPorIdSinLocal<ticketDto>(ticket.Id.Value).Estado.Confirmado);
+            }
+            finally
+            {
+                if (ticket != null && ticket.Id.HasValue)
+                {
+                    foreach (ticketLineaDto linea in ld.buscar<ticketLineaDto>(new ticketLineaDto { IdTicket = ticket.Id.Value }))
+                        ld.Eliminar(linea);
+                    ld.Eliminar(ticket);
+                }
+            }
+        }
+
+        /// <summary>
+        /// With an invoice shown (found by its number), Añadir: the line boxes leave its line, a
+        /// scanned article goes to the new invoice's own line, and both invoices are stored with
+        /// their one line each.
+        /// </summary>
+        [Fact]
+        public void FraCli_AnadirConOtraEnPantalla_LaNuevaTieneSusLineas()
+        {
+            ListasDatos ld = new ListasDatos();
+            fraCliDto vieja = new fraCliDto { Fecha = DateTime.Now, IdAlmacen = 1 };
+            vieja.setArticulos(new List<movLineaDto> { new fraCliLineaDto { IdArticulo = 1, IdArticuloDet = 1, Cantidad = 1, PrecioVenta = 10, IdImpuesto = 1, Codebar = Codigo } });
+            vieja = Assert.IsType<fraCliDto>(ld.Nuevo(vieja));
+            List<string> errores = new List<string>();
+            string codebarAlAnadir = null;
+            fraCliDto nueva = null;
+            try
+            {
+                DialogosTests.EnUI(delegate
+                {
+                    using (ClienteFixture.CerrarMensajes(errores))
+                    using (uc_fra_cli uc = new uc_fra_cli())
+                    using (Form pantalla = DialogosTests.Abrir(uc))
+                    {
+                        P.Llamar(uc, "busquedaPorId", vieja.Id.ToString());
+                        Esperar(() => (Documentos(uc).Current as objetoDto)?.Id == vieja.Id && uc.LineasDtoBS.Count == 1);
+                        try
+                        {
+                            uc.tsNuevo_Click(null, null);
+                            codebarAlAnadir = P.Campo<Control>(uc, "codebarTextBox").Text;
+                            Escanear(uc, Codigo);
+                            uc.tsGuardar_Click(null, null);
+                        }
+                        finally
+                        {
+                            nueva = (fraCliDto)Documentos(uc).Current;
+                        }
+                    }
+                });
+                Assert.Empty(errores);
+                Assert.Equal("", codebarAlAnadir);
+                Assert.Equal(1, Assert.Single(ld.dameObjetoPorIdSinLocal<fraCliDto>(nueva.Id.Value).Lineas).IdArticuloDet);
+                Assert.Single(ld.dameObjetoPorIdSinLocal<fraCliDto>(vieja.Id.Value).Lineas);
+            }
+            finally
+            {
+                if (nueva != null && nueva.Id.HasValue)
+                    ld.Eliminar(nueva);
+                ld.Eliminar(vieja);
+            }
+        }
+
+        /// <summary>
+        /// A quote's lines keep their article's barcode: one scanned into a quote with no line left
+        /// (the line is made for it), one picked in the article search that an unknown code opens.
+        /// </summary>
+        [Fact]
+        public void Presupuestos_LineasEscaneadaYBuscada_GuardanElCodigoDelArticulo()
+        {
+            ListasDatos ld = new ListasDatos();
+            clienteDto cli = Assert.IsType<clienteDto>(ld.Nuevo(new clienteDto { Nombre = "Presupuesto " + Guid.NewGuid().ToString("N") }));
+            List<string> errores = new List<string>();
+            presupuestoDto pre = null;
+            try
+            {
+                DialogosTests.EnUI(delegate
+                {
+                    using (ClienteFixture.CerrarMensajes(errores))
+                    using (DialogosTests.Cancelar<uc_abrir_cerrar_caja>())
+                    using (uc_presupuestos uc = new uc_presupuestos())
+                    using (Form pantalla = DialogosTests.Abrir(uc))
+                    {
+                        try
+                        {
+                            uc.tsNuevo_Click(null, null);
+                            P.Campo<ucCliente>(uc, "ucCliente1").setIdCliente(cli.Id);
+                            uc.EliminarLineaClick(null, null);
+                            Escanear(uc, Codigo);
+                            using (P.EnDialogo<uc_buscar_articulo>((f, b) =>
+                            {
+                                P.Campo<Control>(b, "textoTextBox").Text = Codigo;
+                                P.Campo<Button>(b, "buscarButton").PerformClick();
+                                DataGridView g = P.Campo<DataGridView>(b, "articuloDetDtoDataGridView");
+                                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => ((articuloDetDto)r.DataBoundItem).Id == 1).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                                P.Campo<Button>(b, "aceptarButton").PerformClick();
+                            }, errores))
+                                Escanear(uc, "V7ZZZ");
+                            uc.tsGuardar_Click(null, null);
+                        }
+                        finally
+                        {
+                            pre = (presupuestoDto)Documentos(uc).Current;
+                        }
+                    }
+                });
+                Assert.Empty(errores);
+                Assert.Equal(new[] { Codigo, Codigo }, ld.dameObjetoPorIdSinLocal<presupuestoDto>(pre.Id.Value).Lineas.Select(l => l.Codebar));
+            }
+            finally
+            {
+                if (pre != null && pre.Id.HasValue)
+                    ld.Eliminar(pre);
+                ld.Eliminar(cli);
+            }
+        }
+
+        /// <summary>
+        /// A child category deleted leaves its parent's branch of the tree, so the parent, with no
+        /// child left, can be deleted next.
+        /// </summary>
+        [Fact]
+        public void Categorias_HijaEliminada_SaleDelArbol()
+        {
+            int hijasQuedan = -1, raices = -1;
+            ClienteFixture.EnUI(delegate
+            {
+                using (uc_categorias uc = new uc_categorias())
+                using (Form f = P.EnVentana(uc))
+                {
+                    TreeView arbol = P.Campo<TreeView>(uc, "treeView1");
+                    TreeNode padre = arbol.Nodes.Add("Padre");
+                    arbol.SelectedNode = padre.Nodes.Add("Hija");
+                    P.Llamar(uc, "uc_categorias_OnEliminar");
+                    hijasQuedan = padre.Nodes.Count;
+                    raices = arbol.Nodes.Count;
+                }
+            });
+            Assert.Equal(0, hijasQuedan);
+            Assert.Equal(1, raices);
+        }
+    }
+}
