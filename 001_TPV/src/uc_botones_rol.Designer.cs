@@ -198,7 +198,7 @@ namespace TPV
             // 
             // visibleCheckBox
             // 
-            this.visibleCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.botonRolDtoBindingSource, "Visible", true));
+            this.visibleCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.botonRolDtoBindingSource, "Visible", true));
             this.visibleCheckBox.Location = new System.Drawing.Point(557, 15);
             this.visibleCheckBox.Name = "visibleCheckBox";
             this.visibleCheckBox.Size = new System.Drawing.Size(15, 24);

@@ -95,7 +95,7 @@ namespace TPV
             // 
             // activoCheckBox
             // 
-            this.activoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.categoriaDtoBindingSource, "Activo", true));
+            this.activoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.categoriaDtoBindingSource, "Activo", true));
             this.activoCheckBox.Location = new System.Drawing.Point(502, 53);
             this.activoCheckBox.Name = "activoCheckBox";
             this.activoCheckBox.Size = new System.Drawing.Size(15, 24);

@@ -178,7 +178,7 @@ namespace TPV
             // esEfectivoCheckBox
             // 
             this.esEfectivoCheckBox.BackColor = System.Drawing.Color.Transparent;
-            this.esEfectivoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.formaPagoDtoBindingSource, "EsEfectivo", true));
+            this.esEfectivoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.formaPagoDtoBindingSource, "EsEfectivo", true));
             this.esEfectivoCheckBox.DisplayStatus = false;
             this.esEfectivoCheckBox.Location = new System.Drawing.Point(426, 10);
             this.esEfectivoCheckBox.Name = "esEfectivoCheckBox";
