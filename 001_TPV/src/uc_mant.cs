@@ -406,6 +406,14 @@ namespace TPV
         public virtual bool guardarDatos()
         {
             bool paso = false;
+            // The box that has the focus hands its value to the record first, as when it is left:
+            // the button bar never takes the focus, and Ctrl+G and Enter save from inside the box.
+            // (Mono's ContainerControl.Validate does nothing, so its bindings are written here; a
+            // value that can't be read is left out, as leaving the box leaves it.)
+            for (Control c = ActiveControl; c != null; c = c is ContainerControl ? ((ContainerControl)c).ActiveControl : null)
+                foreach (Binding b in c.DataBindings)
+                    try { b.WriteValue(); }
+                    catch (Exception) { }
             if (Minimos())
             {
                 // The control is disabled while saving so a second Enter or click cannot start

@@ -964,6 +964,9 @@ namespace TPV {
             // The lines removed during this edit are passed to the document so the save deletes
             // them.
             mov.setArticulosBorrar(LineasBorrar);
+            // The notes box hands its text on when it is left; saved from inside it, it is taken here.
+            if (this._ucObservaciones != null)
+                mov.Observaciones = this._ucObservaciones.getText();
             Cancelar = false;
 
 
