@@ -30,9 +30,12 @@ namespace TPV
             }
             else if (lst.Count > 1)
             {
-                // Dates are checked only when a code has several rows: start inclusive, end
-                // exclusive. A single row is used whatever its dates.
-                lst = lst.FindAll(v => (v.FechaDesde <= System.DateTime.Now && v.FechaHasta > System.DateTime.Now));
+                // Dates are checked only when a code has several rows: a dated value applies in its
+                // window (start inclusive, end exclusive, a date not given sets no limit), and a value
+                // with no dates whenever none does. A single row is used whatever its dates.
+                Predicate<parametroValorDto> sinFechas = v => v.FechaDesde == null && v.FechaHasta == null;
+                List<parametroValorDto> enFechas = lst.FindAll(v => !sinFechas(v) && (v.FechaDesde ?? DateTime.MinValue) <= DateTime.Now && (v.FechaHasta ?? DateTime.MaxValue) > DateTime.Now);
+                lst = enFechas.Count > 0 ? enFechas : lst.FindAll(sinFechas);
             }
             
             if (lst.Count > 0)

@@ -15,6 +15,27 @@ namespace TPV
             InitializeComponent();
             this.setObjetosWS(parametroValorDtoBindingSource, new parametroValorDto(), parametroValorDtoDataGridView);
             this.setControles(fechaDesdeDateTimePicker, null);
+            FechaOpcional(fechaDesdeDateTimePicker);
+            FechaOpcional(fechaHastaDateTimePicker);
+        }
+
+        /// <summary>
+        /// A value's dates may be missing (no limit on that side): the picker then shows unticked,
+        /// and an unticked picker gives no date.
+        /// </summary>
+        private static void FechaOpcional(DateTimePicker dtp)
+        {
+            dtp.ShowCheckBox = true;
+            Binding b = dtp.DataBindings["Value"];
+            b.Format += delegate (object sender, ConvertEventArgs e)
+            {
+                dtp.Checked = e.Value != null;
+                if (e.Value == null) e.Value = dtp.Value;
+            };
+            b.Parse += delegate (object sender, ConvertEventArgs e)
+            {
+                if (!dtp.Checked) e.Value = null;
+            };
         }
         /// <summary>
         /// Carga los datos en la lista a partir de la cual se rellenará el Grid de datos
@@ -55,8 +76,8 @@ namespace TPV
         private void parametroValorDtoBindingSource_AddingNew(object sender, AddingNewEventArgs e)
         {
             parametroValorDto pvDto = new parametroValorDto();
-            pvDto.FechaDesde = this.fechaDesdeDateTimePicker.Value;
-            pvDto.FechaHasta = this.fechaHastaDateTimePicker.Value;
+            pvDto.FechaDesde = this.fechaDesdeDateTimePicker.Checked ? this.fechaDesdeDateTimePicker.Value : (System.DateTime?)null;
+            pvDto.FechaHasta = this.fechaHastaDateTimePicker.Checked ? this.fechaHastaDateTimePicker.Value : (System.DateTime?)null;
             e.NewObject = pvDto;
         }
         #endregion

@@ -355,8 +355,8 @@ namespace CommonUtils.objetosDTOs
     {
         private int? ii_id_parametro; public int? IdParametro { get { return ii_id_parametro; } set { ii_id_parametro = value; } }
         private string is_cod_parametro; public string CodParametro { get { return is_cod_parametro; } set { is_cod_parametro = value; } }
-        private DateTime idt_fecha_desde; public DateTime FechaDesde { get { return idt_fecha_desde; } set { idt_fecha_desde = value; } }
-        private DateTime idt_fecha_hasta; public DateTime FechaHasta { get { return idt_fecha_hasta; } set { idt_fecha_hasta = value; } }
+        private DateTime? idt_fecha_desde; public DateTime? FechaDesde { get { return idt_fecha_desde; } set { idt_fecha_desde = value; } }
+        private DateTime? idt_fecha_hasta; public DateTime? FechaHasta { get { return idt_fecha_hasta; } set { idt_fecha_hasta = value; } }
         private string is_valor; public string Valor { get { return is_valor; } set { is_valor = value; } }
 
         public override void iguala(objetoDto o)
