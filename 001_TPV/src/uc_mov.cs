@@ -546,6 +546,7 @@ namespace TPV {
 
             //activamos la la botonera
             this.movimientoDtoBindingSource.CurrentChanged += new EventHandler(movimientoDtoBindingSource_CurrentChanged);
+            this.movimientoDtoBindingSource.ListChanged += new ListChangedEventHandler(movimientoDtoBindingSource_ListChanged);
             // The Cobros tab is kept only for ticket documents.
             if (Tipo.GetType() != typeof(ticketDto)) {
                 this.TabControlDerecho.TabPages.Remove(this.TabCP);
@@ -565,6 +566,17 @@ namespace TPV {
 
             }
 
+        }
+        /// <summary>
+        /// The document's ResetCurrentItem (after a save, a payment, a state change or a line) leaves
+        /// mono's bound controls as they were: the header reads the document again.
+        /// </summary>
+        void movimientoDtoBindingSource_ListChanged(object sender, ListChangedEventArgs e) {
+            if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == this.movimientoDtoBindingSource.Position) {
+                foreach (Binding b in this.movimientoDtoBindingSource.CurrencyManager.Bindings) {
+                    b.ReadValue();
+                }
+            }
         }
         /// <summary>
         /// Metodo que visualiza los datos digamos que se puede llamar para 'reiniciarlo
@@ -592,7 +604,7 @@ namespace TPV {
             bin2.Format += utilidades.BingFormatN2;
             LTotal.DataBindings.Add(bin2);
 
-            LEstado.DataBindings.Add(new Binding("Text", this.movimientoDtoBindingSource, "Estado.Estado", true));
+            LEstado.DataBindings.Add(new Binding("Text", this.movimientoDtoBindingSource, "EstadoDescripcion", true));
             var nombre_clase = this.GetType().Name;
 
             if (nombre_clase != null) {
