@@ -1,8 +1,8 @@
 // Own code of the client (TPV), written from its callers: the customer search dialog
 // (uc_clientes.tsBuscar_Click, and ucCliente's search button).
 // The text typed is looked for, word by word, in the number, name, surnames and email of every
-// customer (the whole list, held in memory by ListasDatos). Enter or a double click on a row, or
-// Aceptar, closes the dialog with OK; getCurrent is the customer chosen.
+// customer (the whole list, read from the server for each search). Enter or a double click on a
+// row, or Aceptar, closes the dialog with OK; getCurrent is the customer chosen.
 namespace TPV
 {
     using System;
@@ -28,15 +28,6 @@ namespace TPV
         public uc_buscar_clientes()
         {
             InitializeComponent();
-        }
-
-        /// <summary>
-        /// The customer list, read once for the searches.
-        /// </summary>
-        public override void bind()
-        {
-            base.bind();
-            new ListasDatos().dameLista<clienteDto>(true);
         }
 
         /// <summary>
@@ -88,7 +79,9 @@ namespace TPV
         private void buscarButton_Click(object sender, EventArgs e)
         {
             string[] palabras = textoTextBox.Text.Trim().ToUpperInvariant().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            List<clienteDto> lista = new ListasDatos().dameLista<clienteDto>(true).ConvertAll(o => (clienteDto)o).FindAll(c => coincide(c, palabras));
+            ListasDatos LD = new ListasDatos();
+            LD.cargaLista<clienteDto>();
+            List<clienteDto> lista = LD.dameLista<clienteDto>(true).ConvertAll(o => (clienteDto)o).FindAll(c => coincide(c, palabras));
             lista.Sort();
             SortableBindingList<clienteDto> datos = new SortableBindingList<clienteDto>();
             foreach (clienteDto c in lista)

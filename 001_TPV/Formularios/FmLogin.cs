@@ -48,11 +48,12 @@ namespace TPV
 
         /// <summary>
         /// True when a version other than this one is known to be available
-        /// (contexto.VersionDisponible); Program then starts the updater if the login is left.
+        /// (contexto.VersionDisponible; empty means none); Program then starts the updater if the
+        /// login is left.
         /// </summary>
         public bool ActualizarVersion
         {
-            get { return contexto.VersionDisponible != null && contexto.VersionDisponible != new objetoDto().Version; }
+            get { return !String.IsNullOrEmpty(contexto.VersionDisponible) && contexto.VersionDisponible != new objetoDto().Version; }
         }
 
         /// <summary>

@@ -19,6 +19,8 @@ namespace TPV
             this.metroStyleManager1 = new MetroFramework.Components.MetroStyleManager(this.components);
             this.metroMenuStrip1 = new System.Windows.Forms.MenuStrip();
             this.pageCollection1 = new MetroFramework.Controls.MetroTabControl();
+            this.menuPestanas = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.cerrarPestana = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.LAyuda = new System.Windows.Forms.ToolStripStatusLabel();
             this.statusStrip1.SuspendLayout();
@@ -47,6 +49,19 @@ namespace TPV
             this.pageCollection1.UseSelectable = true;
             this.pageCollection1.SelectedIndexChanged += new System.EventHandler(this.pageCollection1_SelectedIndexChanged);
             this.pageCollection1.ControlAdded += new System.Windows.Forms.ControlEventHandler(this.pageCollection1_ControlAdded);
+            this.pageCollection1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pageCollection1_MouseUp);
+            // 
+            // menuPestanas
+            // 
+            this.menuPestanas.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cerrarPestana});
+            this.menuPestanas.Name = "menuPestanas";
+            // 
+            // cerrarPestana
+            // 
+            this.cerrarPestana.Name = "cerrarPestana";
+            this.cerrarPestana.Text = "Cerrar";
+            this.cerrarPestana.Click += new System.EventHandler(this.cerrarPestana_Click);
             // 
             // statusStrip1
             // 
@@ -88,6 +103,8 @@ namespace TPV
         private MetroFramework.Components.MetroStyleManager metroStyleManager1;
         public System.Windows.Forms.MenuStrip metroMenuStrip1;
         public MetroFramework.Controls.MetroTabControl pageCollection1;
+        private System.Windows.Forms.ContextMenuStrip menuPestanas;
+        private System.Windows.Forms.ToolStripMenuItem cerrarPestana;
         private System.Windows.Forms.StatusStrip statusStrip1;
         public System.Windows.Forms.ToolStripStatusLabel LAyuda;
     }

@@ -47,6 +47,22 @@ namespace TPV
             e.Control.ControlAdded += delegate { ActivarPestana(); };
         }
 
+        private void pageCollection1_MouseUp(object sender, MouseEventArgs e)
+        {
+            // A right click on the selected tab offers to close its screen.
+            if (e.Button == MouseButtons.Right && pageCollection1.SelectedIndex >= 0 && pageCollection1.GetTabRect(pageCollection1.SelectedIndex).Contains(e.Location))
+                menuPestanas.Show(pageCollection1, e.Location);
+        }
+
+        private void cerrarPestana_Click(object sender, EventArgs e)
+        {
+            TabPage page = pageCollection1.SelectedTab;
+            // The focus leaves the screen first: Mono fails to move it from a tab being removed.
+            pageCollection1.Focus();
+            pageCollection1.TabPages.Remove(page);
+            page.Dispose();
+        }
+
         private void ActivarPestana()
         {
             if (!IsHandleCreated)

@@ -44,7 +44,7 @@ namespace TPV
             // Any result other than OK, including closing the window, yields null.
             if (fi.ShowDialog() == DialogResult.OK)
             {
-                clienteDto nuevocliente = f.getNuevoCliente();
+                clienteDto nuevocliente = f.getNuevoCliente() ?? cli;
                 return nuevocliente;
             }
             else

@@ -101,6 +101,22 @@ namespace MetroFramework.Controls
             if (RowHeadersDefaultCellStyle == null) RowHeadersDefaultCellStyle = filas.Clone();
             else base.OnRowHeadersDefaultCellStyleChanged(e);
         }
+
+        // Mono's combo box cell shows its value as it is (an id); on .NET it shows the
+        // DisplayMember of the item of its DataSource whose ValueMember is that value.
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxColumn c = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex] as DataGridViewComboBoxColumn : null;
+            if (c != null && c.DataSource != null && e.Value != null && !string.IsNullOrEmpty(c.ValueMember) && !string.IsNullOrEmpty(c.DisplayMember))
+                foreach (object o in ListBindingHelper.GetList(c.DataSource) as System.Collections.IEnumerable)
+                    if (e.Value.Equals(TypeDescriptor.GetProperties(o)[c.ValueMember].GetValue(o)))
+                    {
+                        e.Value = TypeDescriptor.GetProperties(o)[c.DisplayMember].GetValue(o);
+                        e.FormattingApplied = true;
+                        break;
+                    }
+            base.OnCellFormatting(e);
+        }
     }
 
     public class MetroButton : Button

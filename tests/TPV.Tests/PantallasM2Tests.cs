@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using CommonUtils;
+using CommonUtils.objetosDTOs;
+using Xunit;
+
+namespace TPV.Tests
+{
+    /// <summary>
+    /// Screens as a user finds them from the program's start: a customer's addresses (uc_clientes,
+    /// uc_direccion), the customer search, the names of the grids' combo columns, the updater after
+    /// the login, and closing a screen's tab in the main window.
+    /// </summary>
+    [Collection("Cliente")]
+    public class PantallasM2Tests
+    {
+        private static string Unico()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 10).ToUpperInvariant();
+        }
+
+        private static void Esperar(Func<bool> hecho)
+        {
+            DateTime fin = DateTime.Now.AddSeconds(20);
+            while (!hecho() && DateTime.Now < fin)
+                ClienteFixture.Esperar(50);
+            Assert.True(hecho(), "timed out");
+        }
+
+        [Fact]
+        public void Clientes_DireccionModificada_SeRecargaYGuardaSuProvincia()
+        {
+            ListasDatos ld = new ListasDatos();
+            provinciaDto almeria = ld.buscar<provinciaDto>(new provinciaDto { IdPais = 1 }).Single(p => p.Provincia == "Almería");
+            clienteDto nuevo = Assert.IsType<clienteDto>(ld.Nuevo(new clienteDto { Nombre = "Direcciones " + Unico() }));
+            // The first customer of the list (the one made here when there is no other).
+            ld.cargaLista<clienteDto>();
+            clienteDto cli = (clienteDto)ld.dameLista<clienteDto>(true)[0];
+            direccionDto dir = Assert.IsType<direccionDto>(ld.Nuevo(new direccionDto { IdCliente = cli.Id.Value, Alias = "Casa", Ciudad = "Almería", IdPais = 1, IdProvincia = almeria.Id }));
+            List<string> errores = new List<string>();
+            string provinciaMostrada = null;
+            try
+            {
+                DialogosTests.EnUI(delegate
+                {
+                    using (uc_clientes uc = new uc_clientes())
+                    using (Form pantalla = DialogosTests.Abrir(uc))
+                    {
+                        // The customer found and chosen in the search: its addresses are shown.
+                        using (PantallasTests.EnDialogo<uc_buscar_clientes>((f, b) =>
+                        {
+                            b.buscar("");
+                            BindingSource encontrados = PantallasTests.Campo<BindingSource>(b, "clienteDtoBindingSource");
+                            encontrados.Position = encontrados.IndexOf(encontrados.Cast<clienteDto>().Single(c => c.Id == cli.Id));
+                            PantallasTests.Campo<Button>(b, "aceptarButton").PerformClick();
+                        }, errores))
+                            uc.tsBuscar_Click(null, null);
+                        BindingSource direcciones = PantallasTests.Campo<BindingSource>(uc, "direccionDtoBindingSource");
+                        Func<direccionDto> laDireccion = () => direcciones.Cast<direccionDto>().SingleOrDefault(x => x.Id == dir.Id);
+                        Esperar(() => laDireccion() != null);
+                        direccionDto mostrada = laDireccion();
+                        direcciones.Position = direcciones.IndexOf(mostrada);
+                        using (PantallasTests.EnDialogo<uc_direccion>((f, d) =>
+                        {
+                            provinciaMostrada = PantallasTests.Campo<ComboBox>(d, "comboBox2").Text;
+                            // As the user types the city and goes to Guardar.
+                            TextBox ciudad = PantallasTests.Campo<TextBox>(d, "ciudadTextBox");
+                            ciudad.Focus();
+                            ciudad.Text = "Roquetas";
+                            PantallasTests.Campo<Button>(d, "button2").Focus();
+                            PantallasTests.Campo<Button>(d, "button2").PerformClick();
+                        }, errores))
+                            PantallasTests.Campo<UcObjetoOperacion>(uc, "tsModificarDireccion").Item.PerformClick();
+                        // The grid is read again after the save.
+                        Esperar(() => laDireccion() != null && laDireccion() != mostrada);
+                        Assert.Equal("Roquetas", laDireccion().Ciudad);
+                    }
+                });
+                Assert.Empty(errores);
+                Assert.Equal("Almería", provinciaMostrada);
+                direccionDto guardada = ld.dameObjetoPorIdSinLocal<direccionDto>(dir.Id.Value);
+                Assert.Equal("Roquetas", guardada.Ciudad);
+                Assert.Equal(almeria.Id, guardada.IdProvincia);
+            }
+            finally
+            {
+                ld.Eliminar(dir);
+                ld.Eliminar(nuevo);
+            }
+        }
+
+        [Fact]
+        public void BuscarClientes_EncuentraElCreadoDespuesEnOtroPuesto()
+        {
+            string nombre = "Otro puesto " + Unico();
+            clienteDto creado = null;
+            try
+            {
+                ClienteFixture.EnUI(delegate
+                {
+                    using (uc_buscar_clientes b = new uc_buscar_clientes())
+                    {
+                        b.bind();
+                        b.buscar("");
+                        // Created by another client of the server, not through this one's ListasDatos.
+                        string re = new TPV.BD.BDWS(contexto.Url).Nuevo("<clienteDto><Nombre>" + nombre + "</Nombre></clienteDto>");
+                        creado = new clienteDto { Id = int.Parse(Regex.Match(re, "<Id>(\\d+)</Id>").Groups[1].Value) };
+                        b.buscar(nombre);
+                        Assert.Equal(creado.Id, b.getCurrent().Id);
+                    }
+                });
+            }
+            finally
+            {
+                if (creado != null)
+                    new ListasDatos().Eliminar(creado);
+            }
+        }
+
+        [Fact]
+        public void Cajas_LaColumnaDelAlmacenMuestraSuNombre()
+        {
+            object mostrado = null;
+            DialogosTests.EnUI(delegate
+            {
+                using (uc_cajas uc = new uc_cajas())
+                using (Form pantalla = DialogosTests.Abrir(uc))
+                {
+                    DataGridView g = PantallasTests.Campo<DataGridView>(uc, "cajaDtoDataGridView");
+                    DataGridViewRow caja1 = g.Rows.Cast<DataGridViewRow>().Single(r => ((cajaDto)r.DataBoundItem).Id == 1);
+                    mostrado = caja1.Cells["IdAlmacen"].FormattedValue;
+                }
+            });
+            Assert.Equal("Almacen principal", mostrado);
+        }
+
+        [Fact]
+        public void Login_SinVersionDisponible_NoActualiza()
+        {
+            string antes = contexto.VersionDisponible;
+            try
+            {
+                ClienteFixture.EnUI(delegate
+                {
+                    using (FmLogin login = new FmLogin())
+                    {
+                        contexto.VersionDisponible = "";
+                        Assert.False(login.ActualizarVersion);
+                        contexto.VersionDisponible = new objetoDto().Version;
+                        Assert.False(login.ActualizarVersion);
+                        contexto.VersionDisponible = "99.0";
+                        Assert.True(login.ActualizarVersion);
+                    }
+                });
+            }
+            finally
+            {
+                contexto.VersionDisponible = antes;
+            }
+        }
+
+        [Fact]
+        public void Main_ElMenuDeLaPestanaCierraSuPantalla()
+        {
+            ClienteFixture.EnUI(delegate
+            {
+                using (Main ap = new Main())
+                {
+                    ap.Show();
+                    ap.bind();
+                    mainface.abrirUC("uc_cajas");
+                    mainface.abrirUC("uc_cajas");
+                    ClienteFixture.Esperar(300);
+                    TabControl pestanas = ap.pageCollection1;
+                    Assert.Equal(2, pestanas.TabCount);
+                    TabPage segunda = pestanas.SelectedTab;
+                    Control pantalla = segunda.Controls[0];
+                    // The focus is on the screen, as after working on it.
+                    ap.ActiveControl = PantallasTests.Campo<DataGridView>(pantalla, "cajaDtoDataGridView");
+                    ContextMenuStrip menu = PantallasTests.Campo<ContextMenuStrip>(ap, "menuPestanas");
+
+                    // A right click on a tab not shown offers nothing; on the tab shown, Cerrar.
+                    Rectangle primera = pestanas.GetTabRect(0);
+                    PantallasTests.Llamar(ap, "pageCollection1_MouseUp", pestanas, new MouseEventArgs(MouseButtons.Right, 1, primera.X + 5, primera.Y + 5, 0));
+                    Assert.False(menu.Visible);
+                    Rectangle mostrada = pestanas.GetTabRect(1);
+                    PantallasTests.Llamar(ap, "pageCollection1_MouseUp", pestanas, new MouseEventArgs(MouseButtons.Right, 1, mostrada.X + 5, mostrada.Y + 5, 0));
+                    Assert.True(menu.Visible);
+                    menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Cerrar").PerformClick();
+                    ClienteFixture.Esperar(200);
+
+                    Assert.Equal(1, pestanas.TabCount);
+                    Assert.True(pantalla.IsDisposed);
+                    Assert.NotSame(segunda, pestanas.SelectedTab);
+                    ap.Close();
+                }
+            });
+        }
+    }
+}
