@@ -57,7 +57,11 @@ namespace TPV
         private void cerrarPestana_Click(object sender, EventArgs e)
         {
             TabPage page = pageCollection1.SelectedTab;
-            // The focus leaves the screen first: Mono fails to move it from a tab being removed.
+            // Mono neither shows the tab that takes the place of the selected one removed nor moves
+            // the focus out of it: the tab before it (after it, for the first) is selected and the
+            // focus put on the tabs first.
+            if (pageCollection1.TabCount > 1)
+                pageCollection1.SelectedIndex = pageCollection1.SelectedIndex > 0 ? pageCollection1.SelectedIndex - 1 : 1;
             pageCollection1.Focus();
             pageCollection1.TabPages.Remove(page);
             page.Dispose();

@@ -172,30 +172,44 @@ namespace TPV.Tests
                 {
                     ap.Show();
                     ap.bind();
-                    mainface.abrirUC("uc_cajas");
-                    mainface.abrirUC("uc_cajas");
-                    ClienteFixture.Esperar(300);
                     TabControl pestanas = ap.pageCollection1;
-                    Assert.Equal(2, pestanas.TabCount);
-                    TabPage segunda = pestanas.SelectedTab;
-                    Control pantalla = segunda.Controls[0];
-                    // The focus is on the screen, as after working on it.
-                    ap.ActiveControl = PantallasTests.Campo<DataGridView>(pantalla, "cajaDtoDataGridView");
                     ContextMenuStrip menu = PantallasTests.Campo<ContextMenuStrip>(ap, "menuPestanas");
+                    Action<int> clicDerecho = i =>
+                    {
+                        Rectangle r = pestanas.GetTabRect(i);
+                        PantallasTests.Llamar(ap, "pageCollection1_MouseUp", pestanas, new MouseEventArgs(MouseButtons.Right, 1, r.X + 5, r.Y + 5, 0));
+                    };
+                    foreach (string control in new[] { "uc_cajas", "uc_terminales", "uc_cajas", "uc_almacenes" })
+                        mainface.abrirUC(control);
+                    ClienteFixture.Esperar(300);
+                    List<Control> pantallas = pestanas.TabPages.Cast<TabPage>().Select(p => p.Controls[0]).ToList();
 
-                    // A right click on a tab not shown offers nothing; on the tab shown, Cerrar.
-                    Rectangle primera = pestanas.GetTabRect(0);
-                    PantallasTests.Llamar(ap, "pageCollection1_MouseUp", pestanas, new MouseEventArgs(MouseButtons.Right, 1, primera.X + 5, primera.Y + 5, 0));
+                    // A right click on a tab not shown offers nothing.
+                    pestanas.SelectedIndex = 1;
+                    ClienteFixture.Esperar(100);
+                    clicDerecho(0);
                     Assert.False(menu.Visible);
-                    Rectangle mostrada = pestanas.GetTabRect(1);
-                    PantallasTests.Llamar(ap, "pageCollection1_MouseUp", pestanas, new MouseEventArgs(MouseButtons.Right, 1, mostrada.X + 5, mostrada.Y + 5, 0));
-                    Assert.True(menu.Visible);
-                    menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Cerrar").PerformClick();
-                    ClienteFixture.Esperar(200);
-
-                    Assert.Equal(1, pestanas.TabCount);
-                    Assert.True(pantalla.IsDisposed);
-                    Assert.NotSame(segunda, pestanas.SelectedTab);
+                    // The screens closed: the one shown (a middle one, its focus on it), the first,
+                    // the last and the only one left; the tab before it, or after the first, is shown.
+                    foreach (int[] cierre in new[] { new[] { 1, 0 }, new[] { 0, 2 }, new[] { 3, 2 }, new[] { 2, -1 } })
+                    {
+                        Control pantalla = pantallas[cierre[0]];
+                        pestanas.SelectedTab = (TabPage)pantalla.Parent;
+                        ClienteFixture.Esperar(100);
+                        ap.ActiveControl = pantalla.Controls.Cast<Control>().Last();
+                        clicDerecho(pestanas.SelectedIndex);
+                        Assert.True(menu.Visible);
+                        menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Cerrar").PerformClick();
+                        ClienteFixture.Esperar(200);
+                        Assert.True(pantalla.IsDisposed);
+                        if (cierre[1] < 0)
+                            Assert.Equal(0, pestanas.TabCount);
+                        else
+                        {
+                            Assert.Same(pantallas[cierre[1]].Parent, pestanas.SelectedTab);
+                            Assert.True(pestanas.SelectedTab.Visible);
+                        }
+                    }
                     ap.Close();
                 }
             });
