@@ -93,6 +93,26 @@ namespace TPV
             e.Control.ControlAdded += delegate { ActivarPestana(); };
         }
 
+        private void pageCollection1_MouseUp(object sender, MouseEventArgs e)
+        {
+            // A right click on the selected tab offers to close its screen.
+            if (e.Button == MouseButtons.Right && pageCollection1.SelectedIndex >= 0 && pageCollection1.GetTabRect(pageCollection1.SelectedIndex).Contains(e.Location))
+                menuPestanas.Show(pageCollection1, e.Location);
+        }
+
+        private void cerrarPestana_Click(object sender, EventArgs e)
+        {
+            TabPage page = pageCollection1.SelectedTab;
+            // Mono neither shows the tab that takes the place of the selected one removed nor moves
+            // the focus out of it: the tab before it (after it, for the first) is selected and the
+            // focus put on the tabs first.
+            if (pageCollection1.TabCount > 1)
+                pageCollection1.SelectedIndex = pageCollection1.SelectedIndex > 0 ? pageCollection1.SelectedIndex - 1 : 1;
+            pageCollection1.Focus();
+            pageCollection1.TabPages.Remove(page);
+            page.Dispose();
+        }
+
         private void ActivarPestana()
         {
             if (!IsHandleCreated)
