@@ -81,22 +81,24 @@ namespace PHP.Library
 			return (offset < TimeSpan.Zero ? "-" : "+") + a.Hours.ToString("00", CultureInfo.InvariantCulture) + ":" + a.Minutes.ToString("00", CultureInfo.InvariantCulture);
 		}
 
-		/// <summary>date_create_from_format($format, $time) with the letters of the server's format
-		/// ("Y-m-d"): a DateTime, or false when the text does not match the format. The time of day is
-		/// the current one, its microseconds 0; an out-of-range value rolls over (February 30 is March 1
-		/// or 2), as PHP does.</summary>
+		/// <summary>date_create_from_format($format, $time) with the letters of the server's formats
+		/// ("Y-m-d", "!Y-m-d"): a DateTime, or false when the text does not match the format. The time of
+		/// day is the current one, its microseconds 0, or with '!' 00:00:00; an out-of-range value rolls
+		/// over (February 30 is March 1 or 2), as PHP does.</summary>
 		public static object DateCreateFromFormat(ScriptContext context, string format, string time)
 		{
 			format = format ?? "";
 			time = time ?? "";
 			int? y = null, mo = null, d = null;
 			int p = 0;
+			bool reset = false;
 			for (int i = 0; i < format.Length; i++) {
 				char f = format[i];
 				switch (f) {
 					case 'd': if ((d = Number(time, ref p, 2)) == null) return false; break;
 					case 'm': if ((mo = Number(time, ref p, 2)) == null) return false; break;
 					case 'Y': if ((y = Number(time, ref p, 4)) == null) return false; break;
+					case '!': reset = true; break;
 					default:
 						if (p >= time.Length || time[p] != f) return false;
 						p++;
@@ -105,7 +107,7 @@ namespace PHP.Library
 			}
 			if (p < time.Length) return false;
 
-			DateTime now = TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, TimeZoneInfo.Local);
+			DateTime now = reset ? new DateTime(1970, 1, 1) : TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, TimeZoneInfo.Local);
 			try {
 				DateTime local = new DateTime(y ?? now.Year, 1, 1).AddMonths((mo ?? now.Month) - 1).AddDays((d ?? now.Day) - 1)
 					.AddHours(now.Hour).AddMinutes(now.Minute).AddSeconds(now.Second);
