@@ -314,6 +314,14 @@ CREATE TABLE IF NOT EXISTS doc_tipos (
   id_flujo INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- The documents of every type, numbered together: a new document takes the id of a new row as its
+-- IdDocumento (column id_documento of its table), under which doc_estados_transiciones_log and
+-- archivos keep its state history and its files; codigo_doc is its type (doc_tipos.codigo_doc)
+CREATE TABLE IF NOT EXISTS documentos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  codigo_doc VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- empleadoDao
 CREATE TABLE IF NOT EXISTS employees (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -332,7 +340,8 @@ CREATE TABLE IF NOT EXISTS entradas (
   fecha DATE NULL,
   id_almacen INT NULL,
   ref_doc_prov VARCHAR(255) NULL,
-  id_proveedor INT NULL
+  id_proveedor INT NULL,
+  id_documento INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- entradaDao: the client's document base fields its first version lacks (IdEstado, Observaciones),
@@ -348,6 +357,13 @@ CREATE TABLE IF NOT EXISTS entradas_lineas (
   precio_coste DECIMAL(15,4) NULL,
   por_des DECIMAL(15,4) NULL,
   id_impuesto INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- etiquetaDao (the label templates: fichero is the report file; envio marks the shipping labels)
+CREATE TABLE IF NOT EXISTS etiquetas (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  fichero VARCHAR(255) NULL,
+  envio TINYINT(1) NOT NULL DEFAULT 0
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- fabricanteDao
@@ -368,6 +384,7 @@ CREATE TABLE IF NOT EXISTS fras_cli (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   id_cliente INT NULL,
@@ -398,6 +415,7 @@ CREATE TABLE IF NOT EXISTS fras_pro (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   id_proveedor INT NULL,
@@ -442,6 +460,7 @@ CREATE TABLE IF NOT EXISTS inventarios (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   log_error_captura TEXT NULL
@@ -471,6 +490,7 @@ CREATE TABLE IF NOT EXISTS mov_almacen (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   id_mov_almacen_tipo INT NULL
@@ -534,6 +554,7 @@ CREATE TABLE IF NOT EXISTS pedidos (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   id_cliente INT NULL,
@@ -562,6 +583,7 @@ CREATE TABLE IF NOT EXISTS presupuestos (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   id_caja INT NULL,
@@ -670,7 +692,8 @@ CREATE TABLE IF NOT EXISTS tickets (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_cliente INT NULL,
-  id_caja INT NULL
+  id_caja INT NULL,
+  id_documento INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ticketDao: the client's document base fields its first version lacks (IdEstado, Observaciones),
@@ -701,7 +724,8 @@ CREATE TABLE IF NOT EXISTS traspasos (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   id_almacen INT NULL,
   id_almacen_destino INT NULL,
-  fecha DATE NULL
+  fecha DATE NULL,
+  id_documento INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- traspasoDao: the client's document base fields its first version lacks (IdEstado, Observaciones),

@@ -159,6 +159,11 @@ INSERT IGNORE INTO doc_tipos (id, codigo_doc, id_flujo) VALUES
   (8, 'movAlmacenDto', 8),
   (9, 'inventarioDto', 9);
 
+-- etiquetas (the label reports of 001_TPV/reports: the articles' labels, the online orders' shipping labels)
+INSERT IGNORE INTO etiquetas (id, fichero, envio) VALUES
+  (1, 'etiquetas.rdlc', 0),
+  (2, 'etiqueta_envio.rdlc', 1);
+
 -- fabricantes
 INSERT IGNORE INTO fabricantes (id, nombre, activo) VALUES
   (1, 'Fabricante generico', 1);
@@ -182,7 +187,9 @@ INSERT IGNORE INTO mov_almacen_tipos (id, descripcion, signo) VALUES
 INSERT IGNORE INTO paises (id, pais) VALUES
   (1, 'España');
 
--- parametros (the codes that Parametros.getParametro is asked for)
+-- parametros (the codes that Parametros.getParametro is asked for; IMP_/IMPR_ name the report file of
+-- each print of a ticket (etiquetasHelper); the permissions that Permisos.getPermiso reads: 1 allows,
+-- 0 or no value does not, TICKETS_DTO_MAXIMO is the highest discount (%) of a ticket line)
 INSERT IGNORE INTO parametros (id, cod_parametro, descripcion) VALUES
   (1, 'DEF_ARTICULO_IMPR', 'Articulo que se imprime por defecto'),
   (2, 'ENTREGA_PIE_PAGINA', 'Pie de pagina de las entregas a cuenta'),
@@ -191,34 +198,72 @@ INSERT IGNORE INTO parametros (id, cod_parametro, descripcion) VALUES
   (5, 'FACTURA_PIE_PAGINA', 'Pie de pagina de las facturas'),
   (6, 'GENERAR_REF_COMB', 'Generar la referencia de las combinaciones'),
   (7, 'IMPRIMIR_CON_EXE', 'Imprimir los tickets con el programa de la impresora fiscal'),
+  (17, 'IMPR_EC', 'Informe de las entregas a cuenta'),
+  (18, 'IMPR_FACTURA_CLI', 'Informe de las facturas de los tickets'),
+  (19, 'IMPR_TICKET', 'Informe de los tickets'),
+  (20, 'IMP_TICKET_REGALO', 'Informe de los tickets regalo'),
   (8, 'MOSTRAR_OBS_FAC_CLI', 'Mostrar las observaciones en las facturas'),
   (9, 'MOSTRAR_OBS_TICKET', 'Mostrar las observaciones en los tickets'),
   (10, 'OBTENER_DTO_ONLINE', 'Obtener el descuento de la tienda online'),
+  (21, 'OCULTAR_PROVEEDORES', 'Permiso: ocultar los proveedores'),
   (11, 'PEDIDO_PIE_PAG', 'Pie de pagina de los pedidos'),
   (12, 'PRESUPUESTO_PIE_PAG', 'Pie de pagina de los presupuestos'),
   (13, 'TEMPORADA_CONFIG', 'Temporada de los articulos nuevos'),
+  (22, 'TICKETS_ABRIR_CAJA', 'Permiso: abrir la caja'),
+  (23, 'TICKETS_CERRAR_CAJA', 'Permiso: cerrar la caja'),
   (14, 'TICKETS_CONTROL_STOCK_NEG', 'Avisar de stock negativo en los tickets'),
+  (24, 'TICKETS_DTO_MAXIMO', 'Permiso: descuento maximo (%) de una linea de ticket'),
   (15, 'TICKETS_FOCO_CLIENTE', 'Foco en el cliente al abrir un ticket'),
-  (16, 'TICKETS_NUEVO_TRAS_COB', 'Nuevo ticket tras cobrar');
+  (25, 'TICKETS_MOVIMIENTOS_CAJA', 'Permiso: movimientos de caja'),
+  (16, 'TICKETS_NUEVO_TRAS_COB', 'Nuevo ticket tras cobrar'),
+  (26, 'TICKETS_TOCAR_CANTIDAD_TICKET', 'Permiso: cambiar la cantidad de una linea de ticket'),
+  (27, 'TICKETS_TOCAR_PRECIOS', 'Permiso: cambiar los precios de un ticket'),
+  (28, 'TOCAR_ALM_EN_ENTRADAS', 'Permiso: cambiar el almacen de las entradas'),
+  (29, 'TOCAR_ALM_EN_FRA_CLI', 'Permiso: cambiar el almacen de las facturas de clientes'),
+  (30, 'TOCAR_ALM_EN_FRA_PRO', 'Permiso: cambiar el almacen de las facturas de proveedores'),
+  (31, 'TOCAR_ALM_EN_INVENTARIOS', 'Permiso: cambiar el almacen de los inventarios'),
+  (32, 'TOCAR_ALM_EN_MOV_ALMACEN', 'Permiso: cambiar el almacen de los movimientos de almacen'),
+  (33, 'TOCAR_ALM_EN_PRESUPUESTOS', 'Permiso: cambiar el almacen de los presupuestos'),
+  (34, 'TOCAR_ALM_EN_TICKETS', 'Permiso: cambiar el almacen de los tickets'),
+  (35, 'TOCAR_ALM_EN_TRASPASOS', 'Permiso: cambiar el almacen de los traspasos');
 
--- parametros_valores (one value each, with no date window)
+-- parametros_valores (one value each, with no date window; yes and no in the code's words, SI and NO)
 INSERT IGNORE INTO parametros_valores (id, id_parametro, valor, fecha_desde, fecha_hasta) VALUES
   (1, 1, '', NULL, NULL),
   (2, 2, '', NULL, NULL),
   (3, 3, '', NULL, NULL),
   (4, 4, 'TPV', NULL, NULL),
   (5, 5, '', NULL, NULL),
-  (6, 6, 'N', NULL, NULL),
+  (6, 6, 'NO', NULL, NULL),
   (7, 7, '', NULL, NULL),
-  (8, 8, 'N', NULL, NULL),
-  (9, 9, 'N', NULL, NULL),
-  (10, 10, 'N', NULL, NULL),
+  (17, 17, 'entrega_cuenta.rdlc', NULL, NULL),
+  (18, 18, 'factura.rdlc', NULL, NULL),
+  (19, 19, 'ticket.rdlc', NULL, NULL),
+  (20, 20, 'ticket_regalo.rdlc', NULL, NULL),
+  (8, 8, 'NO', NULL, NULL),
+  (9, 9, 'NO', NULL, NULL),
+  (10, 10, 'NO', NULL, NULL),
+  (21, 21, '0', NULL, NULL),
   (11, 11, '', NULL, NULL),
   (12, 12, '', NULL, NULL),
   (13, 13, '', NULL, NULL),
-  (14, 14, 'N', NULL, NULL),
-  (15, 15, 'N', NULL, NULL),
-  (16, 16, 'S', NULL, NULL);
+  (22, 22, '1', NULL, NULL),
+  (23, 23, '1', NULL, NULL),
+  (14, 14, 'NO', NULL, NULL),
+  (24, 24, '100', NULL, NULL),
+  (15, 15, 'NO', NULL, NULL),
+  (25, 25, '1', NULL, NULL),
+  (16, 16, 'SI', NULL, NULL),
+  (26, 26, '1', NULL, NULL),
+  (27, 27, '1', NULL, NULL),
+  (28, 28, '1', NULL, NULL),
+  (29, 29, '1', NULL, NULL),
+  (30, 30, '1', NULL, NULL),
+  (31, 31, '1', NULL, NULL),
+  (32, 32, '1', NULL, NULL),
+  (33, 33, '1', NULL, NULL),
+  (34, 34, '1', NULL, NULL),
+  (35, 35, '1', NULL, NULL);
 
 -- proveedores
 INSERT IGNORE INTO proveedores (id, nombre, activo) VALUES

@@ -443,6 +443,12 @@ static public object getDao(PHP.Core.ScriptContext ctx, object entidad)
 			dao.__construct(ctx);
 			return dao;
 		}
+		else if (PHP.Core.PhpComparer.CompareEq(entidad, "etiquetaDto"))
+		{
+			etiquetaDao dao = new etiquetaDao(ctx, true);
+			dao.__construct(ctx);
+			return dao;
+		}
 		else if (PHP.Core.PhpComparer.CompareEq(entidad, "paisDto"))
 		{
 			paisDao dao = new paisDao(ctx, true);

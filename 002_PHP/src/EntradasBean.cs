@@ -233,7 +233,7 @@ public class EntradasBean : PhpObject
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is entradaDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "entradaDtoPHP");
-		// The client's document base: a new entry starts in the first state of its flow.
+		// The client's document base: a new entry starts in the first state of its flow, with its IdDocumento.
 		DocumentosBean.estadoInicial(context, DtoPHP, "entradaDto");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
 		// The client's document base: the entry saved with its lines, answered as buscar gives it.
@@ -256,6 +256,8 @@ public class EntradasBean : PhpObject
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is entradaDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "entradaDtoPHP");
+		// The client's document base: a state change goes into the entry's state history.
+		DocumentosBean.registraCambioEstado(context, DtoPHP, "entradaDto");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
 		return DocumentosBean.guardaDocumento(context, this, DtoPHP, EntradasBeanBinders.UpdateCall.Target(EntradasBeanBinders.UpdateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", EntradasBeanTypeDesc, false), context, dtoReference), "IdEntrada", "Lineas:entradaLineaDto");
 	}
@@ -276,6 +278,8 @@ public class EntradasBean : PhpObject
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is entradaDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "entradaDtoPHP");
+		// The entry's lines go with it.
+		DocumentosBean.eliminaHijos(context, DtoPHP, "IdEntrada", "entradaLineaDto");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
 		return EntradasBeanBinders.DeleteCall.Target(EntradasBeanBinders.DeleteCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", EntradasBeanTypeDesc, false), context, dtoReference);
 	}

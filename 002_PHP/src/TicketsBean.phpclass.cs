@@ -240,7 +240,7 @@ public class TicketsBean : PhpObject
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is ticketDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "ticketDtoPHP");
-		// The client's document base: a new ticket starts in the first state of its flow.
+		// The client's document base: a new ticket starts in the first state of its flow, with its IdDocumento.
 		DocumentosBean.estadoInicial(context, DtoPHP, "ticketDto");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
 		// The client's document base: the ticket saved with its lines and payments, answered as buscar gives it.
@@ -263,6 +263,8 @@ public class TicketsBean : PhpObject
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is ticketDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "ticketDtoPHP");
+		// The client's document base: a state change goes into the ticket's state history.
+		DocumentosBean.registraCambioEstado(context, DtoPHP, "ticketDto");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
 		return DocumentosBean.guardaDocumento(context, this, DtoPHP, TicketsBeanBindings.UpdateCall.Target(TicketsBeanBindings.UpdateCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", TypeDescriptor, false), context, dtoReference), "IdTicket", "Lineas:ticketLineaDto", "FormasPago:ticketPagoDto");
 	}
@@ -283,6 +285,8 @@ public class TicketsBean : PhpObject
 	{
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is ticketDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "ticketDtoPHP");
+		// The ticket's lines and payments go with it.
+		DocumentosBean.eliminaHijos(context, DtoPHP, "IdTicket", "ticketLineaDto", "ticketPagoDto");
 		PhpReference dtoReference = new PhpReference(DtoPHP);
 		return TicketsBeanBindings.DeleteCall.Target(TicketsBeanBindings.DeleteCall, Operators.GetObjectFieldDirect(this, this.dao, "dao", TypeDescriptor, false), context, dtoReference);
 	}

@@ -121,7 +121,7 @@ return bean.nuevo(context,argument);}
 /// </summary>
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public virtual object nuevo(PHP.Core.ScriptContext context,[PHP.Core.DTypeSpecAttribute(3,33554539)] object DtoPHP){DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP,PHP.Core.CopyReason.PassedByCopy);
 if(!((DtoPHP is traspasoDtoPHP)))PHP.Core.PhpException.InvalidArgumentType("DtoPHP","traspasoDtoPHP");
-// The client's document base: a new transfer starts in the first state of its flow.
+// The client's document base: a new transfer starts in the first state of its flow, with its IdDocumento.
 DocumentosBean.estadoInicial(context,DtoPHP,"traspasoDto");
 PHP.Core.PhpReference dtoReference = new PHP.Core.PhpReference(DtoPHP);
 // The client's document base: the transfer saved with its lines, answered as buscar gives it.
@@ -134,6 +134,8 @@ stack.RemoveFrame();
 return bean.modificar(context,argument);}
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public virtual object modificar(PHP.Core.ScriptContext context,[PHP.Core.DTypeSpecAttribute(3,33554539)] object DtoPHP){DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP,PHP.Core.CopyReason.PassedByCopy);
 if(!((DtoPHP is traspasoDtoPHP)))PHP.Core.PhpException.InvalidArgumentType("DtoPHP","traspasoDtoPHP");
+// The client's document base: a state change goes into the transfer's state history.
+DocumentosBean.registraCambioEstado(context,DtoPHP,"traspasoDto");
 PHP.Core.PhpReference dtoReference = new PHP.Core.PhpReference(DtoPHP);
 return DocumentosBean.guardaDocumento(context,this,DtoPHP,TraspasosBeanBinders.UpdateCall.Target.Invoke(TraspasosBeanBinders.UpdateCall,(object)PHP.Core.Operators.GetObjectFieldDirect(this,this.dao,"dao",BeanTypeDesc,false),context,(object)dtoReference),"IdTraspaso","Lineas:traspasoLineaDto");
 }
@@ -144,6 +146,8 @@ stack.RemoveFrame();
 return bean.eliminar(context,argument);}
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public virtual object eliminar(PHP.Core.ScriptContext context,[PHP.Core.DTypeSpecAttribute(3,33554539)] object DtoPHP){DtoPHP = PHP.Core.PhpVariable.Copy(DtoPHP,PHP.Core.CopyReason.PassedByCopy);
 if(!((DtoPHP is traspasoDtoPHP)))PHP.Core.PhpException.InvalidArgumentType("DtoPHP","traspasoDtoPHP");
+// The transfer's lines go with it.
+DocumentosBean.eliminaHijos(context,DtoPHP,"IdTraspaso","traspasoLineaDto");
 PHP.Core.PhpReference dtoReference = new PHP.Core.PhpReference(DtoPHP);
 return TraspasosBeanBinders.DeleteCall.Target.Invoke(TraspasosBeanBinders.DeleteCall,(object)PHP.Core.Operators.GetObjectFieldDirect(this,this.dao,"dao",BeanTypeDesc,false),context,(object)dtoReference);
 }

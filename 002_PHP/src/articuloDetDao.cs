@@ -70,6 +70,9 @@ public class articuloDetDao : Dao, IDataAccess
 		// Every select on this table also returns the article's name under the alias denominacion.
 		// post_asigna_fila reads that alias, so the two must change together.
 		ArticuloDetDaoSites.ArticuloDetSelectSite.Target(ArticuloDetDaoSites.ArticuloDetSelectSite, query, context, "articulos.denominacion denominacion");
+		// And the detail's option values (as the stock listing shows them) under the alias opciones.
+		((Query)query).select(context, "(SELECT GROUP_CONCAT(v.descripcion ORDER BY v.id SEPARATOR ' ') FROM articulos_det_opc_valor ov " +
+			"INNER JOIN art_opc_valores v ON v.id = ov.id_art_opc_valor WHERE ov.id_articulo_det = articulos_det.id) opciones");
 		// An inner join drops details whose id_articulo matches no article, so such details never
 		// appear in search results.
 		ArticuloDetDaoSites.ArticuloDetInnerJoinSite.Target(ArticuloDetDaoSites.ArticuloDetInnerJoinSite, query, context, "articulos", null, "articulos.id=articulos_det.id_articulo");
@@ -107,6 +110,7 @@ public class articuloDetDao : Dao, IDataAccess
 		// The key read here must match the alias added in pre_select. Without it the row has no
 		// denominacion and the property gets the missing-key result.
 		PHP.Core.Operators.SetProperty(PhpVariable.Copy((object)PHP.Core.Operators.GetItemExact(row, "denominacion", PHP.Core.Operators.GetItemKinds.Get, -125799881), CopyReason.Assigned), ref DtoPHP, "Denominacion", TypeDescriptor, context);
+		PHP.Core.Operators.SetProperty(PHP.Core.Operators.GetItem(row, "opciones", PHP.Core.Operators.GetItemKinds.Get), ref DtoPHP, "Opciones", TypeDescriptor, context);
 		return null/*Void*/;
 	}
 

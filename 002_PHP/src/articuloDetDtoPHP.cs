@@ -293,6 +293,8 @@ public class articuloDetDtoPHP : objetoDtoPHP
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, PrecioCompra, "PrecioCompra", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, PrecioCompra, "PrecioCompra", TypeDesc, false)), ref xmlVS, "PrecioCompra", TypeDesc, i);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, IdArticulo, "IdArticulo", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, IdArticulo, "IdArticulo", TypeDesc, false)), ref xmlVS, "IdArticulo", TypeDesc, i);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Denominacion, "Denominacion", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToString(Operators.GetObjectFieldDirect(this, Denominacion, "Denominacion", TypeDesc, false)), ref xmlVS, "Denominacion", TypeDesc, i);
+		// The option values of the detail that articuloDetDao's search finds (Opciones, the client's name).
+		if (!PhpVariable.IsEmpty(Operators.GetProperty(this, "Opciones", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToString(Operators.GetProperty(this, "Opciones", TypeDesc, true)), ref xmlVS, "Opciones", TypeDesc, i);
 		// Values are written under keys 0, 1, 2 and so on, counted by the loop rather than taken
 		// from IdValores. A source array keyed 5 and 9 comes out keyed 0 and 1. If IdValores is
 		// not an array, nothing is written and no Valores node is created.

@@ -298,13 +298,17 @@ public class entradaDao : Dao, IDataAccess
 		Columna id_proveedor = new Columna(context, true);
 		id_proveedor.__construct(context, "id_proveedor", "ENTERO");
 		Operators.SetItemExact(id_proveedor, "IdProveedor", ref mapDtoPHPBd, -471911504);
-		// The client's document base fields that the first version lacks (state, notes).
+		// The client's document base fields that the first version lacks (state, notes, the
+		// document's number among all the documents).
 		Columna id_estado = new Columna(context, true);
 		id_estado.__construct(context, "id_estado", "ENTERO");
 		Operators.SetItem(id_estado, "IdEstado", ref mapDtoPHPBd);
 		Columna observaciones = new Columna(context, true);
 		observaciones.__construct(context, "observaciones", "CADENA");
 		Operators.SetItem(observaciones, "Observaciones", ref mapDtoPHPBd);
+		Columna id_documento = new Columna(context, true);
+		id_documento.__construct(context, "id_documento", "ENTERO");
+		Operators.SetItem(id_documento, "IdDocumento", ref mapDtoPHPBd);
 		// The map must be stored in the field before base.obtenerMap runs, because the base call
 		// comes after this assignment and can only see the map once it is set.
 		Operators.SetObjectFieldDirect(PHP.Core.PhpVariable.Copy(mapDtoPHPBd, PHP.Core.CopyReason.Assigned), this, this.mapDtoPHPBd, "mapDtoPHPBd", TypeDesc7);

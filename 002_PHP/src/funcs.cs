@@ -362,6 +362,9 @@ internal static void RegisterFunctionsAndTypes(PHP.Core.ApplicationContext @__Ap
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::temporadaDao).TypeHandle), "temporadaDao");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::temporadaDtoPHP).TypeHandle), "temporadaDtoPHP");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::TemporadasBean).TypeHandle), "TemporadasBean");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::etiquetaDao).TypeHandle), "etiquetaDao");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::etiquetaDtoPHP).TypeHandle), "etiquetaDtoPHP");
+@__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::EtiquetasBean).TypeHandle), "EtiquetasBean");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::imagenDao).TypeHandle), "imagenDao");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::imagenDtoPHP).TypeHandle), "imagenDtoPHP");
 @__ApplicationContext.@DeclareType(PhpTypeDesc.Create(typeof(global::ImagenesBean).TypeHandle), "ImagenesBean");

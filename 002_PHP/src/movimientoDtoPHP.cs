@@ -26,9 +26,10 @@ public abstract class movimientoDtoPHP : objetoDtoPHP
 
     /// <summary>
     /// The Campos of the first-version documents (ticket, entrada, traspaso): the document base
-    /// fields their tables lack, the state change and the state's name.
+    /// fields their tables lack, the state change and the state's name, and the session that sends
+    /// the document (IdContexto, the client's audit row).
     /// </summary>
-    public static readonly string[] CamposBase = { "IdEstado:ENTERO", "IdEstadoNuevo:ENTERO", "EstadoDescripcion:CADENA", "Observaciones:CADENA" };
+    public static readonly string[] CamposBase = { "IdDocumento:ENTERO", "IdEstado:ENTERO", "IdEstadoNuevo:ENTERO", "EstadoDescripcion:CADENA", "Observaciones:CADENA", "IdContexto:ENTERO" };
 
     /// <summary>The fields of the concrete document, as "Name:TIPO".</summary>
     protected abstract string[] CamposDoc { get; }
@@ -40,8 +41,8 @@ public abstract class movimientoDtoPHP : objetoDtoPHP
     {
         get
         {
-            string[] b = { "Id:ENTERO", "IdAlmacen:ENTERO", "Fecha:FECHA", "IdEstado:ENTERO", "IdEstadoNuevo:ENTERO", "EstadoDescripcion:CADENA",
-                           "Observaciones:CADENA", "TotalUnidades:DECIMAL", "TotalArticulos:DECIMAL", "TotalNeto:DECIMAL", "Total:DECIMAL" };
+            string[] b = { "Id:ENTERO", "IdAlmacen:ENTERO", "Fecha:FECHA", "IdDocumento:ENTERO", "IdEstado:ENTERO", "IdEstadoNuevo:ENTERO", "EstadoDescripcion:CADENA",
+                           "Observaciones:CADENA", "TotalUnidades:DECIMAL", "TotalArticulos:DECIMAL", "TotalNeto:DECIMAL", "Total:DECIMAL", "IdContexto:ENTERO" };
             string[] c = new string[b.Length + CamposDoc.Length];
             b.CopyTo(c, 0);
             CamposDoc.CopyTo(c, b.Length);
@@ -200,7 +201,7 @@ public abstract class movLineaDtoPHP : objetoDtoPHP
 public abstract class movimientoDao : DaoTabla
 {
     /// <summary>The columns of the document base, before those of the concrete document.</summary>
-    private const string MapaDoc = "Id:id:ENTERO Fecha:fecha:FECHA IdAlmacen:id_almacen:ENTERO IdEstado:id_estado:ENTERO Observaciones:observaciones:CADENA ";
+    private const string MapaDoc = "Id:id:ENTERO Fecha:fecha:FECHA IdAlmacen:id_almacen:ENTERO IdDocumento:id_documento:ENTERO IdEstado:id_estado:ENTERO Observaciones:observaciones:CADENA ";
 
     protected movimientoDao(ScriptContext context, bool newInstance, string entidad, string tabla, string claseDto, string mapa)
         : base(context, newInstance, entidad, tabla, claseDto, MapaDoc + mapa) { }
@@ -255,8 +256,9 @@ public abstract class movLineaDao : DaoTabla
 /// totals worked out from them as TicketsBean does, and its state (Estado, EstadoDescripcion);
 /// nuevo and modificar save the header and then its lines (new ones inserted with the document's
 /// Id, saved ones updated, LineasBorrar deleted), a new document taking the first state of its
-/// type's flow when it comes without one, and answer the document as buscar gives it; eliminar
-/// deletes the lines with the document.
+/// type's flow when it comes without one and its IdDocumento, a state change written to the
+/// document's state history, and answer the document as buscar gives it; eliminar deletes the
+/// lines with the document.
 /// </summary>
 [Serializable]
 [ImplementsType]
@@ -366,14 +368,63 @@ public abstract class DocumentosBean : BeanTabla
 
     public override object modificar(ScriptContext context, object DtoPHP)
     {
+        registraCambioEstado(context, DtoPHP, entidad);
         return guardaDocumento(context, this, DtoPHP, Dao(context, "modificar", DtoPHP), campoPadre, "Lineas:" + entidadLinea);
     }
 
     public override object eliminar(ScriptContext context, object DtoPHP)
     {
-        foreach (object linea in Hijos(context, daoLineas.value, campoPadre, Campo(DtoPHP, "Id")).Values)
-            Lineas(context, "eliminar", linea);
+        eliminaHijos(context, DtoPHP, campoPadre, entidadLinea);
         return Dao(context, "eliminar", DtoPHP);
+    }
+
+    /// <summary>
+    /// Deletes, through the DAO of each entity given (a document's lines; a ticket's payments), the
+    /// DTOs whose campoPadre is the document's Id; every document bean's eliminar, before the
+    /// document. Nothing without the document's Id.
+    /// </summary>
+    public static void eliminaHijos(ScriptContext context, object documento, string campoPadre, params string[] entidades)
+    {
+        if (PhpVariable.IsEmpty(Campo(documento, "Id"))) return;
+        foreach (string entidad in entidades)
+        {
+            DObject dao = (DObject)DaoFactory.getDao(context, entidad);
+            foreach (object hijo in Hijos(context, dao, campoPadre, Campo(documento, "Id")).Values)
+                dao.InvokeMethod("eliminar", context, new object[] { hijo });
+        }
+    }
+
+    /// <summary>
+    /// A state change (IdEstadoNuevo other than the stored state) of a saved document goes into its
+    /// state history (docEstadoTransicionLogDto, under its IdDocumento): the names of the state left
+    /// and of the state reached, the date and time, and the login of the user of the session that
+    /// asks for it (IdContexto, the client's audit row, whose IdUsuario is the user's Id). Every
+    /// document bean's modificar, before the document is saved.
+    /// </summary>
+    public static void registraCambioEstado(ScriptContext context, object DtoPHP, string entidad)
+    {
+        object nuevo = Campo(DtoPHP, "IdEstadoNuevo"), guardado = Primero(context, entidad, "Id", Campo(DtoPHP, "Id"));
+        if (PhpVariable.IsEmpty(nuevo) || guardado == null || PhpComparer.CompareEq(Campo(guardado, "IdEstado"), nuevo)) return;
+        PhpArray estados = Estados(context, null);
+        object origen = estados[Campo(guardado, "IdEstado") ?? 0], destino = estados[nuevo];
+        object sesion = Primero(context, "auditoriaDto", "Id", Campo(DtoPHP, "IdContexto"));
+        object usuario = sesion == null ? null : Primero(context, "usuarioDto", "Id", Campo(sesion, "IdUsuario"));
+        DObject dao = (DObject)DaoFactory.getDao(context, "docEstadoTransicionLogDto");
+        object log = dao.InvokeMethod("getDtoPHP", context, new object[0]);
+        Asigna(context, log, "IdDocumento", Campo(guardado, "IdDocumento"));
+        Asigna(context, log, "EstadoOrigen", origen == null ? null : Campo(origen, "Estado"));
+        Asigna(context, log, "EstadoDestino", destino == null ? null : Campo(destino, "Estado"));
+        Asigna(context, log, "FechaHora", DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss"));
+        Asigna(context, log, "UsuarioLogin", usuario == null ? null : Campo(usuario, "Usuario"));
+        dao.InvokeMethod("nuevo", context, new object[] { log });
+    }
+
+    /// <summary>The first DTO the entity's DAO finds whose campo is valor; null when valor is empty or there is none.</summary>
+    private static object Primero(ScriptContext context, string entidad, string campo, object valor)
+    {
+        if (PhpVariable.IsEmpty(valor)) return null;
+        foreach (object dto in Hijos(context, DaoFactory.getDao(context, entidad), campo, valor).Values) return dto;
+        return null;
     }
 
     /// <summary>
@@ -458,10 +509,23 @@ public abstract class DocumentosBean : BeanTabla
         return estados;
     }
 
-    /// <summary>A new document without a state takes the first of its type's flow; every document bean's nuevo.</summary>
+    /// <summary>
+    /// A new document without a state takes the first of its type's flow, and its number among all
+    /// the documents (IdDocumento: the Id of a new row of documentos, which names its type), under
+    /// which its state history and its files are kept; every document bean's nuevo.
+    /// </summary>
     public static void estadoInicial(ScriptContext context, object DtoPHP, string entidad)
     {
         if (PhpVariable.IsEmpty(Campo(DtoPHP, "IdEstado"))) Asigna(context, DtoPHP, "IdEstado", EstadoInicial(context, entidad));
+        Columna codigo = new Columna(context, true);
+        codigo.__construct(context, "codigo_doc", "CADENA");
+        Valor valor = new Valor(context, true);
+        valor.__construct(context, codigo, entidad);
+        Insert documento = new Insert(context, true);
+        documento.from1(context, "documentos");
+        documento.values(context, valor);
+        object fila = ((IDataBean)BDFactory.getBD(context, entidad)).nuevo(context, documento);
+        Asigna(context, DtoPHP, "IdDocumento", PHP.Core.Convert.ObjectToInteger(((PhpArray)fila)["id"]));
     }
 
     /// <summary>

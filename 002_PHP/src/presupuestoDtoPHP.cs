@@ -78,7 +78,7 @@ public class PresupuestosBean : DocumentosBean
         Asigna(context, ticket, "Fecha", Module.fechaFromVs(context, DateTime.Now.ToString("yyyy-MM-dd")));
         Asigna(context, ticket, "IdCaja", Campo(DtoPHP, "IdCaja") ?? Campo(presupuesto, "IdCaja"));
         Asigna(context, ticket, "IdCliente", Campo(presupuesto, "IdCliente"));
-        Asigna(context, ticket, "IdEstado", EstadoInicial(context, "ticketDto"));
+        estadoInicial(context, ticket, "ticketDto");
         object idTicket = Campo(tickets.InvokeMethod("nuevo", context, new object[] { ticket }), "Id");
 
         DObject lineasTicket = (DObject)DaoFactory.getDao(context, "ticketLineaDto");

@@ -252,13 +252,17 @@ public class ticketDao : Dao, IDataAccess
 		Columna tillColumn = new Columna(context, true);
 		tillColumn.__construct(context, "id_caja", "ENTERO");
 		Operators.SetItemExact(tillColumn, "IdCaja", ref map, 1692664514);
-		// The client's document base fields that the first version lacks (state, notes).
+		// The client's document base fields that the first version lacks (state, notes, the
+		// document's number among all the documents).
 		Columna id_estado = new Columna(context, true);
 		id_estado.__construct(context, "id_estado", "ENTERO");
 		Operators.SetItem(id_estado, "IdEstado", ref map);
 		Columna observaciones = new Columna(context, true);
 		observaciones.__construct(context, "observaciones", "CADENA");
 		Operators.SetItem(observaciones, "Observaciones", ref map);
+		Columna id_documento = new Columna(context, true);
+		id_documento.__construct(context, "id_documento", "ENTERO");
+		Operators.SetItem(id_documento, "IdDocumento", ref map);
 		// The map is stored before the base class runs its own mapping step, which reads this
 		// field.
 		Operators.SetObjectFieldDirect(PhpVariable.Copy(map, CopyReason.Assigned), this, mapDtoPHPBd, "mapDtoPHPBd", TicketTypeDesc);

@@ -319,13 +319,17 @@ public class traspasoDao : Dao, IDataAccess
 		tmp4 = new Columna(context, true);
 		tmp4.__construct(context, (object)("fecha"), (object)(TiposDatos.FECHA));
 		Operators.SetItemExact(tmp4, "Fecha", ref tmp, -1608674326);
-		// The client's document base fields that the first version lacks (state, notes).
+		// The client's document base fields that the first version lacks (state, notes, the
+		// document's number among all the documents).
 		Columna id_estado = new Columna(context, true);
 		id_estado.__construct(context, "id_estado", "ENTERO");
 		Operators.SetItem(id_estado, "IdEstado", ref tmp);
 		Columna observaciones = new Columna(context, true);
 		observaciones.__construct(context, "observaciones", "CADENA");
 		Operators.SetItem(observaciones, "Observaciones", ref tmp);
+		Columna id_documento = new Columna(context, true);
+		id_documento.__construct(context, "id_documento", "ENTERO");
+		Operators.SetItem(id_documento, "IdDocumento", ref tmp);
 		// The map has to be stored in mapDtoPHPBd before the base obtenerMap is called, because
 		// the base method runs after this assignment and may read that field.
 		Operators.SetObjectFieldDirect(PhpVariable.Copy(tmp, CopyReason.Assigned), this, this.mapDtoPHPBd, "mapDtoPHPBd", TypeDescriptor);

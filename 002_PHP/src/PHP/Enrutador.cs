@@ -198,6 +198,7 @@ namespace PHP
 			else if ((PhpComparer.CompareEq(beanName, "archivoDto"))) { ArchivosBean bean = new ArchivosBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "imagenDto"))) { ImagenesBean bean = new ImagenesBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "temporadaDto"))) { TemporadasBean bean = new TemporadasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
+			else if ((PhpComparer.CompareEq(beanName, "etiquetaDto"))) { EtiquetasBean bean = new EtiquetasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "paisDto"))) { PaisesBean bean = new PaisesBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "provinciaDto"))) { ProvinciasBean bean = new ProvinciasBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
 			else if ((PhpComparer.CompareEq(beanName, "direccionDto"))) { DireccionesBean bean = new DireccionesBean(@__local_context, true); bean.__construct(@__local_context);  return_value = bean; }
