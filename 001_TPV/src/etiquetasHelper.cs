@@ -655,6 +655,12 @@ namespace TPV
                             if (bm != null)
                                 bm.Save(@"c:\temp\etiq_talla_" + linea.Articulo.Id.ToString() + ".bmp");
 
+                            // So is the image of the article's EAN-13 code (13 digits), named by
+                            // the code.
+                            string codebar = linea.Articulo.Codebar;
+                            if (codebar != null && codebar.Length == 13 && codebar.All(char.IsDigit))
+                                new etiquetasHelper().crearEAN13(codebar);
+
 
 
                         }

@@ -458,9 +458,10 @@ namespace TPV {
 
             linDto.IdImpuesto = articulo.Articulo.IdImpuesto;
 
-            // Entry lines take the purchase price and no discount. All other line types take the
-            // sale price and, unless OBTENER_DTO_ONLINE is "NO", the article's discount.
-            if (linDto.GetType() == typeof(entradaLineaDto)) {
+            // Entry lines (a supplier invoice's too) take the purchase price and no discount. All
+            // other line types take the sale price and, unless OBTENER_DTO_ONLINE is "NO", the
+            // article's discount.
+            if (linDto is entradaLineaDto) {
                 linDto.setPrecioUnit(articulo.PrecioCompra);
                 linDto.PorDes = 0;
             } else {
@@ -742,7 +743,7 @@ namespace TPV {
 
             // Same pricing rule as in incluirArticuloLinea but with no discount applied. This
             // method always appends a new line, and totals are recalculated afterwards.
-            if (linDto.GetType() == typeof(entradaLineaDto)) {
+            if (linDto is entradaLineaDto) {
                 linDto.setPrecioUnit(articulo.PrecioCompra);
             } else {
                 linDto.setPrecioUnit(articulo.PrecioVenta);

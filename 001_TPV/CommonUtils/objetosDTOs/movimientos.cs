@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml.Serialization;
 
 namespace CommonUtils.objetosDTOs
 {
@@ -57,7 +58,8 @@ namespace CommonUtils.objetosDTOs
         /// <summary>
         /// After a save (ListasDatos), the new lines take the Ids the server gave them, in order, and
         /// the removed ones are gone: the next save updates them and adds nothing twice. The lines'
-        /// tax, the totals (which the server works out with the tax) and the state are the server's.
+        /// tax, the totals (which the server works out with the tax), the state and the document's
+        /// number (IdDocumento, its state history and files) are the server's.
         /// </summary>
         public override void objetoInsertadoLD(objetoDto o)
         {
@@ -79,6 +81,7 @@ namespace CommonUtils.objetosDTOs
             TotalNeto = guardado.TotalNeto;
             Total = guardado.Total;
             IdEstado = guardado.IdEstado;
+            IdDocumento = guardado.IdDocumento;
             if (guardado.Estado != null) Estado = guardado.Estado;
         }
 
@@ -295,13 +298,21 @@ namespace CommonUtils.objetosDTOs
         }
     }
 
+    /// <summary>
+    /// A goods-in; a supplier invoice (fraProDto) is one too, its lines fraProLineaDto, each line
+    /// under the element of its own class.
+    /// </summary>
     [Serializable]
     public class entradaDto : movimientoDto
     {
         private int ii_id_proveedor; public int IdProveedor { get { return ii_id_proveedor; } set { ii_id_proveedor = value; } }
         private string is_ref_prov; public string RefProv { get { return is_ref_prov; } set { is_ref_prov = value; } }
-        private List<entradaLineaDto> il_lineas; public List<entradaLineaDto> Lineas { get { return il_lineas; } set { il_lineas = value; } }
-        private List<entradaLineaDto> il_lineas_borrar; public List<entradaLineaDto> LineasBorrar { get { return il_lineas_borrar; } set { il_lineas_borrar = value; } }
+        private List<entradaLineaDto> il_lineas;
+        [XmlArrayItem(typeof(entradaLineaDto)), XmlArrayItem(typeof(fraProLineaDto))]
+        public List<entradaLineaDto> Lineas { get { return il_lineas; } set { il_lineas = value; } }
+        private List<entradaLineaDto> il_lineas_borrar;
+        [XmlArrayItem(typeof(entradaLineaDto)), XmlArrayItem(typeof(fraProLineaDto))]
+        public List<entradaLineaDto> LineasBorrar { get { return il_lineas_borrar; } set { il_lineas_borrar = value; } }
 
         public override List<movLineaDto> getArticulos()
         {
@@ -325,8 +336,8 @@ namespace CommonUtils.objetosDTOs
             entradaDto p = (entradaDto)o;
             IdProveedor = p.IdProveedor;
             RefProv = p.RefProv;
-            Lineas = p.Lineas == null ? null : p.Lineas.ConvertAll(x => { entradaLineaDto c = new entradaLineaDto(); c.iguala(x); return c; });
-            LineasBorrar = p.LineasBorrar == null ? null : p.LineasBorrar.ConvertAll(x => { entradaLineaDto c = new entradaLineaDto(); c.iguala(x); return c; });
+            Lineas = p.Lineas == null ? null : p.Lineas.ConvertAll(x => { entradaLineaDto c = (entradaLineaDto)Activator.CreateInstance(x.GetType()); c.iguala(x); return c; });
+            LineasBorrar = p.LineasBorrar == null ? null : p.LineasBorrar.ConvertAll(x => { entradaLineaDto c = (entradaLineaDto)Activator.CreateInstance(x.GetType()); c.iguala(x); return c; });
         }
     }
 
@@ -433,42 +444,22 @@ namespace CommonUtils.objetosDTOs
         }
     }
 
+    /// <summary>
+    /// A supplier invoice: a goods-in (its supplier, reference and lines, fraProLineaDto) with an
+    /// accounting date and an internal reference.
+    /// </summary>
     [Serializable]
-    public class fraProDto : movimientoDto
+    public class fraProDto : entradaDto
     {
-        private int? ii_id_proveedor; public int? IdProveedor { get { return ii_id_proveedor; } set { ii_id_proveedor = value; } }
         private DateTime idt_fecha_contable; public DateTime FechaContable { get { return idt_fecha_contable; } set { idt_fecha_contable = value; } }
         private string is_ref_interna; public string RefInterna { get { return is_ref_interna; } set { is_ref_interna = value; } }
-        private string is_ref_prov; public string RefProv { get { return is_ref_prov; } set { is_ref_prov = value; } }
-        private List<fraProLineaDto> il_lineas; public List<fraProLineaDto> Lineas { get { return il_lineas; } set { il_lineas = value; } }
-        private List<fraProLineaDto> il_lineas_borrar; public List<fraProLineaDto> LineasBorrar { get { return il_lineas_borrar; } set { il_lineas_borrar = value; } }
-
-        public override List<movLineaDto> getArticulos()
-        {
-            return Lineas == null ? null : Lineas.ConvertAll(l => (movLineaDto)l);
-        }
-
-        public override void setArticulos(List<movLineaDto> lineas)
-        {
-            Lineas = lineas == null ? null : lineas.OfType<fraProLineaDto>().ToList();
-            base.setArticulos(lineas);
-        }
-
-        public override void setArticulosBorrar(List<movLineaDto> lineas)
-        {
-            LineasBorrar = lineas == null ? null : lineas.OfType<fraProLineaDto>().ToList();
-        }
 
         public override void iguala(objetoDto o)
         {
             base.iguala(o);
             fraProDto p = (fraProDto)o;
-            IdProveedor = p.IdProveedor;
             FechaContable = p.FechaContable;
             RefInterna = p.RefInterna;
-            RefProv = p.RefProv;
-            Lineas = p.Lineas == null ? null : p.Lineas.ConvertAll(x => { fraProLineaDto c = new fraProLineaDto(); c.iguala(x); return c; });
-            LineasBorrar = p.LineasBorrar == null ? null : p.LineasBorrar.ConvertAll(x => { fraProLineaDto c = new fraProLineaDto(); c.iguala(x); return c; });
         }
     }
 
@@ -947,38 +938,19 @@ namespace CommonUtils.objetosDTOs
         }
     }
 
+    /// <summary>
+    /// A supplier invoice's line: a goods-in line (its purchase price) of the invoice IdFraPro.
+    /// </summary>
     [Serializable]
-    public class fraProLineaDto : movLineaDto
+    public class fraProLineaDto : entradaLineaDto
     {
         private int? ii_id_fra_pro; public int? IdFraPro { get { return ii_id_fra_pro; } set { ii_id_fra_pro = value; } }
-        private double idb_precio_coste; public double PrecioCoste { get { return idb_precio_coste; } set { idb_precio_coste = value; } }
-
-        public double PrecioCosteTotal
-        {
-            get { return getNetoLinea(); }
-        }
-
-        public double PrecioCosteTotalIVA
-        {
-            get { return getTotalLinea(); }
-        }
-
-        public override void setPrecioUnit(double precio)
-        {
-            PrecioCoste = precio;
-        }
-
-        protected override double getPrecioUnit()
-        {
-            return PrecioCoste;
-        }
 
         public override void iguala(objetoDto o)
         {
             base.iguala(o);
             fraProLineaDto p = (fraProLineaDto)o;
             IdFraPro = p.IdFraPro;
-            PrecioCoste = p.PrecioCoste;
         }
     }
 
