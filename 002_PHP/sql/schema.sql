@@ -318,6 +318,14 @@ CREATE TABLE IF NOT EXISTS doc_tipos (
   id_flujo INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- The documents of every type, numbered together: a new document takes the id of a new row as its
+-- IdDocumento (column id_documento of its table), under which doc_estados_transiciones_log and
+-- archivos keep its state history and its files; codigo_doc is its type (doc_tipos.codigo_doc)
+CREATE TABLE IF NOT EXISTS documentos (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  codigo_doc VARCHAR(255) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- empleadoDao
 CREATE TABLE IF NOT EXISTS employees (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -336,7 +344,8 @@ CREATE TABLE IF NOT EXISTS entradas (
   fecha DATE NULL,
   id_almacen INT NULL,
   ref_doc_prov VARCHAR(255) NULL,
-  id_proveedor INT NULL
+  id_proveedor INT NULL,
+  id_documento INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- entradaDao: the client's document base fields its first version lacks (IdEstado, Observaciones),
@@ -352,6 +361,13 @@ CREATE TABLE IF NOT EXISTS entradas_lineas (
   precio_coste DECIMAL(15,4) NULL,
   por_des DECIMAL(15,4) NULL,
   id_impuesto INT NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- etiquetaDao (the label templates: fichero is the report file; envio marks the shipping labels)
+CREATE TABLE IF NOT EXISTS etiquetas (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  fichero VARCHAR(255) NULL,
+  envio TINYINT(1) NOT NULL DEFAULT 0
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- fabricanteDao
@@ -374,6 +390,7 @@ CREATE TABLE IF NOT EXISTS fras_cli (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   id_cliente INT NULL,
@@ -404,6 +421,7 @@ CREATE TABLE IF NOT EXISTS fras_pro (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   id_proveedor INT NULL,
@@ -448,6 +466,7 @@ CREATE TABLE IF NOT EXISTS inventarios (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   log_error_captura TEXT NULL
@@ -477,6 +496,7 @@ CREATE TABLE IF NOT EXISTS mov_almacen (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   id_mov_almacen_tipo INT NULL
@@ -540,6 +560,7 @@ CREATE TABLE IF NOT EXISTS pedidos (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   id_cliente INT NULL,
@@ -568,6 +589,7 @@ CREATE TABLE IF NOT EXISTS presupuestos (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   fecha DATE NULL,
   id_almacen INT NULL,
+  id_documento INT NULL,
   id_estado INT NULL,
   observaciones TEXT NULL,
   id_caja INT NULL,
@@ -689,7 +711,8 @@ CREATE TABLE IF NOT EXISTS tickets (
   fecha DATE NULL,
   id_cliente INT NULL,
   id_caja INT NULL,
-  id_usuario INT NULL
+  id_usuario INT NULL,
+  id_documento INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ticketDao: the client's document base fields its first version lacks (IdEstado, Observaciones),
@@ -723,7 +746,8 @@ CREATE TABLE IF NOT EXISTS traspasos (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   id_almacen INT NULL,
   id_almacen_destino INT NULL,
-  fecha DATE NULL
+  fecha DATE NULL,
+  id_documento INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- traspasoDao: the client's document base fields its first version lacks (IdEstado, Observaciones),

@@ -259,7 +259,8 @@ public class ticketDao : Dao, IDataAccess
 		Columna tillColumn = new Columna(context, true);
 		tillColumn.__construct(context, "id_caja", "ENTERO");
 		Operators.SetItemExact(tillColumn, "IdCaja", ref map, 1692664514);
-		// The client's document base fields that the first version lacks (state, notes).
+		// The client's document base fields that the first version lacks (state, notes, the
+		// document's number among all the documents).
 		Columna id_estado = new Columna(context, true);
 		id_estado.__construct(context, "id_estado", "ENTERO");
 		Operators.SetItem(id_estado, "IdEstado", ref map);
@@ -270,6 +271,9 @@ public class ticketDao : Dao, IDataAccess
 		Columna id_usuario = new Columna(context, true);
 		id_usuario.__construct(context, "id_usuario", "ENTERO");
 		Operators.SetItem(id_usuario, "IdUsuario", ref map);
+		Columna id_documento = new Columna(context, true);
+		id_documento.__construct(context, "id_documento", "ENTERO");
+		Operators.SetItem(id_documento, "IdDocumento", ref map);
 		// The map is stored before the base class runs its own mapping step, which reads this
 		// field.
 		Operators.SetObjectFieldDirect(PhpVariable.Copy(map, CopyReason.Assigned), this, mapDtoPHPBd, "mapDtoPHPBd", TicketTypeDesc);
