@@ -91,6 +91,10 @@ namespace PHP.Library.Data
 			// Pooled connections are reset when a link takes them, so no session state (database,
 			// SET NAMES, user variables) passes from one link to the next.
 			b.ConnectionReset = true;
+			// Each statement commits on its own, as in PHP: the link never joins an ambient
+			// System.Transactions transaction of the thread (mono's ServiceHost.Open leaves one,
+			// never completed, on the thread that opens it, and a pool thread keeps it).
+			b.AutoEnlist = false;
 			MySqlConnection connection = new MySqlConnection(b.ConnectionString);
 			try {
 				connection.Open();
