@@ -301,10 +301,10 @@ namespace TPV
             ticketDtoBindingSource.ResetCurrentItem();
             RefrescarPagos();
             on_Cambio_Objeto_Linea(true);
-            // Moves on to a new ticket only after a first save, and only when
-            // TICKETS_NUEVO_TRAS_COB is "SI". Otherwise the buttons are recomputed for the paid
-            // ticket.
-            if (DesdeNuevo && nuevo_tras_cobrar == "SI")
+            // Moves on to a new ticket only after a first save whose payment was taken (the
+            // dialog accepted), and only when TICKETS_NUEVO_TRAS_COB is "SI". Otherwise the
+            // buttons are recomputed for the ticket shown, paid or not.
+            if (DesdeNuevo && nuevo_tras_cobrar == "SI" && form.DialogResult == DialogResult.OK)
             {
                 tsNuevo_Click(null, null);
             }
