@@ -9,9 +9,9 @@ using P = TPV.Tests.PantallasTests;
 namespace TPV.Tests
 {
     /// <summary>
-    /// The document screens as the user works them: a ticket whose payment is cancelled, a new
-    /// invoice added while another is shown, a quote's lines and their barcodes; and the category
-    /// tree after a delete.
+    /// The document screens as the user works them: a ticket whose payment is cancelled or taken,
+    /// a new invoice added while another is shown, a quote's lines and their barcodes; and the
+    /// category tree after a delete.
     /// </summary>
     [Collection("Cliente")]
     public class DocumentosPantallaTests
@@ -91,6 +91,58 @@ namespace TPV.Tests
             {
                 if (ticket != null && ticket.Id.HasValue)
                 {
+                    foreach (ticketLineaDto linea in ld.buscar<ticketLineaDto>(new ticketLineaDto { IdTicket = ticket.Id.Value }))
+                        ld.Eliminar(linea);
+                    ld.Eliminar(ticket);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A new ticket scanned and saved, and paid in the dialog that opens: with the seed's
+        /// TICKETS_NUEVO_TRAS_COB ("SI") the screen moves on to a new ticket, and the paid one is
+        /// stored confirmed with its payment.
+        /// </summary>
+        [Fact]
+        public void Tickets_CobradoTrasGuardar_AbreUnTicketNuevo()
+        {
+            List<string> errores = new List<string>();
+            ticketDto ticket = null;
+            objetoDto enPantalla = null;
+            ListasDatos ld = new ListasDatos();
+            try
+            {
+                DialogosTests.EnUI(delegate
+                {
+                    using (ClienteFixture.CerrarMensajes(errores))
+                    using (DialogosTests.Cancelar<uc_abrir_cerrar_caja>())
+                    using (uc_tickets uc = new uc_tickets())
+                    using (Form pantalla = DialogosTests.Abrir(uc))
+                    {
+                        uc.tsNuevo_Click(null, null);
+                        Escanear(uc, Codigo);
+                        using (P.EnDialogo<uc_tickets_pago>((f, pago) =>
+                        {
+                            ticket = (ticketDto)Documentos(uc).Current;
+                            ((Button)pago.Controls.Find("fp1", true).Single()).PerformClick();
+                            P.Campo<Button>(pago, "cobrarButton").PerformClick();
+                        }, errores))
+                            uc.tsGuardar_Click(null, null);
+                        enPantalla = (objetoDto)Documentos(uc).Current;
+                    }
+                });
+                Assert.Empty(errores);
+                Assert.True(ticket.Id.HasValue);
+                Assert.False(enPantalla.Id.HasValue);
+                Assert.Single(ld.buscar<ticketPagoDto>(new ticketPagoDto { IdTicket = ticket.Id }));
+                Assert.True(ld.dameObjetoPorIdSinLocal<ticketDto>(ticket.Id.Value).Estado.Confirmado);
+            }
+            finally
+            {
+                if (ticket != null && ticket.Id.HasValue)
+                {
+                    foreach (ticketPagoDto pago in ld.buscar<ticketPagoDto>(new ticketPagoDto { IdTicket = ticket.Id }))
+                        ld.Eliminar(pago);
                     foreach (ticketLineaDto linea in ld.buscar<ticketLineaDto>(new ticketLineaDto { IdTicket = ticket.Id.Value }))
                         ld.Eliminar(linea);
                     ld.Eliminar(ticket);
