@@ -96,7 +96,8 @@ CREATE TABLE IF NOT EXISTS articulos (
   activo TINYINT(1) NOT NULL DEFAULT 0
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- articuloDetDao (nuevo deletes "unico = 1 AND id_articulo = X" first)
+-- articuloDetDao (nuevo deletes "unico = 1 AND id_articulo = X" first; id_imagen points to
+-- imagenes.id, the picture whose archivo_original the detail answers as Url)
 CREATE TABLE IF NOT EXISTS articulos_det (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   precio_venta DECIMAL(15,4) NULL,
@@ -105,7 +106,8 @@ CREATE TABLE IF NOT EXISTS articulos_det (
   referencia_prov VARCHAR(255) NULL,
   referencia VARCHAR(255) NULL,
   id_articulo INT NULL,
-  unico TINYINT(1) NOT NULL DEFAULT 0
+  unico TINYINT(1) NOT NULL DEFAULT 0,
+  id_imagen INT NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- artDetOpcValDao; also deleted from by articuloDetDao.eliminar. The map has no Id: `id` is only
@@ -423,7 +425,7 @@ CREATE TABLE IF NOT EXISTS fras_pro_lineas (
   precio_coste DECIMAL(15,4) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- imagenDao (archivo_original: the picture's path or address)
+-- imagenDao (archivo_original: the picture's path or address); also read by articuloDetDao
 CREATE TABLE IF NOT EXISTS imagenes (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   archivo_original TEXT NULL

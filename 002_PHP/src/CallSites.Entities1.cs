@@ -155,6 +155,8 @@ internal static class ArticuloDetDtoGetters
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("PrecioVenta", articuloDetDtoPHP.TypeDesc, false, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> GetterIdArticulo =
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdArticulo", articuloDetDtoPHP.TypeDesc, false, typeof(object)));
+    public static readonly CallSite<Func<CallSite, object, object>> GetterUnico =
+        CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("Unico", articuloDetDtoPHP.TypeDesc, false, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> GetterIntProperty =
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("int", articuloDetDtoPHP.TypeDesc, false, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> GetterValores =

@@ -73,6 +73,8 @@ public class articuloDetDao : Dao, IDataAccess
 		// An inner join drops details whose id_articulo matches no article, so such details never
 		// appear in search results.
 		ArticuloDetDaoSites.ArticuloDetInnerJoinSite.Target(ArticuloDetDaoSites.ArticuloDetInnerJoinSite, query, context, "articulos", null, "articulos.id=articulos_det.id_articulo");
+		// The address of the detail's picture, under the alias url that post_asigna_fila reads.
+		((Query)query).select(context, "(select imagenes.archivo_original from imagenes where imagenes.id=articulos_det.id_imagen) url");
 		return null/*Void*/;
 	}
 
@@ -107,6 +109,7 @@ public class articuloDetDao : Dao, IDataAccess
 		// The key read here must match the alias added in pre_select. Without it the row has no
 		// denominacion and the property gets the missing-key result.
 		PHP.Core.Operators.SetProperty(PhpVariable.Copy((object)PHP.Core.Operators.GetItemExact(row, "denominacion", PHP.Core.Operators.GetItemKinds.Get, -125799881), CopyReason.Assigned), ref DtoPHP, "Denominacion", TypeDescriptor, context);
+		PHP.Core.Operators.SetProperty(PHP.Core.Operators.GetItem(row, "url", PHP.Core.Operators.GetItemKinds.Get), ref DtoPHP, "Url", TypeDescriptor, context);
 		return null/*Void*/;
 	}
 
@@ -277,9 +280,10 @@ public class articuloDetDao : Dao, IDataAccess
 		// The clearing delete runs before the insert, so the new detail is the one left afterwards
 		// even when it is itself marked unico. If the delete throws, the insert is never reached.
 		ArticuloDetDaoSites.ArticuloDetEliminarSite.Target(ArticuloDetDaoSites.ArticuloDetEliminarSite, PHP.Core.Operators.GetObjectFieldDirect(this, bd, "bd", TypeDescriptor, false), context, del);
-		// The insert gets the caller's DTO as passed. artDtoBd was only read to build the delete
-		// condition.
-		return PhpVariable.Copy(base.nuevo(context, DtoPHP), CopyReason.ReturnedByCopy);
+		// The insert gets the caller's DTO as passed, with its picture's IdImagen. artDtoBd was only
+		// read to build the delete condition.
+		object url = guardarImagen(context, DtoPHP);
+		return conUrl(context, PhpVariable.Copy(base.nuevo(context, DtoPHP), CopyReason.ReturnedByCopy), url);
 	}
 
 	/// <summary>Called when 'modificar' method is called on an instance of articuloDetDao.</summary>
@@ -308,9 +312,35 @@ public class articuloDetDao : Dao, IDataAccess
 		DtoPHP = PhpVariable.Copy(DtoPHP, CopyReason.PassedByCopy);
 		if (!(DtoPHP is objetoDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "objetoDtoPHP");
 		
-		// This only checks the argument type and passes it on. No related rows are touched on
-		// update.
-		return PhpVariable.Copy(base.modificar(context, DtoPHP), CopyReason.ReturnedByCopy);
+		// This checks the argument type and passes it on, with its picture's IdImagen. No other
+		// related rows are touched on update.
+		object url = guardarImagen(context, DtoPHP);
+		return conUrl(context, PhpVariable.Copy(base.modificar(context, DtoPHP), CopyReason.ReturnedByCopy), url);
+	}
+
+	/// <summary>
+	/// The picture given in Url (its address) is kept in imagenes, in the row that holds that
+	/// address or in a new one, and the detail points at it through IdImagen. Returns the Url; with
+	/// no Url the detail's picture is left as it is.
+	/// </summary>
+	private object guardarImagen(ScriptContext/*!*/context, object DtoPHP)
+	{
+		object url = PHP.Core.Operators.GetProperty(DtoPHP, "Url", TypeDescriptor, true);
+		if (PhpVariable.IsEmpty(url)) return null;
+		DObject imagenDao = (DObject)DaoFactory.getDao(context, "imagenDto");
+		object imagen = new imagenDtoPHP(context, true);
+		PHP.Core.Operators.SetProperty(url, ref imagen, "ArchivoOriginal", TypeDescriptor, context);
+		PhpArray guardadas = (PhpArray)imagenDao.InvokeMethod("buscar", context, new object[] { imagen });
+		if (guardadas.Count > 0) imagen = guardadas[0]; else imagen = imagenDao.InvokeMethod("nuevo", context, new object[] { imagen });
+		PHP.Core.Operators.SetProperty(PHP.Core.Operators.GetProperty(imagen, "Id", TypeDescriptor, false), ref DtoPHP, "IdImagen", TypeDescriptor, context);
+		return url;
+	}
+
+	/// <summary>The answer of nuevo and modificar, a row of this table, with the picture's Url.</summary>
+	private object conUrl(ScriptContext/*!*/context, object detalle, object url)
+	{
+		if (url != null && detalle is articuloDetDtoPHP) PHP.Core.Operators.SetProperty(url, ref detalle, "Url", TypeDescriptor, context);
+		return detalle;
 	}
 
 	/// <summary>Called when 'eliminar' method is called on an instance of articuloDetDao.</summary>
@@ -474,6 +504,9 @@ public class articuloDetDao : Dao, IDataAccess
 		Columna unico = new Columna(context, true);
 		unico.__construct(context, "unico", "BOOLEANO");
 		PHP.Core.Operators.SetItemExact(unico, "Unico", ref t1, 1227032717);
+		Columna idImagen = new Columna(context, true);
+		idImagen.__construct(context, "id_imagen", "ENTERO");
+		PHP.Core.Operators.SetItem(idImagen, "IdImagen", ref t1);
 		PHP.Core.Operators.SetObjectFieldDirect(PhpVariable.Copy(t1, CopyReason.Assigned), this, mapDtoPHPBd, "mapDtoPHPBd", TypeDescriptor);
 		
 		// Our map is stored before the base runs, so the base step sees this table's columns.

@@ -210,6 +210,12 @@ public class articuloDetDtoPHP : objetoDtoPHP
 	}
 	#endregion
 
+	/// <summary>
+	/// The client's field the first version lacks: Url, the address of the detail's picture, which
+	/// articuloDetDao keeps in imagenes (IdImagen).
+	/// </summary>
+	protected override string[] Campos { get { return new[] { "Url:CADENA", "IdImagen:ENTERO" }; } }
+
 	#region loadXmlVS
 	
 	public static object loadXmlVS(object instance, PhpStack/*!*/ stack)
@@ -238,6 +244,10 @@ public class articuloDetDtoPHP : objetoDtoPHP
 		// reply value survives.
 		Operators.SetObjectFieldDirect(Convert.ObjectToDouble(ArticuloDetDtoGetters.GetterPrecioVentaAlt.Target(ArticuloDetDtoGetters.GetterPrecioVentaAlt, xml)), this, PrecioVenta, "PrecioVenta", TypeDesc);
 		Operators.SetObjectFieldDirect(Convert.ObjectToInteger(ArticuloDetDtoGetters.GetterIdArticulo.Target(ArticuloDetDtoGetters.GetterIdArticulo, xml)), this, IdArticulo, "IdArticulo", TypeDesc);
+		// Unico goes through boolFromVs, as the article's Activo does: the client sends it as
+		// true or false.
+		Operators.SetObjectFieldDirect(PhpVariable.Copy(Module.boolFromVs(i, ArticuloDetDtoGetters.GetterUnico.Target(ArticuloDetDtoGetters.GetterUnico, xml)), CopyReason.ReturnedByCopy), this, Unico, "Unico", TypeDesc);
+		base.loadXmlVS(i, xml);
 		// IdValores is reset to an empty array before the loop, so loading again never appends to
 		// values from a previous load. When the reply has no values, the field stays an empty
 		// array rather than unset.
@@ -293,6 +303,8 @@ public class articuloDetDtoPHP : objetoDtoPHP
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, PrecioCompra, "PrecioCompra", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, PrecioCompra, "PrecioCompra", TypeDesc, false)), ref xmlVS, "PrecioCompra", TypeDesc, i);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, IdArticulo, "IdArticulo", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, IdArticulo, "IdArticulo", TypeDesc, false)), ref xmlVS, "IdArticulo", TypeDesc, i);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Denominacion, "Denominacion", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToString(Operators.GetObjectFieldDirect(this, Denominacion, "Denominacion", TypeDesc, false)), ref xmlVS, "Denominacion", TypeDesc, i);
+		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Unico, "Unico", TypeDesc, true))) Operators.SetProperty(PhpVariable.Copy(Module.boolToVs(i, Operators.GetObjectFieldDirect(this, Unico, "Unico", TypeDesc, false)), CopyReason.ReturnedByCopy), ref xmlVS, "Unico", TypeDesc, i);
+		xmlVS = base.toXmlVS(i, xmlVS);
 		// Values are written under keys 0, 1, 2 and so on, counted by the loop rather than taken
 		// from IdValores. A source array keyed 5 and 9 comes out keyed 0 and 1. If IdValores is
 		// not an array, nothing is written and no Valores node is created.

@@ -2,6 +2,7 @@
 // that travel to TPVWS as XmlSerializer XML (ListasDatos) and that the screens bind to.
 using System;
 using System.Collections.Generic;
+using System.Xml.Serialization;
 
 namespace CommonUtils.objetosDTOs
 {
@@ -21,7 +22,8 @@ namespace CommonUtils.objetosDTOs
         private int? ii_id_temporada; public int? IdTemporada { get { return ii_id_temporada; } set { ii_id_temporada = value; } }
         private double idb_precio_compra; public double PrecioCompra { get { return idb_precio_compra; } set { idb_precio_compra = value; } }
         private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; } }
-        private double idb_precio_pvp; public double PrecioPVP { get { return idb_precio_pvp; } set { idb_precio_pvp = value; } }
+        /// <summary>The sale price under the name the article editor binds (PVP): PrecioVenta.</summary>
+        [XmlIgnore] public double PrecioPVP { get { return PrecioVenta; } set { PrecioVenta = value; } }
 
         public override void iguala(objetoDto o)
         {
@@ -40,7 +42,6 @@ namespace CommonUtils.objetosDTOs
             IdTemporada = p.IdTemporada;
             PrecioCompra = p.PrecioCompra;
             PrecioVenta = p.PrecioVenta;
-            PrecioPVP = p.PrecioPVP;
         }
     }
 
@@ -57,7 +58,8 @@ namespace CommonUtils.objetosDTOs
         private string is_categoria; public string Categoria { get { return is_categoria; } set { is_categoria = value; } }
         private double idb_precio_compra; public double PrecioCompra { get { return idb_precio_compra; } set { idb_precio_compra = value; } }
         private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; } }
-        private double idb_precio_pvp; public double PrecioPVP { get { return idb_precio_pvp; } set { idb_precio_pvp = value; } }
+        /// <summary>The sale price under the name the article editor binds (PVP): PrecioVenta.</summary>
+        [XmlIgnore] public double PrecioPVP { get { return PrecioVenta; } set { PrecioVenta = value; } }
         private double idb_incremento_pv; public double IncrementoPV { get { return idb_incremento_pv; } set { idb_incremento_pv = value; } }
         private double idb_por_des; public double PorDes { get { return idb_por_des; } set { idb_por_des = value; } }
         private bool ib_predeterminado; public bool Predeterminado { get { return ib_predeterminado; } set { ib_predeterminado = value; } }
@@ -81,7 +83,6 @@ namespace CommonUtils.objetosDTOs
             RefProv = a.RefProv;
             PrecioCompra = a.PrecioCompra;
             PrecioVenta = a.PrecioVenta;
-            PrecioPVP = a.PrecioPVP;
             Unico = true;
         }
 
@@ -112,7 +113,6 @@ namespace CommonUtils.objetosDTOs
             Categoria = p.Categoria;
             PrecioCompra = p.PrecioCompra;
             PrecioVenta = p.PrecioVenta;
-            PrecioPVP = p.PrecioPVP;
             IncrementoPV = p.IncrementoPV;
             PorDes = p.PorDes;
             Predeterminado = p.Predeterminado;
