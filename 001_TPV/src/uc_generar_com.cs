@@ -667,6 +667,9 @@ namespace TPV
             this.Enabled = true;
             this.articuloDtoBindingSource.ResetBindings(false);
             this.articuloDetDtoBindingSource.ResetBindings(false);
+            // The row left selected by editing is no choice of variants: with none selected,
+            // "Incluir en Doc." takes them all (getLista).
+            this.combinacionDtoDataGridView.ClearSelection();
         }
 
         private void uc_generar_com_EnabledChanged(object sender, EventArgs e)
@@ -753,6 +756,17 @@ namespace TPV
                 foreach (articuloDetDto art in articuloDetDtoBindingSource)
                 {
                     l.Add(art);
+                }
+            }
+            // An article without variants goes to the document as its own detail.
+            if (articuloDetDtoBindingSource.Count == 0 && Articulo.Id != null)
+            {
+                articuloDetDto adet = new articuloDetDto();
+                adet.IdArticulo = Convert.ToInt32(Articulo.Id);
+                foreach (articuloDetDto det in new ListasDatos().buscar<articuloDetDto>(adet))
+                {
+                    det.Articulo = Articulo;
+                    l.Add(det);
                 }
             }
             return l;

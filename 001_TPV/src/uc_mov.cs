@@ -137,7 +137,6 @@ namespace TPV {
 
             t.Click = this.VerImagenClick;
 
-            t.Enabled = false;
             t.Tipo = UcObjetoOperacion.TipoOperacion.Lineas;
             t.Orden = 90;
             ops.Add(t);
