@@ -61,9 +61,9 @@ namespace TPV.Tests
                     lineas = uc.LineasDtoBS.Cast<entradaLineaDto>().Where(l => l.IdArticuloDet > 0).ToList();
                 }
             });
+            idArticulo = id;
             Assert.Empty(errores);
             Assert.NotEqual(0, id);
-            idArticulo = id;
             return lineas;
         }
 
@@ -87,10 +87,10 @@ namespace TPV.Tests
         [Fact]
         public void SinCombinaciones_SuDetalleConElPvpEsLaLineaDelDocumento()
         {
-            int idArticulo;
-            List<entradaLineaDto> lineas = NuevoArticuloEnEntrada(gc => { }, out idArticulo);
+            int idArticulo = 0;
             try
             {
+                List<entradaLineaDto> lineas = NuevoArticuloEnEntrada(gc => { }, out idArticulo);
                 articuloDetDto detalle = Assert.Single(Detalles(idArticulo));
                 Assert.Equal(15, detalle.PrecioVenta, 6);
                 entradaLineaDto linea = Assert.Single(lineas);
@@ -99,7 +99,8 @@ namespace TPV.Tests
             }
             finally
             {
-                Eliminar(idArticulo);
+                if (idArticulo > 0)
+                    Eliminar(idArticulo);
             }
         }
 
@@ -110,27 +111,28 @@ namespace TPV.Tests
         [Fact]
         public void DosTallas_CadaCombinacionConSuPvpEsUnaLineaDelDocumento()
         {
-            int idArticulo;
-            List<entradaLineaDto> lineas = NuevoArticuloEnEntrada(gc =>
-            {
-                P.Campo<CheckedListBox>(gc, "CLOpciones").SetItemChecked(0, true);
-                CheckedListBox valores = P.Campo<FlowLayoutPanel>(gc, "flowLayoutPanel1").Controls.OfType<CheckedListBox>().Single();
-                valores.SetItemChecked(0, true);
-                valores.SetItemChecked(1, true);
-                DataGridView combinaciones = P.Campo<DataGridView>(gc, "combinacionDtoDataGridView");
-                Assert.Equal(2, combinaciones.Rows.Count);
-                combinaciones.CurrentCell = combinaciones.Rows[1].Cells["PrecioPVP"];
-                combinaciones.CurrentCell.Value = 16d;
-            }, out idArticulo);
+            int idArticulo = 0;
             try
             {
+                List<entradaLineaDto> lineas = NuevoArticuloEnEntrada(gc =>
+                {
+                    P.Campo<CheckedListBox>(gc, "CLOpciones").SetItemChecked(0, true);
+                    CheckedListBox valores = P.Campo<FlowLayoutPanel>(gc, "flowLayoutPanel1").Controls.OfType<CheckedListBox>().Single();
+                    valores.SetItemChecked(0, true);
+                    valores.SetItemChecked(1, true);
+                    DataGridView combinaciones = P.Campo<DataGridView>(gc, "combinacionDtoDataGridView");
+                    Assert.Equal(2, combinaciones.Rows.Count);
+                    combinaciones.CurrentCell = combinaciones.Rows[1].Cells["PrecioPVP"];
+                    combinaciones.CurrentCell.Value = 16d;
+                }, out idArticulo);
                 List<articuloDetDto> detalles = Detalles(idArticulo);
                 Assert.Equal(new[] { 15d, 16d }, detalles.Select(d => d.PrecioVenta).OrderBy(p => p));
                 Assert.Equal(detalles.Select(d => d.Id), lineas.Select(l => (int?)l.IdArticuloDet).OrderBy(i => i));
             }
             finally
             {
-                Eliminar(idArticulo);
+                if (idArticulo > 0)
+                    Eliminar(idArticulo);
             }
         }
 
