@@ -170,6 +170,7 @@ namespace TPV.Tests
                     }
                     using (uc_entrada uc = new uc_entrada())
                     using (Form pantalla = DialogosTests.Abrir(uc))
+                    using (ClienteFixture.CerrarMensajes(errores))
                     {
                         uc_info_art_doc_lin panel = P.Campo<uc_info_art_doc_lin>(uc, "uc_info_art_doc_lin1");
                         panel.setMovLin(new entradaLineaDto { IdArticulo = articulo.Id.Value, IdArticuloDet = idDetalle });
