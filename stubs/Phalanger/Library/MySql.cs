@@ -91,6 +91,9 @@ namespace PHP.Library.Data
 			// Pooled connections are reset when a link takes them, so no session state (database,
 			// SET NAMES, user variables) passes from one link to the next.
 			b.ConnectionReset = true;
+			// A PHP link runs each statement on its own (autocommit); it never joins a .NET ambient
+			// transaction that the thread may carry, whose uncommitted locks would stop the other links.
+			b.AutoEnlist = false;
 			MySqlConnection connection = new MySqlConnection(b.ConnectionString);
 			try {
 				connection.Open();
