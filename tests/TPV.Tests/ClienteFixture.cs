@@ -5,7 +5,7 @@ using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
 using CommonUtils.objetosDTOs;
-using MySqlConnector;
+using Pruebas;
 using Xunit;
 
 namespace TPV.Tests
@@ -29,23 +29,10 @@ namespace TPV.Tests
         private readonly ServiceHost host;
         private readonly System.Net.HttpListener tienda;
         private terminalDto terminalCreado;
-        /// <summary>The database as the server (BDMysql) connects to it. Not enlisted in
-        /// Transaction.Current, which on Mono throws ("The current TransactionScope is already complete")
-        /// once the hosted service has run.</summary>
-        private const string BaseDeDatos = "Server=localhost;User ID=tpv;Password=YOUR_DB_PASSWORD;Database=tpv_auto;AutoEnlist=false";
-        private readonly Dictionary<string, long> ultimosIds = new Dictionary<string, long>();
+        private readonly Dictionary<string, long> ultimosIds = BaseDeDatosDePrueba.UltimosIds();
 
         public ClienteFixture()
         {
-            using (MySqlConnection conexion = Conectar())
-            {
-                List<string> tablas = new List<string>();
-                using (MySqlDataReader lector = new MySqlCommand("select table_name from information_schema.tables where table_schema = database() and table_type = 'BASE TABLE'", conexion).ExecuteReader())
-                    while (lector.Read())
-                        tablas.Add(lector.GetString(0));
-                foreach (string tabla in tablas)
-                    ultimosIds[tabla] = Convert.ToInt64(new MySqlCommand("select coalesce(max(id), 0) from " + tabla, conexion).ExecuteScalar());
-            }
             host = TPVWS.Servicio.Abrir(Url);
             tienda = TiendaPS.Tienda.Abrir(ConfigurationManager.AppSettings["UrlPS"], RegistroTienda);
             try
@@ -159,26 +146,13 @@ namespace TPV.Tests
             return temporizador;
         }
 
-        private static MySqlConnection Conectar()
-        {
-            MySqlConnection conexion = new MySqlConnection(BaseDeDatos);
-            conexion.Open();
-            return conexion;
-        }
-
         public void Dispose()
         {
             if (terminalCreado != null && terminalCreado.Id.HasValue)
                 new ListasDatos().Eliminar(terminalCreado);
             tienda.Close();
             host.Close();
-            using (MySqlConnection conexion = Conectar())
-                foreach (KeyValuePair<string, long> tabla in ultimosIds)
-                {
-                    MySqlCommand borrar = new MySqlCommand("delete from " + tabla.Key + " where id > @id", conexion);
-                    borrar.Parameters.AddWithValue("@id", tabla.Value);
-                    borrar.ExecuteNonQuery();
-                }
+            BaseDeDatosDePrueba.BorrarPosteriores(ultimosIds);
         }
     }
 

@@ -6,8 +6,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CommonUtils.objetosDTOs;
-using MySqlConnector;
 using TPV.reports;
+using Pruebas;
 using Xunit;
 using P = TPV.Tests.PantallasTests;
 
@@ -27,23 +27,6 @@ namespace TPV.Tests
             Assert.True(hecho(), "timed out");
         }
 
-        /// <summary>
-        /// Rows that no entity of the service deletes (documentos), or that the client would hand
-        /// on to the shop when it deletes them (an article), as the server's user. Not
-        /// enlisted: mono gives the test thread an ambient transaction that is never committed.
-        /// </summary>
-        private static void Sql(string sql, params object[] valores)
-        {
-            using (MySqlConnection conexion = new MySqlConnection("Server=localhost;User ID=tpv;Password=YOUR_DB_PASSWORD;Database=tpv_auto;AutoEnlist=false"))
-            using (MySqlCommand comando = new MySqlCommand(sql, conexion))
-            {
-                conexion.Open();
-                foreach (object valor in valores)
-                    comando.Parameters.Add(new MySqlParameter { Value = valor });
-                comando.ExecuteNonQuery();
-            }
-        }
-
         /// <summary>A saved document, its state history and its number taken away.</summary>
         private static void Borrar<T>(int id) where T : movimientoDto, new()
         {
@@ -53,7 +36,7 @@ namespace TPV.Tests
                 foreach (docEstadoTransicionLogDto log in ld.buscar(new docEstadoTransicionLogDto { IdDocumento = guardado.IdDocumento }))
                     ld.Eliminar(log);
             ld.Eliminar(guardado);
-            Sql("delete from documentos where id = ?", guardado.IdDocumento);
+            BaseDeDatosDePrueba.Sql("delete from documentos where id = ?", guardado.IdDocumento);
         }
 
         /// <summary>
@@ -192,9 +175,9 @@ namespace TPV.Tests
             {
                 File.Delete(ficheroEan);
                 // Not through ListasDatos, whose queue would hand the deletions on to the shop.
-                Sql("delete ov from articulos_det_opc_valor ov inner join articulos_det d on d.id = ov.id_articulo_det where d.id_articulo = ?", articulo.Id);
-                Sql("delete from articulos_det where id_articulo = ?", articulo.Id);
-                Sql("delete from articulos where id = ?", articulo.Id);
+                BaseDeDatosDePrueba.Sql("delete ov from articulos_det_opc_valor ov inner join articulos_det d on d.id = ov.id_articulo_det where d.id_articulo = ?", articulo.Id);
+                BaseDeDatosDePrueba.Sql("delete from articulos_det where id_articulo = ?", articulo.Id);
+                BaseDeDatosDePrueba.Sql("delete from articulos where id = ?", articulo.Id);
             }
         }
     }

@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
-using MySqlConnector;
+using Pruebas;
 using Xunit;
 
 namespace TPVWS.Tests
@@ -32,22 +32,6 @@ namespace TPVWS.Tests
         private void Eliminar(string entidad, string id)
         {
             Assert.Equal("1", ws.Cliente.Eliminar("<" + entidad + "><Id>" + id + "</Id></" + entidad + ">"));
-        }
-
-        /// <summary>
-        /// Rows that no entity of the service deletes (documentos), as the server's user. Not
-        /// enlisted: mono gives the test thread an ambient transaction that is never committed.
-        /// </summary>
-        private static void Sql(string sql, params object[] valores)
-        {
-            using (MySqlConnection conexion = new MySqlConnection("Server=localhost;User ID=tpv;Password=YOUR_DB_PASSWORD;Database=tpv_auto;AutoEnlist=false"))
-            using (MySqlCommand comando = new MySqlCommand(sql, conexion))
-            {
-                conexion.Open();
-                foreach (object valor in valores)
-                    comando.Parameters.Add(new MySqlParameter { Value = valor });
-                comando.ExecuteNonQuery();
-            }
         }
 
         /// <summary>
@@ -90,7 +74,7 @@ namespace TPVWS.Tests
                     Eliminar("docEstadoTransicionLogDto", (string)log.Element("Id"));
                 Eliminar(entidad, id);
                 Eliminar("auditoriaDto", sesion);
-                Sql("delete from documentos where id = ?", idDocumento);
+                BaseDeDatosDePrueba.Sql("delete from documentos where id = ?", idDocumento);
             }
         }
 
@@ -110,7 +94,7 @@ namespace TPVWS.Tests
             Assert.Equal(2, ws.Buscar(linea, "<" + padre + ">" + id + "</" + padre + ">").Elements().Count());
 
             Eliminar(entidad, id);
-            Sql("delete from documentos where id = ?", (string)doc.Element("IdDocumento"));
+            BaseDeDatosDePrueba.Sql("delete from documentos where id = ?", (string)doc.Element("IdDocumento"));
             Assert.Empty(ws.Buscar(linea, "<" + padre + ">" + id + "</" + padre + ">").Elements());
             if (entidad == "ticketDto")
                 Assert.Empty(ws.Buscar("ticketPagoDto", "<IdTicket>" + id + "</IdTicket>").Elements());
