@@ -211,8 +211,8 @@ public class articuloDetDtoPHP : objetoDtoPHP
 	#endregion
 
 	/// <summary>
-	/// The client's field the first version lacks: Url, the address of the detail's picture, which
-	/// articuloDetDao keeps in imagenes (IdImagen).
+	/// The client's field the first version lacks, Url (the address of the detail's picture), and
+	/// IdImagen, the row of imagenes where articuloDetDao keeps that address.
 	/// </summary>
 	protected override string[] Campos { get { return new[] { "Url:CADENA", "IdImagen:ENTERO" }; } }
 
