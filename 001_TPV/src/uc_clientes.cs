@@ -219,9 +219,6 @@ namespace TPV
                 {
                     clienteDtoBindingSource.Position = pos_def;
                 }
-                // Mono raises no CurrentChanged when the emptied list gets its first customer (.NET
-                // does): the addresses of the current customer are asked for here.
-                clienteDtoBindingSource_CurrentChanged(null, null);
                 EstadoForm();
             }
         }
@@ -249,9 +246,6 @@ namespace TPV
                     }
                     direccionDtoDataGridView.Enabled = true;
                     direccionDtoDataGridView.BackgroundColor = original;
-                    // Mono raises no CurrentChanged when the emptied list gets its first address (.NET
-                    // does): the address operations are set for the current one here.
-                    EstadoForm();
                 }
             }
             return true;
