@@ -481,9 +481,6 @@ namespace TPV {
 
             linDto.Referencia = articulo.Referencia;
             LineasDtoBS.ResetCurrentItem();
-            // The line's boxes show the article's data (mono's ResetCurrentItem does not refresh
-            // them), so the code typed in the barcode box is not saved back into the line.
-            foreach (Binding b in LineasDtoBS.CurrencyManager.Bindings) b.ReadValue();
         }
 
         protected void buscarDocumento<T>(int ID) where T : movimientoDto, new() {
@@ -551,7 +548,6 @@ namespace TPV {
 
             //activamos la la botonera
             this.movimientoDtoBindingSource.CurrentChanged += new EventHandler(movimientoDtoBindingSource_CurrentChanged);
-            this.movimientoDtoBindingSource.ListChanged += new ListChangedEventHandler(movimientoDtoBindingSource_ListChanged);
             // The Cobros tab is kept only for ticket documents.
             if (Tipo.GetType() != typeof(ticketDto)) {
                 this.TabControlDerecho.TabPages.Remove(this.TabCP);
@@ -571,17 +567,6 @@ namespace TPV {
 
             }
 
-        }
-        /// <summary>
-        /// The document's ResetCurrentItem (after a save, a payment, a state change or a line) leaves
-        /// mono's bound controls as they were: the header reads the document again.
-        /// </summary>
-        void movimientoDtoBindingSource_ListChanged(object sender, ListChangedEventArgs e) {
-            if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == this.movimientoDtoBindingSource.Position) {
-                foreach (Binding b in this.movimientoDtoBindingSource.CurrencyManager.Bindings) {
-                    b.ReadValue();
-                }
-            }
         }
         /// <summary>
         /// Metodo que visualiza los datos digamos que se puede llamar para 'reiniciarlo
