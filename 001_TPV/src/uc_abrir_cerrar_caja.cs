@@ -192,7 +192,7 @@ namespace TPV
             if (this.saldoAperturaTextBox.Enabled)
             {
                 ListasDatos listasDatos = new ListasDatos();
-                cajaDto caja = listasDatos.dameObjetoPorId<cajaDto>(this.cajaActividad.IdCaja);
+                cajaDto caja = listasDatos.dameObjetoPorIdSinLocal<cajaDto>(this.cajaActividad.IdCaja);
                 // Opening mode prefills the caja's default opening balance.
                 this.saldoAperturaTextBox.Text = caja.SaldoAperturaDefecto.ToString();
                 this.saldoAperturaTextBox.Focus();

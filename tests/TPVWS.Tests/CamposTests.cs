@@ -41,13 +41,15 @@ namespace TPVWS.Tests
 
         /// <summary>
         /// Unticking a payment method's "cash" and clearing a register's default opening balance are
-        /// saved (false and 0 are written), while the fields the request leaves out keep their value.
+        /// saved (false and 0 are written), while the fields the request leaves out keep their value, in
+        /// a first-version entity too.
         /// </summary>
         [Fact]
         public void ModificarWritesFalseAndZeroAndKeepsWhatIsNotSent()
         {
             string forma = (string)Dto(ws.Cliente.Nuevo("<formaPagoDto><FormaPago>Vale</FormaPago><EsEfectivo>true</EsEfectivo><AccesoRapido>F5</AccesoRapido></formaPagoDto>")).Element("Id");
             string caja = (string)Dto(ws.Cliente.Nuevo("<cajaDto><Caja>Caja de campos</Caja><IdAlmacen>1</IdAlmacen><SaldoAperturaDefecto>50</SaldoAperturaDefecto></cajaDto>")).Element("Id");
+            string cliente = (string)Dto(ws.Cliente.Nuevo("<clienteDto><Nombre>Ana</Nombre><Apellido1>Ruiz</Apellido1><IdTratamiento>3</IdTratamiento></clienteDto>")).Element("Id");
             try
             {
                 Assert.Equal("true", (string)Uno("formaPagoDto", forma).Element("EsEfectivo"));
@@ -62,11 +64,21 @@ namespace TPVWS.Tests
                 XElement cajaDto = Uno("cajaDto", caja);
                 Assert.Null(cajaDto.Element("SaldoAperturaDefecto"));
                 Assert.Equal("Caja de campos", (string)cajaDto.Element("Caja"));
+
+                // A first-version entity, whose loadXmlVS turns a missing element into "" or 0.
+                Dto(ws.Cliente.Modificar("<clienteDto><Id>" + cliente + "</Id><Nombre>Eva</Nombre></clienteDto>"));
+                XElement clienteDto = Uno("clienteDto", cliente);
+                Assert.Equal("Eva", (string)clienteDto.Element("Nombre"));
+                Assert.Equal("Ruiz", (string)clienteDto.Element("Apellido1"));
+                Assert.Equal("3", (string)clienteDto.Element("IdTratamiento"));
+                Dto(ws.Cliente.Modificar("<clienteDto><Id>" + cliente + "</Id><IdTratamiento>0</IdTratamiento></clienteDto>"));
+                Assert.Null(Uno("clienteDto", cliente).Element("IdTratamiento"));
             }
             finally
             {
                 Eliminar("formaPagoDto", forma);
                 Eliminar("cajaDto", caja);
+                Eliminar("clienteDto", cliente);
             }
         }
 
@@ -119,6 +131,7 @@ namespace TPVWS.Tests
         public void ClosingARegisterLeavesItsNextDayBalanceForTheNextOpening()
         {
             string caja = (string)Dto(ws.Cliente.Nuevo("<cajaDto><Caja>Caja de campos</Caja><IdAlmacen>1</IdAlmacen><SaldoAperturaDefecto>50</SaldoAperturaDefecto></cajaDto>")).Element("Id");
+            string cliente = (string)Dto(ws.Cliente.Nuevo("<clienteDto><Nombre>Ana</Nombre><Apellido1>Ruiz</Apellido1><IdTratamiento>3</IdTratamiento></clienteDto>")).Element("Id");
             string actividad = (string)Dto(ws.Cliente.Nuevo("<cajaActividadDto><IdCaja>" + caja + "</IdCaja><Abierta>false</Abierta><Abrir>true</Abrir><Cerrar>false</Cerrar><SaldoApertura>50</SaldoApertura></cajaActividadDto>")).Element("Id");
             try
             {

@@ -56,6 +56,7 @@ namespace PHP
 				context.Stack.AddFrame();
 				DObject dto = (DObject)Operators.New(PHP.Core.Convert.ObjectToTypeDesc(entidad.Replace("Dto", "DtoPHP"), ResolveTypeFlags.UseAutoload | ResolveTypeFlags.ThrowErrors, RouterTypeDesc, context, null, null), RouterTypeDesc, context, null);
 				dto.InvokeMethod("loadXmlVS", context, new object[] { sxe });
+				if (metodo == "modificar") NoEnviados(context, dto, PHP.Core.Convert.ObjectToString(peticion.value));
 				object resultado = ((DObject)bean).InvokeMethod(metodo, context, new object[] { dto });
 				return Respuesta(context, dto, metodo, resultado);
 			}
@@ -67,6 +68,23 @@ namespace PHP
 			{
 				insertarAuditoriaBdFin(context, ini);
 			}
+		}
+
+		/// <summary>
+		/// A Modificar writes only what the request carries: a field whose element it lacks is set to
+		/// null (not sent), whatever loadXmlVS made of the missing element ("" or 0), so that its
+		/// column keeps its value. A list the DTO holds (a document's lines) stays as loaded.
+		/// </summary>
+		private static void NoEnviados(ScriptContext context, DObject dto, string xml)
+		{
+			System.Collections.Generic.HashSet<string> enviados = new System.Collections.Generic.HashSet<string>();
+			foreach (System.Xml.Linq.XElement e in System.Xml.Linq.XElement.Parse(xml).Elements()) enviados.Add(e.Name.LocalName);
+			ArrayList campos = new ArrayList();
+			IDictionaryEnumerator campo = ((IPhpEnumerable)dto).GetForeachEnumerator(true, false, RouterTypeDesc);
+			while (campo.MoveNext())
+				if (!enviados.Contains(PHP.Core.Convert.ObjectToString(campo.Key)) && !(campo.Value is PhpArray)) campos.Add(campo.Key);
+			object self = dto;
+			foreach (object nombre in campos) Operators.SetProperty(null, ref self, PHP.Core.Convert.ObjectToString(nombre), RouterTypeDesc, context);
 		}
 
 		private object Respuesta(ScriptContext context, DObject dto, string metodo, object resultado)
