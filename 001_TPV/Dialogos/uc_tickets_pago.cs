@@ -7,7 +7,8 @@
 // "Cobrar" (F9, or Enter: the amount in the box in cash) stores the payments (ticketPagoDto) and,
 // once the ticket is paid in full, moves it to its flow's confirmed state; the ticket given gets
 // its payments (FormasPago) and new state, which the caller shows. A payment that leaves part
-// pending is stored after the user agrees (an entrega a cuenta). Escape cancels.
+// pending is stored after the user agrees (an entrega a cuenta). A return (a negative total) is
+// paid the same way with a negative amount, the money given back. Escape cancels.
 namespace TPV
 {
     using System;
@@ -28,6 +29,10 @@ namespace TPV
         /// What the ticket still owed when the dialog opened.
         /// </summary>
         private double pendiente;
+        /// <summary>
+        /// -1 for a return (a negative total: the amount is given back), else 1.
+        /// </summary>
+        private int signo { get { return pendiente < 0 ? -1 : 1; } }
 
         private System.ComponentModel.IContainer components;
         private BindingSource ticketPagoDtoBindingSource;
@@ -104,13 +109,6 @@ namespace TPV
             return Math.Round(e, 2);
         }
 
-        private bool hayEfectivo()
-        {
-            foreach (ticketPagoDto p in pagos)
-                if (esEfectivo(p.IdFormaPago)) return true;
-            return false;
-        }
-
         private bool esEfectivo(int? idFormaPago)
         {
             formaPagoDto fp = formas.Find(f => f.Id == idFormaPago);
@@ -118,14 +116,15 @@ namespace TPV
         }
 
         /// <summary>
-        /// Pending and change after the payments added; the amount box offers what is left.
+        /// Pending and change after the payments added; the amount box offers what is left (to give
+        /// back, negative, for a return).
         /// </summary>
         private void recalcular()
         {
-            double resto = Math.Round(pendiente - entregado(), 2);
-            LPendiente.Text = Math.Max(resto, 0).ToString("N2");
+            double resto = signo * Math.Round(pendiente - entregado(), 2);
+            LPendiente.Text = (signo * Math.Max(resto, 0)).ToString("N2");
             LCambio.Text = Math.Max(-resto, 0).ToString("N2");
-            importeTextBox.Text = Math.Max(resto, 0).ToString("N2");
+            importeTextBox.Text = LPendiente.Text;
             importeTextBox.SelectAll();
         }
 
@@ -137,21 +136,21 @@ namespace TPV
 
         /// <summary>
         /// A payment of the amount in the box with this method. Only cash may hand over more than
-        /// is pending (the rest is change).
+        /// is pending (the rest is change); a return gives back no more than its total.
         /// </summary>
         private void anadirPago(formaPagoDto fp)
         {
             double importe;
-            if (!leerImporte(importeTextBox.Text, out importe) || importe <= 0)
+            if (!leerImporte(importeTextBox.Text, out importe) || signo * importe <= 0)
             {
                 Msg.Show(this, "Importe no válido");
                 return;
             }
             importe = Math.Round(importe, 2);
-            double resto = Math.Round(pendiente - entregado(), 2);
-            if (!fp.EsEfectivo && importe > resto)
+            double resto = signo * Math.Round(pendiente - entregado(), 2);
+            if ((!fp.EsEfectivo || signo < 0) && signo * importe > resto)
             {
-                Msg.Show(this, "Sólo se puede dar cambio en efectivo: el importe con " + fp.FormaPago + " no puede pasar de " + Math.Max(resto, 0).ToString("N2"));
+                Msg.Show(this, "Sólo se puede dar cambio en efectivo: el importe con " + fp.FormaPago + " no puede pasar de " + (signo * Math.Max(resto, 0)).ToString("N2"));
                 return;
             }
             pagos.Add(new ticketPagoDto { IdFormaPago = fp.Id, FormaPago = fp.FormaPago, Importe = importe });
@@ -188,7 +187,7 @@ namespace TPV
                 Msg.Show(this, "No se ha añadido ningún pago");
                 return;
             }
-            double resto = Math.Round(pendiente - entregado(), 2);
+            double resto = signo * Math.Round(pendiente - entregado(), 2);
             if (resto > 0 && Msg.Conf(this, "Quedan " + resto.ToString("N2") + " pendientes. ¿Registrar el pago como entrega a cuenta?") != DialogResult.Yes)
                 return;
             // The change comes out of the cash payments, the last ones first.
@@ -204,7 +203,7 @@ namespace TPV
             List<ticketPagoDto> guardados = new List<ticketPagoDto>(anteriores);
             foreach (ticketPagoDto p in pagos)
             {
-                if (p.Importe <= 0) continue;
+                if (p.Importe == 0) continue;
                 p.IdTicket = ticket.Id;
                 p.Fecha = DateTime.Now;
                 objetoDto re = ld.Nuevo(p);
@@ -257,7 +256,7 @@ namespace TPV
             {
                 e.Handled = true;
                 double importe;
-                if (leerImporte(importeTextBox.Text, out importe) && importe > 0)
+                if (leerImporte(importeTextBox.Text, out importe) && signo * importe > 0)
                 {
                     formaPagoDto efectivo = formas.Find(f => f.EsEfectivo);
                     if (efectivo == null)
@@ -269,7 +268,7 @@ namespace TPV
                     anadirPago(efectivo);
                     if (pagos.Count == antes) return;
                 }
-                if (Math.Round(pendiente - entregado(), 2) <= 0)
+                if (signo * Math.Round(pendiente - entregado(), 2) <= 0)
                     cobrar();
             }
         }

@@ -72,8 +72,9 @@ namespace PHP
 
 		/// <summary>
 		/// A Modificar writes only what the request carries: a field whose element it lacks is set to
-		/// null (not sent), whatever loadXmlVS made of the missing element ("" or 0), so that its
-		/// column keeps its value. A list the DTO holds (a document's lines) stays as loaded.
+		/// null (not sent), whatever empty value loadXmlVS made of the missing element ("" or 0), so
+		/// that its column keeps its value. A value loadXmlVS takes from another element (a document's
+		/// IdEstado from IdEstadoNuevo) and a list (a document's lines) stay as loaded.
 		/// </summary>
 		private static void NoEnviados(ScriptContext context, DObject dto, string xml)
 		{
@@ -82,7 +83,7 @@ namespace PHP
 			ArrayList campos = new ArrayList();
 			IDictionaryEnumerator campo = ((IPhpEnumerable)dto).GetForeachEnumerator(true, false, RouterTypeDesc);
 			while (campo.MoveNext())
-				if (!enviados.Contains(PHP.Core.Convert.ObjectToString(campo.Key)) && !(campo.Value is PhpArray)) campos.Add(campo.Key);
+				if (!enviados.Contains(PHP.Core.Convert.ObjectToString(campo.Key)) && !(campo.Value is PhpArray) && PhpVariable.IsEmpty(campo.Value)) campos.Add(campo.Key);
 			object self = dto;
 			foreach (object nombre in campos) Operators.SetProperty(null, ref self, PHP.Core.Convert.ObjectToString(nombre), RouterTypeDesc, context);
 		}
