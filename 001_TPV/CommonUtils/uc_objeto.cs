@@ -161,7 +161,8 @@ namespace CommonUtils
         /// does (a new document, a new line to scan into); mono's leaves Position where it was, so
         /// each BindingSource of the screen is made to do it. They also count on CurrentChanged when
         /// an item is added to an empty list (a document found, whose customer and payments
-        /// uc_tickets shows then), which mono does not raise: a reset of the bindings raises it. And
+        /// uc_tickets shows then; a new entry, whose dates uc_cartera shows), which mono does not
+        /// raise: a reset of the bindings raises it. And
         /// on ResetCurrentItem (a document saved, paid or changed of state, a line filled from its
         /// article) mono's bound controls keep what they showed: they read the current item again.
         /// </summary>
@@ -182,7 +183,7 @@ namespace CommonUtils
                             nuevo = false;
                             bs.Position = a.NewIndex;
                         }
-                        else if (a.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && bs.Count == 1)
+                        if (a.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && bs.Count == 1)
                             bs.ResetBindings(false);
                         else if (a.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged && a.NewIndex == bs.Position)
                             foreach (Binding b in bs.CurrencyManager.Bindings) b.ReadValue();

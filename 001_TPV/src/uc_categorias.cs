@@ -228,8 +228,9 @@ namespace TPV
 
         private void treeView1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 13 is the Enter key, handled as a double-click so keyboard users can confirm.
-            if (e.KeyChar==13)
+            // 13 is the Enter key, handled as a double-click so keyboard users can confirm, in
+            // picker mode only (setTipoSelectLinea, which ticks CheckBoxes).
+            if (e.KeyChar==13 && treeView1.CheckBoxes)
             {
                 treeView1_DoubleClick(null, null);    
             }

@@ -31,6 +31,11 @@ namespace TPV
             InitializeComponent();
             setObjetosWS(entradaDtoBindingSource, new entradaDto(), entradaLineaDtoDataGridView);
             setControles(idProveedorComboBox, refProvTextBox);
+            // An entry with no supplier: mono writes the empty box back as DBNull, which IdProveedor
+            // (int?) refuses, so the focus could not leave the box, and its editable text kept the
+            // first supplier's name. The box writes null and shows only the supplier selected.
+            idProveedorComboBox.DataBindings["SelectedValue"].DataSourceNullValue = null;
+            idProveedorComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             setObjetosLin(codebarTextBox, entradaLineaDtoBindingSource, impuestoDtoBindingSource, precioCosteTotalIVATextBox);
             entradaLineaDtoDataGridView.StyleManager = this.StyleManager;
             setObsControls(ucObservaciones1);

@@ -693,10 +693,13 @@ namespace TPV {
 
         public virtual bool CambiarEstado(movimientoDto mov) {
             ListasDatos DM = new ListasDatos();
+            objetoDto re = DM.Modificar(mov);
             // A null result from Modificar, or the server's refusal (errorDto), counts as failure.
-            if (DM.Modificar(mov) is null or errorDto) {
+            if (re is null or errorDto) {
                 return false;
             }
+            // The document shows the state's name the server answers (Modificar took its state).
+            mov.EstadoDescripcion = ((movimientoDto)re).EstadoDescripcion;
             return true;
         }
         public void nuevoArticuloMin(object obj, EventArgs arg) {
@@ -892,9 +895,10 @@ namespace TPV {
         public override void tsDeshacer_Click(object sender, EventArgs e) {
 
             // The handler is detached before undo, so restoring the lines does not write them into
-            // the document being discarded.
+            // the document being discarded; it is attached again when the user goes on editing.
             LineasDtoBS.ListChanged -= BS_ListChanged;
             base.tsDeshacer_Click(sender, e);
+            if (Editando()) LineasDtoBS.ListChanged += BS_ListChanged;
         }
 
         private void uc_mov_onAfterEstadoForm() {

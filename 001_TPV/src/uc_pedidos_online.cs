@@ -199,10 +199,10 @@ namespace TPV
                     if (pedido.IdCliente > 0)
                     {
                         var dirCli = new direccionDto();
-                        // This lookup filters by customer, not by the order's shipping address,
-                        // and only the first match is printed. An empty result leaves the label's
-                        // address source empty rather than failing.
-                        dirCli.IdCliente = pedido.IdCliente;
+                        // The label looks the address up by the order's shipping address id, as
+                        // the order's print does. An empty result leaves the label's address
+                        // source empty rather than failing.
+                        dirCli.Id = pedido.IdDireccionEnvio;
                         var res_direcCli = ListasDatos.buscar(dirCli);
                         if (res_direcCli != null && res_direcCli.Count > 0)
                         {

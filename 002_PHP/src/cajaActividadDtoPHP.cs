@@ -30,13 +30,13 @@ public class cajaActividadDao : DaoTabla
     public cajaActividadDao(ScriptContext context, DTypeDesc caller) : this(context, true) { context.Stack.RemoveFrame(); __construct(context); }
 
     /// <summary>
-    /// The payments of the register's tickets, one row each with the ticket's date (fecha), the
+    /// The payments of the register's tickets, one row each with the payment's day (fecha), the
     /// amount (importe) and whether the payment method is cash (es_efectivo).
     /// </summary>
     public virtual PhpArray cobros(ScriptContext context, object idCaja)
     {
         Query query = new Query(context, true);
-        query.select(context, "tickets.fecha fecha");
+        query.select(context, "tickets_pagos.fecha fecha");
         query.select(context, "tickets_pagos.importe importe");
         query.select(context, "formas_pago.es_efectivo es_efectivo");
         query.from1(context, "tickets", Arg.Default);
@@ -135,7 +135,7 @@ public class CajasActividadBean : BeanTabla
 
     /// <summary>
     /// The opening balance, plus the activity's cash movements (each with the sign of its type),
-    /// plus the cash payments of the register's tickets dated from the opening day on (ticket dates
+    /// plus the cash payments of the register's tickets made from the opening day on (payment dates
     /// are days).
     /// </summary>
     private object saldo(ScriptContext context, object actividad)

@@ -56,8 +56,9 @@ public class ticketDtoPHPFiltro : ticketDtoPHP
 
     #endregion
 
-    /// <summary>The client's filter: the document base fields and the date range.</summary>
-    protected override string[] Campos { get { return movimientoDtoPHP.CamposBaseFiltro; } }
+    /// <summary>The client's filter: the document base fields, the date range and the warehouse
+    /// (a ticket's loadXmlVS does not read IdAlmacen).</summary>
+    protected override string[] Campos { get { return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(movimientoDtoPHP.CamposBaseFiltro, new[] { "IdAlmacen:ENTERO" })); } }
 
     #region InitFields
 

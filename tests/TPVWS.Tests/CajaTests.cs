@@ -66,16 +66,17 @@ namespace TPVWS.Tests
                 + "<Fecha>" + Hoy + "T10:00:00</Fecha><Concepto>Prueba</Concepto><IdCliente>1</IdCliente><IdVale xsi:nil=\"true\" /><Importe>" + importe + "</Importe>");
         }
 
-        private void Cobro(string idCaja, string fecha, string idFormaPago, string importe)
+        private void Cobro(string idCaja, string fecha, string fechaPago, string idFormaPago, string importe)
         {
             string ticket = Id(ws.Nuevo("ticketDto", "<Fecha>" + fecha + "T12:00:00</Fecha><IdCaja>" + idCaja + "</IdCaja>"));
-            Id(ws.Nuevo("ticketPagoDto", "<IdTicket>" + ticket + "</IdTicket><IdFormaPago>" + idFormaPago + "</IdFormaPago><Importe>" + importe + "</Importe>"));
+            Id(ws.Nuevo("ticketPagoDto", "<IdTicket>" + ticket + "</IdTicket><IdFormaPago>" + idFormaPago + "</IdFormaPago><Importe>" + importe + "</Importe><Fecha>" + fechaPago + "T12:00:00</Fecha>"));
         }
 
         /// <summary>
-        /// Opened with 100 (a second opening is refused), 50 in and 20 out, 15 of today's tickets paid
-        /// in cash (the card payment and an earlier day's ticket do not count): the open activity shows
-        /// 145 to close with; closed, it is no longer open and cannot be closed again.
+        /// Opened with 100 (a second opening is refused), 50 in and 20 out, 15 paid in cash today, 5 of
+        /// them for an earlier day's ticket (the card payment and an earlier day's payment do not
+        /// count): the open activity shows 145 to close with; closed, it is no longer open and cannot
+        /// be closed again.
         /// </summary>
         [Fact]
         public void CashRegisterOpensTakesMoneyInAndOutAndClosesWithTheExpectedBalance()
@@ -86,9 +87,10 @@ namespace TPVWS.Tests
             string idActividad = Id(ActividadesAbiertas(idCaja).Single());
             Id(Movimiento(idActividad, "1", "50"));
             Id(Movimiento(idActividad, "2", "20"));
-            Cobro(idCaja, Hoy, "1", "15");
-            Cobro(idCaja, Hoy, "2", "7");
-            Cobro(idCaja, "2020-01-01", "1", "1000");
+            Cobro(idCaja, Hoy, Hoy, "1", "10");
+            Cobro(idCaja, "2020-01-01", Hoy, "1", "5");
+            Cobro(idCaja, Hoy, Hoy, "2", "7");
+            Cobro(idCaja, Hoy, "2020-01-01", "1", "1000");
 
             XElement abierta = ActividadesAbiertas(idCaja).Single();
             Assert.Equal(145, Num(abierta, "SaldoCierre"), 6);

@@ -131,7 +131,6 @@ namespace TPVWS.Tests
         public void ClosingARegisterLeavesItsNextDayBalanceForTheNextOpening()
         {
             string caja = (string)Dto(ws.Cliente.Nuevo("<cajaDto><Caja>Caja de campos</Caja><IdAlmacen>1</IdAlmacen><SaldoAperturaDefecto>50</SaldoAperturaDefecto></cajaDto>")).Element("Id");
-            string cliente = (string)Dto(ws.Cliente.Nuevo("<clienteDto><Nombre>Ana</Nombre><Apellido1>Ruiz</Apellido1><IdTratamiento>3</IdTratamiento></clienteDto>")).Element("Id");
             string actividad = (string)Dto(ws.Cliente.Nuevo("<cajaActividadDto><IdCaja>" + caja + "</IdCaja><Abierta>false</Abierta><Abrir>true</Abrir><Cerrar>false</Cerrar><SaldoApertura>50</SaldoApertura></cajaActividadDto>")).Element("Id");
             try
             {
@@ -195,8 +194,8 @@ namespace TPVWS.Tests
         }
 
         /// <summary>
-        /// The ticket search dialog's date range (uc_buscar_tickets, Listado de ventas): a ticket of
-        /// another month is not found, one in the range is.
+        /// The ticket search dialog's date range and warehouse (uc_buscar_tickets, Listado de ventas):
+        /// a ticket of another month is not found, one in the range is, but not in another warehouse.
         /// </summary>
         [Fact]
         public void TicketSearchKeepsToTheDateRange()
@@ -209,6 +208,7 @@ namespace TPVWS.Tests
                     .Elements().Select(t => (string)t.Element("Id")).ToArray();
                 Assert.Contains(enero, encontrados);
                 Assert.DoesNotContain(hoy, encontrados);
+                Assert.Empty(ws.Buscar("ticketDtoFiltro", "<IdAlmacen>999</IdAlmacen><FechaDesde>2019-01-01T00:00:00</FechaDesde><FechaHasta>2019-01-31T00:00:00</FechaHasta><IdEstadoIn />").Elements());
             }
             finally
             {
