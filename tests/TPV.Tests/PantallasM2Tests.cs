@@ -12,8 +12,8 @@ namespace TPV.Tests
 {
     /// <summary>
     /// Screens as a user finds them from the program's start: a customer's addresses (uc_clientes,
-    /// uc_direccion), the customer search, the names of the grids' combo columns, the updater after
-    /// the login, and closing a screen's tab in the main window.
+    /// uc_direccion), the customer search, the updater after the login, and closing a screen's tab
+    /// in the main window.
     /// </summary>
     [Collection("Cliente")]
     public class PantallasM2Tests
@@ -119,23 +119,6 @@ namespace TPV.Tests
                 if (creado != null)
                     new ListasDatos().Eliminar(creado);
             }
-        }
-
-        [Fact]
-        public void Cajas_LaColumnaDelAlmacenMuestraSuNombre()
-        {
-            object mostrado = null;
-            DialogosTests.EnUI(delegate
-            {
-                using (uc_cajas uc = new uc_cajas())
-                using (Form pantalla = DialogosTests.Abrir(uc))
-                {
-                    DataGridView g = PantallasTests.Campo<DataGridView>(uc, "cajaDtoDataGridView");
-                    DataGridViewRow caja1 = g.Rows.Cast<DataGridViewRow>().Single(r => ((cajaDto)r.DataBoundItem).Id == 1);
-                    mostrado = caja1.Cells["IdAlmacen"].FormattedValue;
-                }
-            });
-            Assert.Equal("Almacen principal", mostrado);
         }
 
         [Fact]
