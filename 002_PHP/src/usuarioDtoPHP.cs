@@ -363,6 +363,9 @@ public class usuarioDtoPHP : objetoDtoPHP
 		return phpThis.loadXmlVS(context, xml);
 	}
 
+	/// <summary>The client's field the first version lacks: an administrator (uc_tickets lets only them change a ticket's user).</summary>
+	protected override string[] Campos { get { return new[] { "EsAdmin:BOOLEANO" }; } }
+
 	/// <summary>
 	/// <code>function loadXmlVS( $xml )
 	/// {
@@ -375,9 +378,6 @@ public class usuarioDtoPHP : objetoDtoPHP
 	/// </summary>
 	/// <param name="xml"></param>
 	/// <returns>(mixed) Nothing.</returns>
-	/// <summary>The client's field the first version lacks: an administrator (uc_tickets lets only them change a ticket's user).</summary>
-	protected override string[] Campos { get { return new[] { "EsAdmin:BOOLEANO" }; } }
-
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public override object   loadXmlVS(ScriptContext context,  object xml)
 	{
