@@ -74,7 +74,7 @@ namespace TPV
         public articuloDetDto getCurrent()
         {
             BindingSource bs = gridActual == seleccionadosDataGridView ? seleccionadosBindingSource : articuloDetDtoBindingSource;
-            return completar(bs.Current as articuloDetDto);
+            return bs.Current as articuloDetDto;
         }
 
         /// <summary>
@@ -84,19 +84,8 @@ namespace TPV
         {
             List<articuloDetDto> lista = new List<articuloDetDto>();
             foreach (articuloDetDto art in seleccionadosBindingSource)
-                lista.Add(completar(art));
+                lista.Add(art);
             return lista;
-        }
-
-        /// <summary>
-        /// The document line reads the article's own data (Articulo.IdImpuesto, uc_mov), which the
-        /// detail from the server lacks (also for a barcode found at once, utilidades).
-        /// </summary>
-        internal static articuloDetDto completar(articuloDetDto art)
-        {
-            if (art != null && art.Articulo == null && art.IdArticulo > 0)
-                art.Articulo = new ListasDatos().dameObjetoPorId<articuloDto>(art.IdArticulo);
-            return art;
         }
 
         /// <summary>

@@ -386,8 +386,20 @@ namespace TPV
         {
             using (StringReader sr = new StringReader(xml))
             {
-                return serializador(tipo, raizXml).Deserialize(sr);
+                return conArticulo(serializador(tipo, raizXml).Deserialize(sr));
             }
+        }
+
+        /// <summary>
+        /// The article details read (one or a list) with their article's own data (Articulo), which
+        /// the server's answer lacks and a document line reads (uc_mov.incluirArticuloLinea).
+        /// </summary>
+        private static object conArticulo(object leido)
+        {
+            foreach (articuloDetDto d in leido as List<articuloDetDto> ?? new List<articuloDetDto> { leido as articuloDetDto })
+                if (d != null && d.IdArticulo > 0)
+                    d.Articulo = new ListasDatos().dameObjetoPorId<articuloDto>(d.IdArticulo);
+            return leido;
         }
 
         private static List<T> deserializaLista<T>(string xml)

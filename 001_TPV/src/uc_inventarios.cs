@@ -122,13 +122,11 @@ namespace TPV
                     res = ld.buscar<articuloDetDto>(art);
                 }
                 // Only an unambiguous match is counted; zero or several matches are written to the
-                // capture log instead, so a scan is never added to the wrong article. The detail
-                // found lacks the article's own data (Articulo), which the line reads
-                // (uc_mov.incluirArticuloLinea), as utilidades.procesoBuscarPorCodebar adds it.
+                // capture log instead, so a scan is never added to the wrong article.
                 if (res.Count == 1)
                 {
                     double stock = GetStock(res[0]);
-                    incluirArticuloEnGrid(uc_buscar_articulo.completar(res[0]), stock);
+                    incluirArticuloEnGrid(res[0], stock);
                 }
                 else
                 {

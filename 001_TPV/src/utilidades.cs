@@ -398,10 +398,6 @@ namespace TPV
                 {
                     dats = abrirBuscadorArticulos(dats,true);
                 }
-                // The one found at once lacks the article's own data (Articulo), which a document
-                // line reads (uc_mov.incluirArticuloLinea); the search dialog adds it to those it gives.
-                else
-                    uc_buscar_articulo.completar(dats[0]);
              
             }
             return dats;
