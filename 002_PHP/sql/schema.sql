@@ -322,10 +322,9 @@ CREATE TABLE IF NOT EXISTS doc_tipos (
 
 -- The documents of every type, numbered together: a new document takes the id of a new row as its
 -- IdDocumento (column id_documento of its table), under which doc_estados_transiciones_log and
--- archivos keep its state history and its files; codigo_doc is its type (doc_tipos.codigo_doc)
+-- archivos keep its state history and its files
 CREATE TABLE IF NOT EXISTS documentos (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  codigo_doc VARCHAR(255) NULL
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- empleadoDao

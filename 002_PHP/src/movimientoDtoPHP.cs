@@ -567,19 +567,14 @@ public abstract class DocumentosBean : BeanTabla
 
     /// <summary>
     /// A new document without a state takes the first of its type's flow, and its number among all
-    /// the documents (IdDocumento: the Id of a new row of documentos, which names its type), under
-    /// which its state history and its files are kept; every document bean's nuevo.
+    /// the documents (IdDocumento: the Id of a new row of documentos), under which its state
+    /// history and its files are kept; every document bean's nuevo.
     /// </summary>
     public static void estadoInicial(ScriptContext context, object DtoPHP, string entidad)
     {
         if (PhpVariable.IsEmpty(Campo(DtoPHP, "IdEstado"))) Asigna(context, DtoPHP, "IdEstado", EstadoInicial(context, entidad));
-        Columna codigo = new Columna(context, true);
-        codigo.__construct(context, "codigo_doc", "CADENA");
-        Valor valor = new Valor(context, true);
-        valor.__construct(context, codigo, entidad);
         Insert documento = new Insert(context, true);
         documento.from1(context, "documentos");
-        documento.values(context, valor);
         object fila = ((IDataBean)BDFactory.getBD(context, entidad)).nuevo(context, documento);
         Asigna(context, DtoPHP, "IdDocumento", PHP.Core.Convert.ObjectToInteger(((PhpArray)fila)["id"]));
     }
