@@ -78,7 +78,7 @@ namespace TPV
                 }
                 double ya = 0;
                 foreach (ticketLineaDto d in new ListasDatos().buscar<ticketLineaDto>(new ticketLineaDto { IdLineaDevolucion = l.Id }))
-                    if (d.IdLineaDevolucion == l.Id) ya -= d.Cantidad;
+                    ya -= d.Cantidad;
                 devuelto[l.Id.Value] = ya;
                 ticketLineaDtoBindingSource.Add(l);
             }

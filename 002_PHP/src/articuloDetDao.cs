@@ -60,6 +60,13 @@ public class articuloDetDao : Dao, IDataAccess
 		return @this.pre_select(context, q);
 	}
 
+	/// <summary>
+	/// The detail's option values (their names, as the stock listing shows them) under the alias
+	/// opciones: pre_select's and movLineaDao.seleccionaArticulo's.
+	/// </summary>
+	internal const string Opciones = "(SELECT GROUP_CONCAT(v.descripcion ORDER BY v.id SEPARATOR ' ') FROM articulos_det_opc_valor ov " +
+		"INNER JOIN art_opc_valores v ON v.id = ov.id_art_opc_valor WHERE ov.id_articulo_det = articulos_det.id) opciones";
+
 	/// <inheritdoc />
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	protected override object pre_select(ScriptContext/*!*/context, [DTypeSpec(3, 33554514)] object query)
@@ -70,9 +77,8 @@ public class articuloDetDao : Dao, IDataAccess
 		// Every select on this table also returns the article's name under the alias denominacion.
 		// post_asigna_fila reads that alias, so the two must change together.
 		ArticuloDetDaoSites.ArticuloDetSelectSite.Target(ArticuloDetDaoSites.ArticuloDetSelectSite, query, context, "articulos.denominacion denominacion");
-		// And the detail's option values (as the stock listing shows them) under the alias opciones.
-		((Query)query).select(context, "(SELECT GROUP_CONCAT(v.descripcion ORDER BY v.id SEPARATOR ' ') FROM articulos_det_opc_valor ov " +
-			"INNER JOIN art_opc_valores v ON v.id = ov.id_art_opc_valor WHERE ov.id_articulo_det = articulos_det.id) opciones");
+		// And the detail's option values under the alias opciones.
+		((Query)query).select(context, Opciones);
 		// An inner join drops details whose id_articulo matches no article, so such details never
 		// appear in search results.
 		ArticuloDetDaoSites.ArticuloDetInnerJoinSite.Target(ArticuloDetDaoSites.ArticuloDetInnerJoinSite, query, context, "articulos", null, "articulos.id=articulos_det.id_articulo");

@@ -211,10 +211,11 @@ public class articuloDetDtoPHP : objetoDtoPHP
 	#endregion
 
 	/// <summary>
-	/// The client's field the first version lacks, Url (the address of the detail's picture), and
-	/// IdImagen, the row of imagenes where articuloDetDao keeps that address.
+	/// The client's fields the first version lacks, Url (the address of the detail's picture) and
+	/// Opciones (its option values, which articuloDetDao's search finds), and IdImagen, the row of
+	/// imagenes where articuloDetDao keeps that address.
 	/// </summary>
-	protected override string[] Campos { get { return new[] { "Url:CADENA", "IdImagen:ENTERO" }; } }
+	protected override string[] Campos { get { return new[] { "Url:CADENA", "Opciones:CADENA", "IdImagen:ENTERO" }; } }
 
 	#region loadXmlVS
 	
@@ -303,8 +304,6 @@ public class articuloDetDtoPHP : objetoDtoPHP
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, PrecioCompra, "PrecioCompra", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToDouble(Operators.GetObjectFieldDirect(this, PrecioCompra, "PrecioCompra", TypeDesc, false)), ref xmlVS, "PrecioCompra", TypeDesc, i);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, IdArticulo, "IdArticulo", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToInteger(Operators.GetObjectFieldDirect(this, IdArticulo, "IdArticulo", TypeDesc, false)), ref xmlVS, "IdArticulo", TypeDesc, i);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Denominacion, "Denominacion", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToString(Operators.GetObjectFieldDirect(this, Denominacion, "Denominacion", TypeDesc, false)), ref xmlVS, "Denominacion", TypeDesc, i);
-		// The option values of the detail that articuloDetDao's search finds (Opciones, the client's name).
-		if (!PhpVariable.IsEmpty(Operators.GetProperty(this, "Opciones", TypeDesc, true))) Operators.SetProperty(Convert.ObjectToString(Operators.GetProperty(this, "Opciones", TypeDesc, true)), ref xmlVS, "Opciones", TypeDesc, i);
 		if (!PhpVariable.IsEmpty(Operators.GetObjectFieldDirect(this, Unico, "Unico", TypeDesc, true))) Operators.SetProperty(PhpVariable.Copy(Module.boolToVs(i, Operators.GetObjectFieldDirect(this, Unico, "Unico", TypeDesc, false)), CopyReason.ReturnedByCopy), ref xmlVS, "Unico", TypeDesc, i);
 		xmlVS = base.toXmlVS(i, xmlVS);
 		// Values are written under keys 0, 1, 2 and so on, counted by the loop rather than taken

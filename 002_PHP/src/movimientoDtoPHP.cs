@@ -283,7 +283,7 @@ public abstract class movLineaDao : DaoTabla
     public static void seleccionaArticulo(ScriptContext context, object query, string tabla)
     {
         ((Query)query).select(context, "articulos_det.id_articulo id_articulo, articulos.denominacion denominacion, articulos_det.codebar codebar, articulos_det.referencia referencia");
-        ((Query)query).select(context, "(SELECT GROUP_CONCAT(v.descripcion ORDER BY v.id SEPARATOR ' ') FROM articulos_det_opc_valor ov INNER JOIN art_opc_valores v ON v.id = ov.id_art_opc_valor WHERE ov.id_articulo_det = articulos_det.id) opciones");
+        ((Query)query).select(context, articuloDetDao.Opciones);
         ((Query)query).innerJoin(context, "articulos_det", null, "articulos_det.id=" + tabla + ".id_articulo_det");
         ((Query)query).innerJoin(context, "articulos", null, "articulos.id=articulos_det.id_articulo");
     }

@@ -140,10 +140,8 @@ namespace PHP.Library.Data
 			try {
 				using (MySqlCommand command = new MySqlCommand(sql, link.Connection) { CommandTimeout = 0 }) {
 					if (values != null)
-						foreach (object value in values) {
-							object v = value is PhpReference r ? r.Value : value;
-							command.Parameters.Add(new MySqlParameter { Value = v ?? DBNull.Value });
-						}
+						foreach (object value in values)
+							command.Parameters.Add(new MySqlParameter { Value = value ?? DBNull.Value });
 					using (MySqlDataReader reader = command.ExecuteReader()) {
 						MySqlResult result = null;
 						if (reader.FieldCount > 0) {
