@@ -265,7 +265,8 @@ public class almacenDao : Dao, IDataAccess
     protected override object obtenerMap(ScriptContext _SC)
     {
 		// Each entry maps a DTO property name to a Columna holding the "almacenes" column name and
-		// its type; the four entries give id, nombre, referencia and id_direccion.
+		// its type; the six entries give id, nombre, referencia, id_direccion, cabecera_ticket and
+		// pie_ticket.
 		object mapDtoPHPBd;mapDtoPHPBd = new PhpArray (0, 0);
 		Columna columnaId = new Columna(_SC, true);
 		columnaId.__construct(_SC, "id", "ENTERO");

@@ -276,7 +276,7 @@ public class entradaDao : Dao, IDataAccess
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	protected override object obtenerMap(PHP.Core.ScriptContext/*!*/ context)
     {
-		// The map starts as an empty array, so it always holds exactly the seven entries added
+		// The map starts as an empty array, so it always holds exactly the eight entries added
 		// below, in this order.
 		object mapDtoPHPBd = (new PhpArray(0, 0));
 		Columna id = new Columna(context, true);

@@ -11,8 +11,8 @@ using PHP.Core.Reflection;
 using PHP;
 
 /// <summary>
-/// Data access for the "terminales" table: maps the four terminal fields to columns and narrows
-/// searches to the fields the caller filled in.
+/// Data access for the "terminales" table: maps the five terminal fields to columns and narrows
+/// searches by Id, Terminal, IdCaja and IdAlmacen, those the caller filled in.
 /// </summary>
 [Serializable]
 [ImplementsType]

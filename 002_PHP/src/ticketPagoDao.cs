@@ -210,7 +210,7 @@ public class ticketPagoDao : Dao, IDataAccess {
 		IdFormaPago.__construct(__php_context, "id_forma_pago", "ENTERO");
 		Operators.SetItemExact(IdFormaPago, "IdFormaPago", ref map, -1561908354);
 		Columna Importe = new Columna(__php_context, true);
-		// Importe is the only column mapped as DECIMAL; the other three are ENTERO.
+		// Importe is the only column mapped as DECIMAL; Id, IdTicket and IdFormaPago are ENTERO.
 		Importe.__construct(__php_context, "importe", "DECIMAL");
 		Operators.SetItemExact(Importe, "Importe", ref map, -327578946);
 		// The payment's day, which the first version lacks (the table's default is the day it is made).
