@@ -591,8 +591,6 @@ namespace TPV.Tests
             }
             finally
             {
-                foreach (ticketLineaDto l in ticket.Lineas) ld.Eliminar(l);
-                foreach (ticketPagoDto p in ticket.FormasPago) ld.Eliminar(p);
                 ld.Eliminar(ticket);
                 ld.Eliminar(cli);
             }
@@ -630,10 +628,7 @@ namespace TPV.Tests
             finally
             {
                 foreach (ticketDto doc in new[] { vendido, devolucion })
-                {
-                    foreach (ticketLineaDto l in doc.Lineas) ld.Eliminar(l);
                     ld.Eliminar(doc);
-                }
             }
         }
     }

@@ -55,9 +55,7 @@ namespace TPV.Tests
                 using (ClienteFixture.CerrarMensajes(errores))
                 {
                     uc.tsNuevo_Click(null, null);
-                    Control codebar = P.Campo<Control>(uc, "codebarTextBox");
-                    codebar.Text = "8400000000017";
-                    uc.codebarTextBox_KeyPress(codebar, new KeyPressEventArgs('\r'));
+                    DocumentosPantallaTests.Escanear(uc, "8400000000017");
                     // Its dialog, cancelled, lets it return (it threw InvalidCastException before it).
                     using (DialogosTests.Cancelar<uc_generar_com>())
                         uc.nuevoArticuloMin(null, EventArgs.Empty);

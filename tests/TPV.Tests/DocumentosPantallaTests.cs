@@ -33,12 +33,32 @@ namespace TPV.Tests
         /// <summary>
         /// A code typed in the screen's barcode box and Enter, as a scanner does it.
         /// </summary>
-        private static void Escanear(uc_mov uc, string codigo)
+        internal static void Escanear(uc_mov uc, string codigo)
         {
             Control codebar = P.Campo<Control>(uc, "codebarTextBox");
             codebar.Focus();
             codebar.Text = codigo;
             uc.codebarTextBox_KeyPress(codebar, new KeyPressEventArgs('\r'));
+        }
+
+        /// <summary>
+        /// On the UI thread, the ticket screen (its register's opening cancelled, its messages closed
+        /// into errores) on a new ticket with the seed's article scanned, handed to conElTicket.
+        /// </summary>
+        private static void TicketEscaneado(List<string> errores, Action<uc_tickets> conElTicket)
+        {
+            DialogosTests.EnUI(delegate
+            {
+                using (ClienteFixture.CerrarMensajes(errores))
+                using (DialogosTests.Cancelar<uc_abrir_cerrar_caja>())
+                using (uc_tickets uc = new uc_tickets())
+                using (Form pantalla = DialogosTests.Abrir(uc))
+                {
+                    uc.tsNuevo_Click(null, null);
+                    Escanear(uc, Codigo);
+                    conElTicket(uc);
+                }
+            });
         }
 
         /// <summary>
@@ -55,29 +75,21 @@ namespace TPV.Tests
             ListasDatos ld = new ListasDatos();
             try
             {
-                DialogosTests.EnUI(delegate
+                TicketEscaneado(errores, uc =>
                 {
-                    using (ClienteFixture.CerrarMensajes(errores))
-                    using (DialogosTests.Cancelar<uc_abrir_cerrar_caja>())
-                    using (uc_tickets uc = new uc_tickets())
-                    using (Form pantalla = DialogosTests.Abrir(uc))
+                    try
                     {
-                        uc.tsNuevo_Click(null, null);
-                        Escanear(uc, Codigo);
-                        try
+                        using (P.EnDialogo<uc_tickets_pago>((f, pago) =>
                         {
-                            using (P.EnDialogo<uc_tickets_pago>((f, pago) =>
-                            {
-                                P.Campo<Button>(pago, "cancelarButton").PerformClick();
-                                cancelado = true;
-                            }, errores))
-                                uc.tsGuardar_Click(null, null);
-                            pagosEnPantalla = P.Campo<BindingSource>(uc, "ticketPagoDtoBindingSource").Count;
-                        }
-                        finally
-                        {
-                            ticket = (ticketDto)Documentos(uc).Current;
-                        }
+                            P.Campo<Button>(pago, "cancelarButton").PerformClick();
+                            cancelado = true;
+                        }, errores))
+                            uc.tsGuardar_Click(null, null);
+                        pagosEnPantalla = P.Campo<BindingSource>(uc, "ticketPagoDtoBindingSource").Count;
+                    }
+                    finally
+                    {
+                        ticket = (ticketDto)Documentos(uc).Current;
                     }
                 });
                 Assert.Empty(errores);
@@ -90,11 +102,7 @@ namespace TPV.Tests
             finally
             {
                 if (ticket != null && ticket.Id.HasValue)
-                {
-                    foreach (ticketLineaDto linea in ld.buscar<ticketLineaDto>(new ticketLineaDto { IdTicket = ticket.Id.Value }))
-                        ld.Eliminar(linea);
                     ld.Eliminar(ticket);
-                }
             }
         }
 
@@ -112,24 +120,16 @@ namespace TPV.Tests
             ListasDatos ld = new ListasDatos();
             try
             {
-                DialogosTests.EnUI(delegate
+                TicketEscaneado(errores, uc =>
                 {
-                    using (ClienteFixture.CerrarMensajes(errores))
-                    using (DialogosTests.Cancelar<uc_abrir_cerrar_caja>())
-                    using (uc_tickets uc = new uc_tickets())
-                    using (Form pantalla = DialogosTests.Abrir(uc))
+                    using (P.EnDialogo<uc_tickets_pago>((f, pago) =>
                     {
-                        uc.tsNuevo_Click(null, null);
-                        Escanear(uc, Codigo);
-                        using (P.EnDialogo<uc_tickets_pago>((f, pago) =>
-                        {
-                            ticket = (ticketDto)Documentos(uc).Current;
-                            ((Button)pago.Controls.Find("fp1", true).Single()).PerformClick();
-                            P.Campo<Button>(pago, "cobrarButton").PerformClick();
-                        }, errores))
-                            uc.tsGuardar_Click(null, null);
-                        enPantalla = (objetoDto)Documentos(uc).Current;
-                    }
+                        ticket = (ticketDto)Documentos(uc).Current;
+                        ((Button)pago.Controls.Find("fp1", true).Single()).PerformClick();
+                        P.Campo<Button>(pago, "cobrarButton").PerformClick();
+                    }, errores))
+                        uc.tsGuardar_Click(null, null);
+                    enPantalla = (objetoDto)Documentos(uc).Current;
                 });
                 Assert.Empty(errores);
                 Assert.True(ticket.Id.HasValue);
@@ -140,13 +140,7 @@ namespace TPV.Tests
             finally
             {
                 if (ticket != null && ticket.Id.HasValue)
-                {
-                    foreach (ticketPagoDto pago in ld.buscar<ticketPagoDto>(new ticketPagoDto { IdTicket = ticket.Id }))
-                        ld.Eliminar(pago);
-                    foreach (ticketLineaDto linea in ld.buscar<ticketLineaDto>(new ticketLineaDto { IdTicket = ticket.Id.Value }))
-                        ld.Eliminar(linea);
                     ld.Eliminar(ticket);
-                }
             }
         }
 

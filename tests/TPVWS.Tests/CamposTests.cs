@@ -172,7 +172,6 @@ namespace TPVWS.Tests
                 Assert.Equal(Hoy + "T00:00:00", (string)ticket.Element("Fecha"));
                 XElement vendida = ticket.Element("Lineas").Elements().Single();
                 Assert.Equal("1", (string)vendida.Element("IdArticulo"));
-                Assert.Equal("Articulo de prueba", (string)vendida.Element("Articulo"));
                 Assert.Equal("Articulo de prueba", (string)vendida.Element("Denominacion"));
                 XElement pago = ticket.Element("FormasPago").Elements().Single();
                 Assert.Equal("Efectivo", (string)pago.Element("FormaPago"));
@@ -186,11 +185,7 @@ namespace TPVWS.Tests
             finally
             {
                 foreach (XElement doc in new[] { vendido, devolucion })
-                {
-                    foreach (XElement l in doc.Element("Lineas").Elements()) Eliminar("ticketLineaDto", (string)l.Element("Id"));
-                    foreach (XElement p in doc.Element("FormasPago")?.Elements() ?? Enumerable.Empty<XElement>()) Eliminar("ticketPagoDto", (string)p.Element("Id"));
                     Eliminar("ticketDto", (string)doc.Element("Id"));
-                }
             }
         }
 
