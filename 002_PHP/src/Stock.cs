@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using PHP.Core;
 using PHP.Core.Reflection;
 
-// The stock that the documents move. A state change (the client's Modificar with IdEstadoNuevo)
-// that takes a document into a confirmed state (docEstadoDto.Confirmado) moves the stock of its
-// lines' article details (stock_available, read through stock_listado as the screens read it); one
-// that takes it out of it (annulled) gives back what it moved, which stock_movimientos keeps.
+// The stock that the documents move. A document saved in a confirmed state (docEstadoDto.Confirmado)
+// moves the stock of its lines' article details (stock_available, read through stock_listado as the
+// screens read it), what it moved being kept in stock_movimientos; saved again (an edit, another
+// state) or deleted, it first gives back what it moved.
 
 /// <summary>
 /// What each document does to the stock once confirmed: a ticket takes its lines' quantities from
@@ -27,33 +27,38 @@ public static class Stock
     }
 
     /// <summary>
-    /// After a document was saved (DocumentosBean.guardaDocumento): enviado is the DTO the client
-    /// sent, documento the document saved as the bean's buscar gives it (its lines, its state). A
-    /// state change into a confirmed state moves the stock, unless the document already did; one
-    /// into a state that is not confirmed gives back what the document moved.
+    /// After a document was saved (DocumentosBean.guardaDocumento): documento is the document saved
+    /// as the bean's buscar gives it (its lines, its state). What it moved before is given back;
+    /// in a confirmed state it then moves the stock of its lines as they are now, so that an edit
+    /// of a confirmed document moves the difference and leaving the confirmed state gives it all
+    /// back.
     /// </summary>
-    public static void cambioEstado(ScriptContext context, object enviado, object documento)
+    public static void cambioEstado(ScriptContext context, object documento)
     {
-        if (PhpVariable.IsEmpty(Campo(enviado, "IdEstadoNuevo")) || !(documento is DObject)) return;
+        if (!(documento is DObject)) return;
         string entidad = documento.GetType().Name.Replace("DtoPHP", "Dto");
         if (Array.IndexOf(new[] { "ticketDto", "entradaDto", "traspasoDto", "movAlmacenDto", "inventarioDto" }, entidad) < 0) return;
         BDMysql bd = (BDMysql)BDFactory.getBD(context, "stockArtDto");
-        object id = Campo(documento, "Id");
         object estado = Campo(documento, "Estado");
-        bool confirmado = estado != null && PHP.Core.Convert.ObjectToBoolean(Campo(estado, "Confirmado"));
-        bool movido = bd.getFila(context, bd.consultar(context, "select id from stock_movimientos where documento = ? and id_documento = ? limit 1", entidad, id), 0) != null;
-        if (confirmado && !movido)
-        {
+        deshace(context, documento);
+        if (estado != null && PHP.Core.Convert.ObjectToBoolean(Campo(estado, "Confirmado")))
             foreach (Movimiento movimiento in Movimientos(context, bd, entidad, documento))
-                Mueve(context, bd, entidad, id, movimiento);
-        }
-        else if (!confirmado && movido)
-        {
-            bd.consultar(context, "update stock_available s inner join (select id_stock_available, sum(cantidad) as cantidad from stock_movimientos " +
-                "where documento = ? and id_documento = ? group by id_stock_available) m on m.id_stock_available = s.id_stock_available " +
-                "set s.quantity = ifnull(s.quantity, 0) - m.cantidad", entidad, id);
-            bd.consultar(context, "delete from stock_movimientos where documento = ? and id_documento = ?", entidad, id);
-        }
+                Mueve(context, bd, entidad, Campo(documento, "Id"), movimiento);
+    }
+
+    /// <summary>
+    /// Gives back what the document moved, which stock_movimientos keeps: before it is moved again
+    /// (cambioEstado) and when it is deleted (DocumentosBean.eliminaHijos).
+    /// </summary>
+    public static void deshace(ScriptContext context, object documento)
+    {
+        string entidad = documento.GetType().Name.Replace("DtoPHP", "Dto");
+        object id = Campo(documento, "Id");
+        BDMysql bd = (BDMysql)BDFactory.getBD(context, "stockArtDto");
+        bd.consultar(context, "update stock_available s inner join (select id_stock_available, sum(cantidad) as cantidad from stock_movimientos " +
+            "where documento = ? and id_documento = ? group by id_stock_available) m on m.id_stock_available = s.id_stock_available " +
+            "set s.quantity = ifnull(s.quantity, 0) - m.cantidad", entidad, id);
+        bd.consultar(context, "delete from stock_movimientos where documento = ? and id_documento = ?", entidad, id);
     }
 
     /// <summary>The stock changes of the document's lines, by the rule of its kind.</summary>

@@ -432,12 +432,13 @@ public abstract class DocumentosBean : BeanTabla
 
     /// <summary>
     /// Deletes, through the DAO of each entity given (a document's lines; a ticket's payments), the
-    /// DTOs whose campoPadre is the document's Id; every document bean's eliminar, before the
-    /// document. Nothing without the document's Id.
+    /// DTOs whose campoPadre is the document's Id, after giving back the stock it moved; every
+    /// document bean's eliminar, before the document. Nothing without the document's Id.
     /// </summary>
     public static void eliminaHijos(ScriptContext context, object documento, string campoPadre, params string[] entidades)
     {
         if (PhpVariable.IsEmpty(Campo(documento, "Id"))) return;
+        Stock.deshace(context, documento);
         foreach (string entidad in entidades)
         {
             DObject dao = (DObject)DaoFactory.getDao(context, entidad);
@@ -510,7 +511,7 @@ public abstract class DocumentosBean : BeanTabla
         Asigna(context, filtro, "Id", id);
         foreach (object encontrado in ((PhpArray)((DObject)bean).InvokeMethod("buscar", context, new object[] { filtro })).Values)
         {
-            Stock.cambioEstado(context, documento, encontrado);
+            Stock.cambioEstado(context, encontrado);
             return encontrado;
         }
         return null;

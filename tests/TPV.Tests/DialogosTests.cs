@@ -211,11 +211,11 @@ namespace TPV.Tests
         /// <summary>
         /// A saved ticket of caja 1 with two units of the seeded article (10 each, 21 %).
         /// </summary>
-        private static ticketDto NuevoTicket()
+        private static ticketDto NuevoTicket(double cantidad = 2)
         {
             ticketDto t = new ticketDto { Fecha = DateTime.Now, IdCaja = 1, IdAlmacen = 1, IdUsuario = contexto.idUsuario };
             t.setArticulos(new List<movLineaDto> {
-                new ticketLineaDto { IdArticulo = 1, IdArticuloDet = 1, Cantidad = 2, PrecioVenta = 10, IdImpuesto = 1, PorIva = 21 } });
+                new ticketLineaDto { IdArticulo = 1, IdArticuloDet = 1, Cantidad = cantidad, PrecioVenta = 10, IdImpuesto = 1, PorIva = 21 } });
             return Assert.IsType<ticketDto>(new ListasDatos().Nuevo(t));
         }
 
@@ -379,6 +379,38 @@ namespace TPV.Tests
             ticketPagoDto pago = Assert.Single(new ListasDatos().buscar<ticketPagoDto>(new ticketPagoDto { IdTicket = ticket.Id }));
             Assert.Equal(1, pago.IdFormaPago);
             Assert.Equal(24.2, pago.Importe, 2);
+            Assert.True(new ListasDatos().dameObjetoPorIdSinLocal<ticketDto>(ticket.Id.Value).Estado.Confirmado);
+        }
+
+        /// <summary>
+        /// A return (a negative total) is refunded: the dialog proposes the amount to give back, which
+        /// is stored as a negative cash payment, and the return is confirmed.
+        /// </summary>
+        [Fact]
+        public void TicketsPago_LaDevolucionSeReembolsaEnEfectivo()
+        {
+            ticketDto ticket = NuevoTicket(-1);
+            List<string> mensajes = new List<string>();
+            EnUI(delegate
+            {
+                using (ClienteFixture.CerrarMensajes(mensajes))
+                using (Cancelar<uc_abrir_cerrar_caja>())
+                using (uc_tickets uc = new uc_tickets())
+                using (Form pantalla = Abrir(uc))
+                {
+                    BuscarPorNumero(uc, ticket.Id.Value);
+                    using (Dialogo<uc_tickets_pago> d = new Dialogo<uc_tickets_pago>((p, f) =>
+                    {
+                        Assert.Equal((-12.1).ToString("N2"), Hijo<TextBox>(p, "importeTextBox").Text);
+                        Pulsar(p, "fp1");
+                        Pulsar(p, "cobrarButton");
+                        Assert.Equal(DialogResult.OK, f.DialogResult);
+                    }))
+                        Operacion(uc, "tsbCobrar");
+                }
+            });
+            Assert.Empty(mensajes);
+            Assert.Equal(-12.1, Assert.Single(new ListasDatos().buscar<ticketPagoDto>(new ticketPagoDto { IdTicket = ticket.Id })).Importe, 2);
             Assert.True(new ListasDatos().dameObjetoPorIdSinLocal<ticketDto>(ticket.Id.Value).Estado.Confirmado);
         }
 
@@ -558,6 +590,42 @@ namespace TPV.Tests
                     Assert.Equal(ped.Id, ((objetoDto)((BindingSource)Campo(uc, "_bs")).Current).Id);
                 }
             });
+        }
+
+        /// <summary>
+        /// Ventas > Pedidos online > shipping label: it prints the order's shipping address (the
+        /// customer's second one here), as the order's print does, not the customer's first.
+        /// </summary>
+        [Fact]
+        public void PedidosOnline_EtiquetaDeEnvio_LlevaLaDireccionDeEnvio()
+        {
+            ListasDatos ld = new ListasDatos();
+            string unico = Unico();
+            clienteDto cli = Assert.IsType<clienteDto>(ld.Nuevo(new clienteDto { Nombre = "Cliente " + unico, Apellido1 = "Envio" }));
+            ld.Nuevo(new direccionDto { IdCliente = cli.Id, Alias = "Primera " + unico });
+            direccionDto segunda = Assert.IsType<direccionDto>(ld.Nuevo(new direccionDto { IdCliente = cli.Id, Alias = "Segunda " + unico }));
+            pedidoDto ped = new pedidoDto { Fecha = DateTime.Now, IdAlmacen = 1, IdCliente = cli.Id, IdDireccionEnvio = segunda.Id };
+            ped.setArticulos(new List<movLineaDto> {
+                new pedidoLineaDto { IdArticulo = 1, IdArticuloDet = 1, Cantidad = 1, PrecioVenta = 10, IdImpuesto = 1 } });
+            ped = Assert.IsType<pedidoDto>(ld.Nuevo(ped));
+            string texto = null;
+            List<string> errores = new List<string>();
+            EnUI(delegate
+            {
+                using (uc_pedidos_online uc = new uc_pedidos_online())
+                using (Form pantalla = Abrir(uc))
+                {
+                    BuscarPorNumero(uc, ped.Id.Value);
+                    using (PantallasTests.EnDialogo<uc_selec_etiq>((f, sel) => Llamar(sel, "aceptarButton_Click", null, EventArgs.Empty), errores))
+                        Llamar(uc, "ImprimirEtiqEnvioClick", null, EventArgs.Empty);
+                    reports.FReportes fr = Application.OpenForms.OfType<reports.FReportes>().Single();
+                    texto = fr.reportViewer1.Controls[0].Text;
+                    fr.Close();
+                }
+            });
+            Assert.Empty(errores);
+            Assert.Contains("Segunda " + unico, texto);
+            Assert.DoesNotContain("Primera " + unico, texto);
         }
 
         /// <summary>

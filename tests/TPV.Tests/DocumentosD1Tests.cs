@@ -80,7 +80,7 @@ namespace TPV.Tests
         /// <summary>
         /// uc_mov's state menu on a transition with a PermisoRequerido: refused while the
         /// permission's parameter has no value, made once it grants it (1), and then listed in
-        /// the screen's Estados tab with both states and the user.
+        /// the screen's Estados tab with both states and the user; the state label shows the new state.
         /// </summary>
         [Fact]
         public void Transicion_ConPermiso_SeHaceCuandoElParametroLoConcede()
@@ -94,6 +94,7 @@ namespace TPV.Tests
             objetoDto valor = null;
             List<string> mensajes = new List<string>();
             int? antes = null, despues = null;
+            string etiqueta = null;
             List<docEstadoTransicionLogDto> historia = null;
             try
             {
@@ -117,12 +118,14 @@ namespace TPV.Tests
                         ClienteFixture.ReleerParametros();
                         cambiar.Invoke(uc, new object[] { new ToolStripMenuItem { Tag = 12 }, EventArgs.Empty });
                         despues = ((movimientoDto)bs.Current).IdEstado;
+                        etiqueta = ((Control)DialogosTests.Campo(uc, "LEstado")).Text;
                         historia = ((BindingSource)DialogosTests.Campo(uc, "docEstadoTransicionLogDtoBindingSource")).Cast<docEstadoTransicionLogDto>().ToList();
                     }
                 });
                 Assert.Contains(mensajes, m => m.Contains("No tiene permisos"));
                 Assert.Equal(10, antes);
                 Assert.Equal(12, despues);
+                Assert.Equal("Anulado", etiqueta);
                 docEstadoTransicionLogDto log = Assert.Single(historia);
                 Assert.Equal("Borrador", log.EstadoOrigen);
                 Assert.Equal("Anulado", log.EstadoDestino);

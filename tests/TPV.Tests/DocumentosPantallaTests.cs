@@ -62,6 +62,66 @@ namespace TPV.Tests
         }
 
         /// <summary>
+        /// Compras > Entradas > Añadir: the supplier box shows no supplier, as the new entry holds
+        /// none, and leaving it writes none, 0 (mono refused the empty value and kept the focus there).
+        /// </summary>
+        [Fact]
+        public void Entradas_Anadir_ElProveedorVacioSeMuestraYSeDeja()
+        {
+            string texto = null;
+            entradaDto entrada = null;
+            DialogosTests.EnUI(delegate
+            {
+                using (uc_entrada uc = new uc_entrada())
+                using (Form pantalla = DialogosTests.Abrir(uc))
+                {
+                    uc.tsNuevo_Click(null, null);
+                    ComboBox proveedor = P.Campo<ComboBox>(uc, "idProveedorComboBox");
+                    texto = proveedor.Text;
+                    proveedor.DataBindings["SelectedValue"].WriteValue();
+                    entrada = (entradaDto)Documentos(uc).Current;
+                }
+            });
+            Assert.Equal("", texto);
+            Assert.Equal(0, entrada.IdProveedor);
+        }
+
+        /// <summary>
+        /// Añadir, then Deshacer answered No: the edit goes on, and the entry saved holds the line
+        /// scanned afterwards, not Añadir's blank line.
+        /// </summary>
+        [Fact]
+        public void Entradas_DeshacerRespondidoNo_SigueRecogiendoLasLineas()
+        {
+            List<string> mensajes = new List<string>();
+            entradaDto entrada = null;
+            ListasDatos ld = new ListasDatos();
+            try
+            {
+                DialogosTests.EnUI(delegate
+                {
+                    using (ClienteFixture.CerrarMensajes(mensajes))
+                    using (uc_entrada uc = new uc_entrada())
+                    using (Form pantalla = DialogosTests.Abrir(uc))
+                    {
+                        uc.tsNuevo_Click(null, null);
+                        uc.tsDeshacer_Click(null, null);
+                        Escanear(uc, Codigo);
+                        uc.tsGuardar_Click(null, null);
+                        entrada = (entradaDto)Documentos(uc).Current;
+                    }
+                });
+                Assert.Contains(mensajes, m => m.Contains("deshacer"));
+                Assert.Equal(1, Assert.Single(ld.dameObjetoPorIdSinLocal<entradaDto>(entrada.Id.Value).Lineas).IdArticuloDet);
+            }
+            finally
+            {
+                if (entrada != null && entrada.Id.HasValue)
+                    ld.Eliminar(entrada);
+            }
+        }
+
+        /// <summary>
         /// A new ticket scanned and saved; the payment dialog that opens is cancelled: the screen
         /// stays on the saved ticket with no payments, and the server has none either.
         /// </summary>
@@ -272,6 +332,32 @@ namespace TPV.Tests
             });
             Assert.Equal(0, hijasQuedan);
             Assert.Equal(1, raices);
+        }
+
+        /// <summary>
+        /// Enter on Maestros > Categorías, in the main window (a tab page, not a form, holds it)
+        /// confirms nothing: only the picker does (setTipoSelectLinea).
+        /// </summary>
+        [Fact]
+        public void Categorias_IntroEnLaPantalla_NoConfirmaNada()
+        {
+            Exception error = null;
+            ClienteFixture.EnUI(delegate
+            {
+                using (Form f = new Form())
+                using (uc_categorias uc = new uc_categorias())
+                {
+                    TabControl pestanas = new TabControl();
+                    pestanas.TabPages.Add(new TabPage());
+                    pestanas.TabPages[0].Controls.Add(uc);
+                    f.Controls.Add(pestanas);
+                    f.Show();
+                    P.Campo<BindingSource>(uc, "categoriaDtoBindingSource").Add(new categoriaDto { Id = 1, Descripcion = "Raiz" });
+                    try { P.Llamar(uc, "treeView1_KeyPress", null, new KeyPressEventArgs('\r')); }
+                    catch (Exception e) { error = e; }
+                }
+            });
+            Assert.Null(error);
         }
     }
 }

@@ -173,24 +173,55 @@ namespace TPV.Tests
         public void AbrirCerrarCaja_AlCerrarImprimeLaActividad()
         {
             var mensajes = new List<string>();
-            string resultado = null;
-            bool cierre = false, abiertaAlEmpezar = false;
+            string resultado = null, propuesto = null;
+            bool cierre = false, abiertaAlEmpezar = false, reabierta;
+            // Closed with 33,3 for the next day, which the next opening of the same run proposes.
+            Action<uc_abrir_cerrar_caja> siguiente = uc =>
+            {
+                if (!Campo<Control>(uc, "LAbierta").Visible) return;
+                Control dia = Campo<Control>(uc, "saldoDiaSiguienteTextBox");
+                dia.Text = 33.3.ToString();
+                foreach (Binding b in dia.DataBindings) b.WriteValue();
+            };
             ClienteFixture.EnUI(delegate
             {
-                resultado = PasoCaja(mensajes, out abiertaAlEmpezar);
+                resultado = PasoCaja(mensajes, out abiertaAlEmpezar, siguiente);
                 if (!abiertaAlEmpezar)
-                    resultado = PasoCaja(mensajes, out cierre);
+                    resultado = PasoCaja(mensajes, out cierre, siguiente);
                 else
                     cierre = true;
+                PasoCaja(new List<string>(), out reabierta, uc => propuesto = Campo<Control>(uc, "saldoAperturaTextBox").Text);
             });
+            Assert.Equal(33.3.ToString(), propuesto);
             Assert.True(cierre, string.Join(" | ", mensajes));
             Assert.Equal("El cierre de la caja se ha realizado con exito", resultado);
             // The closing is printed at once; with no printer, the failure is reported and the
             // closing stands.
             if (PrinterSettings.InstalledPrinters.Count == 0)
                 Assert.Contains(mensajes, m => m.Contains("No se ha podido imprimir la actividad de la caja"));
-            if (abiertaAlEmpezar)
-                ClienteFixture.EnUI(delegate { PasoCaja(new List<string>(), out cierre); });
+        }
+
+        /// <summary>
+        /// Caja > Cartera: the first entry added to an empty list shows today in its date pickers
+        /// (mono raises no CurrentChanged for it), which the save takes.
+        /// </summary>
+        [Fact]
+        public void Cartera_PrimeraEntradaDeLaListaVacia_MuestraHoy()
+        {
+            DateTime fecha = DateTime.MinValue, vencimiento = DateTime.MinValue;
+            ClienteFixture.EnUI(delegate
+            {
+                using (uc_cartera uc = new uc_cartera())
+                using (Form f = DialogosTests.Abrir(uc))
+                {
+                    Campo<BindingSource>(uc, "carteraDtoBindingSource").Clear();
+                    uc.tsNuevo_Click(null, null);
+                    fecha = Campo<MetroFramework.Controls.MetroDateTimeControl>(uc, "fechaDateTimePicker").Value;
+                    vencimiento = Campo<MetroFramework.Controls.MetroDateTimeControl>(uc, "fechaVtoDateTimePicker").Value;
+                }
+            });
+            Assert.Equal(DateTime.Today, fecha);
+            Assert.Equal(DateTime.Today, vencimiento);
         }
 
         [Fact]

@@ -11,7 +11,7 @@ namespace TPVWS.Tests
     /// The stock of each warehouse as the screens read it (almArtDto: uc_info_art_doc_lin,
     /// uc_inventarios, uc_tickets.Minimos), and the stock that a document moves when its state
     /// changes to a confirmed one (uc_mov's state menu, uc_tickets_pago: a Modificar with
-    /// IdEstadoNuevo) and gives back when annulled. Each test works on article 1 (its only detail,
+    /// IdEstadoNuevo), moves again when edited confirmed and gives back when annulled or deleted. Each test works on article 1 (its only detail,
     /// 1) in warehouses of its own, which it removes with its documents and stock rows.
     /// </summary>
     [Collection("Servicio")]
@@ -191,6 +191,30 @@ namespace TPVWS.Tests
             Assert.Equal(15, Stock(almacen));
             CambiarEstado("entradaDto", entrada, anular: true);
             Assert.Equal(10, Stock(almacen));
+        }
+
+        /// <summary>
+        /// A confirmed document's stock follows it: a line of a confirmed goods-in changed from 10 to
+        /// 12 adds 2 more; a confirmed ticket deleted puts back what it took.
+        /// </summary>
+        [Fact]
+        public void EditingOrDeletingAConfirmedDocumentMovesItsStock()
+        {
+            string almacen = Almacen();
+            string entrada = Documento("entradaDto", "entradaLineaDto", "<IdAlmacen>" + almacen + "</IdAlmacen>", "<PrecioCoste>4</PrecioCoste><IdImpuesto>1</IdImpuesto>", 10);
+            CambiarEstado("entradaDto", entrada);
+            string linea = (string)ws.Buscar("entradaDto", "<Id>" + entrada + "</Id>").Elements().Single().Element("Lineas").Elements().Single().Element("Id");
+            Dto(ws.Cliente.Modificar("<entradaDto><Id>" + entrada + "</Id><Lineas><entradaLineaDto><Id>" + linea + "</Id><IdArticulo>1</IdArticulo><IdArticuloDet>1</IdArticuloDet><Cantidad>12</Cantidad></entradaLineaDto></Lineas></entradaDto>"));
+            Assert.Equal(12, Stock(almacen));
+
+            string caja = (string)Dto(ws.Cliente.Nuevo("<cajaDto><Caja>Stock</Caja><IdAlmacen>" + almacen + "</IdAlmacen></cajaDto>")).Element("Id");
+            cajas.Add(caja);
+            string ticket = Documento("ticketDto", "ticketLineaDto", "<IdCaja>" + caja + "</IdCaja>", "<PrecioVenta>5</PrecioVenta><IdImpuesto>1</IdImpuesto>", 3);
+            CambiarEstado("ticketDto", ticket);
+            Assert.Equal(9, Stock(almacen));
+            Assert.Equal("1", ws.Cliente.Eliminar("<ticketDto><Id>" + ticket + "</Id></ticketDto>"));
+            documentos.RemoveAll(d => d.Item1 == "ticketDto" && d.Item3 == ticket);
+            Assert.Equal(12, Stock(almacen));
         }
 
         /// <summary>
