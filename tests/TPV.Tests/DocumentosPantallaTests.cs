@@ -87,7 +87,7 @@ namespace TPV.Tests
         }
 
         /// <summary>
-        /// Añadir, then Deshacer answered No: the edit goes on, and the entry saved holds the line
+        /// Añadir, then Deshacer answered No: the edit goes on, and the entry saved holds the lines
         /// scanned afterwards, not Añadir's blank line.
         /// </summary>
         [Fact]
@@ -107,12 +107,15 @@ namespace TPV.Tests
                         uc.tsNuevo_Click(null, null);
                         uc.tsDeshacer_Click(null, null);
                         Escanear(uc, Codigo);
+                        Escanear(uc, Codigo);
                         uc.tsGuardar_Click(null, null);
                         entrada = (entradaDto)Documentos(uc).Current;
                     }
                 });
                 Assert.Contains(mensajes, m => m.Contains("deshacer"));
-                Assert.Equal(1, Assert.Single(ld.dameObjetoPorIdSinLocal<entradaDto>(entrada.Id.Value).Lineas).IdArticuloDet);
+                List<entradaLineaDto> guardadas = ld.dameObjetoPorIdSinLocal<entradaDto>(entrada.Id.Value).Lineas;
+                Assert.All(guardadas, l => Assert.Equal(1, l.IdArticuloDet));
+                Assert.Equal(2, guardadas.Sum(l => l.Cantidad));
             }
             finally
             {

@@ -175,12 +175,14 @@ namespace TPV.Tests
             var mensajes = new List<string>();
             string resultado = null, propuesto = null;
             bool cierre = false, abiertaAlEmpezar = false, reabierta;
-            // Closed with 33,3 for the next day, which the next opening of the same run proposes.
+            // Closed with a new balance for the next day, which the next opening of the same run
+            // proposes.
+            double diaSiguiente = new ListasDatos().dameObjetoPorIdSinLocal<cajaDto>(contexto.terminal.IdCaja).SaldoAperturaDefecto + 1.5;
             Action<uc_abrir_cerrar_caja> siguiente = uc =>
             {
                 if (!Campo<Control>(uc, "LAbierta").Visible) return;
                 Control dia = Campo<Control>(uc, "saldoDiaSiguienteTextBox");
-                dia.Text = 33.3.ToString();
+                dia.Text = diaSiguiente.ToString();
                 foreach (Binding b in dia.DataBindings) b.WriteValue();
             };
             ClienteFixture.EnUI(delegate
@@ -192,7 +194,7 @@ namespace TPV.Tests
                     cierre = true;
                 PasoCaja(new List<string>(), out reabierta, uc => propuesto = Campo<Control>(uc, "saldoAperturaTextBox").Text);
             });
-            Assert.Equal(33.3.ToString(), propuesto);
+            Assert.Equal(diaSiguiente.ToString(), propuesto);
             Assert.True(cierre, string.Join(" | ", mensajes));
             Assert.Equal("El cierre de la caja se ha realizado con exito", resultado);
             // The closing is printed at once; with no printer, the failure is reported and the
