@@ -344,11 +344,17 @@ namespace TPV.Tests
             }
         }
 
-        [Fact]
-        public void TicketsPago_ElTicketCobradoSeGuardaConSuPago()
+        /// <summary>
+        /// A sale paid, and a return (a negative total) refunded: the amount given back is proposed
+        /// and stored as a negative payment; either ticket is confirmed.
+        /// </summary>
+        [Theory]
+        [InlineData(2, 24.2)]
+        [InlineData(-1, -12.1)]
+        public void TicketsPago_ElTicketCobradoSeGuardaConSuPago(double cantidad, double total)
         {
-            ticketDto ticket = NuevoTicket();
-            Assert.Equal(24.2, ticket.Total, 2);
+            ticketDto ticket = NuevoTicket(cantidad);
+            Assert.Equal(total, ticket.Total, 2);
             List<string> mensajes = new List<string>();
             EnUI(delegate
             {
@@ -360,7 +366,7 @@ namespace TPV.Tests
                     BuscarPorNumero(uc, ticket.Id.Value);
                     using (Dialogo<uc_tickets_pago> d = new Dialogo<uc_tickets_pago>((p, f) =>
                     {
-                        Assert.Equal(24.2.ToString("N2"), Hijo<Label>(p, "LPendiente").Text);
+                        Assert.Equal(total.ToString("N2"), Hijo<Label>(p, "LPendiente").Text);
                         // The whole amount (offered in the box) with the first method.
                         Pulsar(p, "fp1");
                         Assert.Equal(0.ToString("N2"), Hijo<Label>(p, "LPendiente").Text);
@@ -378,39 +384,7 @@ namespace TPV.Tests
             Assert.Empty(mensajes);
             ticketPagoDto pago = Assert.Single(new ListasDatos().buscar<ticketPagoDto>(new ticketPagoDto { IdTicket = ticket.Id }));
             Assert.Equal(1, pago.IdFormaPago);
-            Assert.Equal(24.2, pago.Importe, 2);
-            Assert.True(new ListasDatos().dameObjetoPorIdSinLocal<ticketDto>(ticket.Id.Value).Estado.Confirmado);
-        }
-
-        /// <summary>
-        /// A return (a negative total) is refunded: the dialog proposes the amount to give back, which
-        /// is stored as a negative cash payment, and the return is confirmed.
-        /// </summary>
-        [Fact]
-        public void TicketsPago_LaDevolucionSeReembolsaEnEfectivo()
-        {
-            ticketDto ticket = NuevoTicket(-1);
-            List<string> mensajes = new List<string>();
-            EnUI(delegate
-            {
-                using (ClienteFixture.CerrarMensajes(mensajes))
-                using (Cancelar<uc_abrir_cerrar_caja>())
-                using (uc_tickets uc = new uc_tickets())
-                using (Form pantalla = Abrir(uc))
-                {
-                    BuscarPorNumero(uc, ticket.Id.Value);
-                    using (Dialogo<uc_tickets_pago> d = new Dialogo<uc_tickets_pago>((p, f) =>
-                    {
-                        Assert.Equal((-12.1).ToString("N2"), Hijo<TextBox>(p, "importeTextBox").Text);
-                        Pulsar(p, "fp1");
-                        Pulsar(p, "cobrarButton");
-                        Assert.Equal(DialogResult.OK, f.DialogResult);
-                    }))
-                        Operacion(uc, "tsbCobrar");
-                }
-            });
-            Assert.Empty(mensajes);
-            Assert.Equal(-12.1, Assert.Single(new ListasDatos().buscar<ticketPagoDto>(new ticketPagoDto { IdTicket = ticket.Id })).Importe, 2);
+            Assert.Equal(total, pago.Importe, 2);
             Assert.True(new ListasDatos().dameObjetoPorIdSinLocal<ticketDto>(ticket.Id.Value).Estado.Confirmado);
         }
 
