@@ -56,7 +56,7 @@ namespace PHP
 				context.Stack.AddFrame();
 				DObject dto = (DObject)Operators.New(PHP.Core.Convert.ObjectToTypeDesc(entidad.Replace("Dto", "DtoPHP"), ResolveTypeFlags.UseAutoload | ResolveTypeFlags.ThrowErrors, RouterTypeDesc, context, null, null), RouterTypeDesc, context, null);
 				dto.InvokeMethod("loadXmlVS", context, new object[] { sxe });
-				if (metodo == "modificar") NoEnviados(context, dto, PHP.Core.Convert.ObjectToString(peticion.value));
+				if (metodo == "modificar") NoEnviados(context, dto, sxe);
 				object resultado = ((DObject)bean).InvokeMethod(metodo, context, new object[] { dto });
 				return Respuesta(context, dto, metodo, resultado);
 			}
@@ -76,10 +76,11 @@ namespace PHP
 		/// that its column keeps its value. A value loadXmlVS takes from another element (a document's
 		/// IdEstado from IdEstadoNuevo) and a list (a document's lines) stay as loaded.
 		/// </summary>
-		private static void NoEnviados(ScriptContext context, DObject dto, string xml)
+		private static void NoEnviados(ScriptContext context, DObject dto, SimpleXMLElement xml)
 		{
 			System.Collections.Generic.HashSet<string> enviados = new System.Collections.Generic.HashSet<string>();
-			foreach (System.Xml.Linq.XElement e in System.Xml.Linq.XElement.Parse(xml).Elements()) enviados.Add(e.Name.LocalName);
+			IDictionaryEnumerator hijo = xml.GetForeachEnumerator(true, false, RouterTypeDesc);
+			while (hijo.MoveNext()) enviados.Add(PHP.Core.Convert.ObjectToString(hijo.Key));
 			ArrayList campos = new ArrayList();
 			IDictionaryEnumerator campo = ((IPhpEnumerable)dto).GetForeachEnumerator(true, false, RouterTypeDesc);
 			while (campo.MoveNext())
