@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Runtime.Serialization;
 using PHP.Core;
 using PHP.Core.Reflection;
@@ -58,7 +59,7 @@ public class ticketDtoPHPFiltro : ticketDtoPHP
 
     /// <summary>The client's filter: the document base fields, the date range and the warehouse
     /// (a ticket's loadXmlVS does not read IdAlmacen).</summary>
-    protected override string[] Campos { get { return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(movimientoDtoPHP.CamposBaseFiltro, new[] { "IdAlmacen:ENTERO" })); } }
+    protected override string[] Campos { get { return movimientoDtoPHP.CamposBaseFiltro.Concat(new[] { "IdAlmacen:ENTERO" }).ToArray(); } }
 
     #region InitFields
 
