@@ -109,6 +109,15 @@ namespace TPV
             return Math.Round(e, 2);
         }
 
+        /// <summary>
+        /// What is still to be settled in the ticket's direction (paid, or given back for a return);
+        /// negative when more was handed over.
+        /// </summary>
+        private double porSaldar()
+        {
+            return signo * Math.Round(pendiente - entregado(), 2);
+        }
+
         private bool esEfectivo(int? idFormaPago)
         {
             formaPagoDto fp = formas.Find(f => f.Id == idFormaPago);
@@ -121,7 +130,7 @@ namespace TPV
         /// </summary>
         private void recalcular()
         {
-            double resto = signo * Math.Round(pendiente - entregado(), 2);
+            double resto = porSaldar();
             LPendiente.Text = (signo * Math.Max(resto, 0)).ToString("N2");
             LCambio.Text = Math.Max(-resto, 0).ToString("N2");
             importeTextBox.Text = LPendiente.Text;
@@ -147,7 +156,7 @@ namespace TPV
                 return;
             }
             importe = Math.Round(importe, 2);
-            double resto = signo * Math.Round(pendiente - entregado(), 2);
+            double resto = porSaldar();
             if ((!fp.EsEfectivo || signo < 0) && signo * importe > resto)
             {
                 Msg.Show(this, "Sólo se puede dar cambio en efectivo: el importe con " + fp.FormaPago + " no puede pasar de " + (signo * Math.Max(resto, 0)).ToString("N2"));
@@ -187,7 +196,7 @@ namespace TPV
                 Msg.Show(this, "No se ha añadido ningún pago");
                 return;
             }
-            double resto = signo * Math.Round(pendiente - entregado(), 2);
+            double resto = porSaldar();
             if (resto > 0 && Msg.Conf(this, "Quedan " + resto.ToString("N2") + " pendientes. ¿Registrar el pago como entrega a cuenta?") != DialogResult.Yes)
                 return;
             // The change comes out of the cash payments, the last ones first.
@@ -243,7 +252,6 @@ namespace TPV
             }
             ticket.IdEstado = transicion.IdEstadoDestino;
             ticket.Estado = guardado.Estado ?? estados.Find(s => s.Id == transicion.IdEstadoDestino);
-            ticket.EstadoDescripcion = null;
         }
 
         /// <summary>
@@ -268,7 +276,7 @@ namespace TPV
                     anadirPago(efectivo);
                     if (pagos.Count == antes) return;
                 }
-                if (signo * Math.Round(pendiente - entregado(), 2) <= 0)
+                if (porSaldar() <= 0)
                     cobrar();
             }
         }

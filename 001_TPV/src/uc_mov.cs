@@ -693,13 +693,10 @@ namespace TPV {
 
         public virtual bool CambiarEstado(movimientoDto mov) {
             ListasDatos DM = new ListasDatos();
-            objetoDto re = DM.Modificar(mov);
             // A null result from Modificar, or the server's refusal (errorDto), counts as failure.
-            if (re is null or errorDto) {
+            if (DM.Modificar(mov) is null or errorDto) {
                 return false;
             }
-            // The document shows the state's name the server answers (Modificar took its state).
-            mov.EstadoDescripcion = ((movimientoDto)re).EstadoDescripcion;
             return true;
         }
         public void nuevoArticuloMin(object obj, EventArgs arg) {

@@ -58,8 +58,8 @@ namespace CommonUtils.objetosDTOs
         /// <summary>
         /// After a save (ListasDatos), the new lines take the Ids the server gave them, in order, and
         /// the removed ones are gone: the next save updates them and adds nothing twice. The lines'
-        /// tax, the totals (which the server works out with the tax), the state and the document's
-        /// number (IdDocumento, its state history and files) are the server's.
+        /// tax, the totals (which the server works out with the tax), the state and its name, and the
+        /// document's number (IdDocumento, its state history and files) are the server's.
         /// </summary>
         public override void objetoInsertadoLD(objetoDto o)
         {
@@ -83,6 +83,7 @@ namespace CommonUtils.objetosDTOs
             IdEstado = guardado.IdEstado;
             IdDocumento = guardado.IdDocumento;
             if (guardado.Estado != null) Estado = guardado.Estado;
+            EstadoDescripcion = guardado.is_estado_descripcion;
         }
 
         /// <summary>
