@@ -86,6 +86,9 @@ namespace TPV
             SortableBindingList<clienteDto> datos = new SortableBindingList<clienteDto>();
             foreach (clienteDto c in lista)
                 datos.Add(c);
+            // Emptied first, as uc_buscar_mov does: under mono a shorter list set over a later current
+            // row ended the client (DataGridView.MoveCurrentCell).
+            clienteDtoBindingSource.Clear();
             clienteDtoBindingSource.DataSource = datos;
             if (datos.Count > 0)
                 clienteDtoDataGridView.Focus();

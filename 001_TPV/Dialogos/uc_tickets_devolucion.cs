@@ -67,15 +67,7 @@ namespace TPV
             List<ticketLineaDto> lineas = new ListasDatos().buscar<ticketLineaDto>(new ticketLineaDto { IdTicket = id });
             foreach (ticketLineaDto l in lineas)
             {
-                if (l.IdTicket != id || l.Cantidad <= 0) continue;
-                if (String.IsNullOrEmpty(l.Articulo) && (l.IdArticuloDet > 0 || l.IdArticulo > 0))
-                {
-                    // The article's name and options, for lines that come without them.
-                    articuloDetDto art = articulosHelper.getArticuloDetDto(l.IdArticulo, l.IdArticuloDet);
-                    l.Articulo = art.Denominacion;
-                    if (String.IsNullOrEmpty(l.Opciones)) l.Opciones = art.Opciones;
-                    if (l.IdArticulo <= 0) l.IdArticulo = art.IdArticulo;
-                }
+                if (l.Cantidad <= 0) continue;
                 double ya = 0;
                 foreach (ticketLineaDto d in new ListasDatos().buscar<ticketLineaDto>(new ticketLineaDto { IdLineaDevolucion = l.Id }))
                     ya -= d.Cantidad;

@@ -22,6 +22,11 @@ namespace TPV
             setObjetosWS(botonRolDtoBindingSource, new botonRolDto(), botonRolDtoDataGridView);
 
             setControles(descripcionComboBox, visibleCheckBox);
+            // A new row holds no role or button: under mono the boxes showed the first ones while
+            // they wrote none. They show only what the row holds, and none writes null.
+            descripcionComboBox.DataBindings["SelectedValue"].DataSourceNullValue = null;
+            botonComboBox.DataBindings["SelectedValue"].DataSourceNullValue = null;
+            descripcionComboBox.DropDownStyle = botonComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
         }
 
         protected override List<objetoDto> cargar_datos()

@@ -102,9 +102,11 @@ namespace TPV
                 {
                     var dirCli = new direccionDto();
                     // The order document looks the address up by the order's shipping address id
-                    // and keeps only the first match. With no customer (id 0 or less) the address
+                    // among the customer's addresses and keeps the first match: without a shipping
+                    // address, the customer's own. With no customer (id 0 or less) the address
                     // source stays empty.
                     dirCli.Id = pedido.IdDireccionEnvio;
+                    dirCli.IdCliente = pedido.IdCliente;
                     var res_direcCli = ListasDatos.buscar(dirCli);
                     if (res_direcCli != null && res_direcCli.Count > 0)
                     {
@@ -199,10 +201,11 @@ namespace TPV
                     if (pedido.IdCliente > 0)
                     {
                         var dirCli = new direccionDto();
-                        // The label looks the address up by the order's shipping address id, as
-                        // the order's print does. An empty result leaves the label's address
-                        // source empty rather than failing.
+                        // The label looks the address up by the order's shipping address id
+                        // among the customer's addresses, as the order's print does: without a
+                        // shipping address, the customer's own.
                         dirCli.Id = pedido.IdDireccionEnvio;
+                        dirCli.IdCliente = pedido.IdCliente;
                         var res_direcCli = ListasDatos.buscar(dirCli);
                         if (res_direcCli != null && res_direcCli.Count > 0)
                         {

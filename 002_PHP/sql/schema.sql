@@ -180,12 +180,14 @@ CREATE TABLE IF NOT EXISTS cajas (
   saldo_apertura_defecto DECIMAL(15,4) NULL
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- cajaActividadDao (one row per opening of a cash register, abierta until it is closed)
+-- cajaActividadDao (one row per opening of a cash register, abierta until it is closed; hora_apertura:
+-- the opening's time, from which the closing counts the payments, tickets_pagos.hora)
 CREATE TABLE IF NOT EXISTS cajas_actividad (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   id_caja INT NULL,
   abierta TINYINT(1) NOT NULL DEFAULT 0,
   fecha_apertura DATE NULL,
+  hora_apertura DATETIME(6) NULL DEFAULT CURRENT_TIMESTAMP(6),
   fecha_cierre DATE NULL,
   id_usuario_apertura INT NULL,
   id_usuario_cierre INT NULL,
@@ -739,7 +741,8 @@ CREATE TABLE IF NOT EXISTS tickets_pagos (
   id_ticket INT NULL,
   id_forma_pago INT NULL,
   importe DECIMAL(15,4) NULL,
-  fecha DATE NULL DEFAULT (CURDATE())
+  fecha DATE NULL DEFAULT (CURDATE()),
+  hora DATETIME(6) NULL DEFAULT CURRENT_TIMESTAMP(6)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- traspasoDao

@@ -102,14 +102,14 @@ public partial class BDMysql
 
 	/// <summary>
 	/// The value of a Valor as it goes to the query, by the same rules as nuevo: CADENA as text,
-	/// FECHA through fechaToPs, a number or bool as it is, anything else as text.
+	/// FECHA through fechaToPs (an empty one as NULL), a number or bool as it is, anything else as text.
 	/// </summary>
 	private object Parametro(ScriptContext scriptCtx, object valor)
 	{
 		object tipo = Operators.GetProperty(valor, "tipo", TypeDescriptor, false);
 		object v = Operators.GetProperty(valor, "valor", TypeDescriptor, false);
 		if (v is PhpReference) v = ((PhpReference)v).Value;
-		if (PhpComparer.CompareEq(tipo, "FECHA")) return PHP.Core.Convert.ObjectToString(Module.fechaToPs(scriptCtx, v));
+		if (PhpComparer.CompareEq(tipo, "FECHA")) return PhpVariable.IsEmpty(v) ? null : PHP.Core.Convert.ObjectToString(Module.fechaToPs(scriptCtx, v));
 		if (!PhpComparer.CompareEq(tipo, "CADENA") && (v is int || v is long || v is double || v is bool)) return v;
 		return PHP.Core.Convert.ObjectToString(v);
 	}

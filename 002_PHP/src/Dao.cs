@@ -329,9 +329,10 @@ public abstract partial class Dao : PhpObject
                 object v = enumerator.Value;
                 object k = enumerator.Key;
 
-                // Only a field that was not sent is left out: null, or the empty node that a DTO
-                // keeping the request's node holds for a missing element. A false or 0 the client
-                // sends (a box it unticks or clears) is written.
+                // Left out: null (a field whose element the request lacks, which Enrutador sets to
+                // null, or an empty element that a first-version loadXmlVS reads as null) and an
+                // empty SimpleXMLElement node. A false, 0 or "" is written: "" is a text or date of
+                // Campos that the request carries empty, the date written as NULL.
                 if (v != null && !(v is PHP.Library.Xml.SimpleXMLElement && PhpComparer.CompareEq(v, null)))
                 {
                     bool mapped;

@@ -6,7 +6,8 @@ using PHP.Core.Reflection;
 // The stock that the documents move. A document saved in a confirmed state (docEstadoDto.Confirmado)
 // moves the stock of its lines' article details (stock_available, read through stock_listado as the
 // screens read it), what it moved being kept in stock_movimientos; saved again (an edit, another
-// state) or deleted, it first gives back what it moved.
+// state) or deleted, it first gives back what it moved, but for a confirmed stock count that stays
+// confirmed, which moves nothing.
 
 /// <summary>
 /// What each document does to the stock once confirmed: a ticket takes its lines' quantities from
@@ -31,7 +32,8 @@ public static class Stock
     /// as the bean's buscar gives it (its lines, its state). What it moved before is given back;
     /// in a confirmed state it then moves the stock of its lines as they are now, so that an edit
     /// of a confirmed document moves the difference and leaving the confirmed state gives it all
-    /// back.
+    /// back. A confirmed stock count saved again confirmed moves nothing: its difference was fixed
+    /// when it was confirmed (its lines' Cantidad keep it).
     /// </summary>
     public static void cambioEstado(ScriptContext context, object documento)
     {
@@ -40,8 +42,10 @@ public static class Stock
         if (Array.IndexOf(new[] { "ticketDto", "entradaDto", "traspasoDto", "movAlmacenDto", "inventarioDto" }, entidad) < 0) return;
         BDMysql bd = (BDMysql)BDFactory.getBD(context, "stockArtDto");
         object estado = Campo(documento, "Estado");
+        bool confirmado = estado != null && PHP.Core.Convert.ObjectToBoolean(Campo(estado, "Confirmado"));
+        if (confirmado && entidad == "inventarioDto" && bd.getFila(context, bd.consultar(context, "select id from stock_movimientos where documento = ? and id_documento = ?", entidad, Campo(documento, "Id")), 0) != null) return;
         deshace(context, documento);
-        if (estado != null && PHP.Core.Convert.ObjectToBoolean(Campo(estado, "Confirmado")))
+        if (confirmado)
             foreach (Movimiento movimiento in Movimientos(context, bd, entidad, documento))
                 Mueve(context, bd, entidad, Campo(documento, "Id"), movimiento);
     }

@@ -30,8 +30,9 @@ public class cajaActividadDao : DaoTabla
     public cajaActividadDao(ScriptContext context, DTypeDesc caller) : this(context, true) { context.Stack.RemoveFrame(); __construct(context); }
 
     /// <summary>
-    /// The payments of the register's tickets, one row each with the payment's day (fecha), the
-    /// amount (importe) and whether the payment method is cash (es_efectivo).
+    /// The payments of the register's tickets stored while its open activity is open (at or after
+    /// its opening's time), one row each with the payment's day (fecha), the amount (importe) and
+    /// whether the payment method is cash (es_efectivo).
     /// </summary>
     public virtual PhpArray cobros(ScriptContext context, object idCaja)
     {
@@ -42,6 +43,7 @@ public class cajaActividadDao : DaoTabla
         query.from1(context, "tickets", Arg.Default);
         query.innerJoin(context, "tickets_pagos", null, "tickets_pagos.id_ticket=tickets.id");
         query.innerJoin(context, "formas_pago", null, "formas_pago.id=tickets_pagos.id_forma_pago");
+        query.innerJoin(context, "cajas_actividad", null, "cajas_actividad.id_caja=tickets.id_caja and cajas_actividad.abierta=1 and tickets_pagos.hora>=cajas_actividad.hora_apertura");
         Columna columna = new Columna(context, true);
         columna.__construct(context, "id_caja", "ENTERO");
         Valor valor = new Valor(context, true);
@@ -135,8 +137,8 @@ public class CajasActividadBean : BeanTabla
 
     /// <summary>
     /// The opening balance, plus the activity's cash movements (each with the sign of its type),
-    /// plus the cash payments of the register's tickets made from the opening day on (payment dates
-    /// are days).
+    /// plus the cash payments of the register's tickets taken while it is open (cobros) and made
+    /// from the opening day on (payment dates are days).
     /// </summary>
     private object saldo(ScriptContext context, object actividad)
     {

@@ -129,6 +129,19 @@ public class objetoDtoPHP : PhpObject {
     }
 
     /// <summary>
+    /// For a Modificar: each text or date of Campos that the request carries empty (loadXmlVS made it
+    /// null) becomes "", so that it is written: a text as '', a date as NULL.
+    /// </summary>
+    internal void vaciados(ScriptContext/*!*/ context, System.Collections.Generic.ICollection<string> enviados) {
+        object self = this;
+        foreach (string campo in Campos) {
+            string[] partes = campo.Split(':');
+            if ((partes[1] == "CADENA" || partes[1] == "FECHA") && enviados.Contains(partes[0]) && Operators.GetProperty(this, partes[0], ObjetoDtoTypeDesc, true) == null)
+                Operators.SetProperty("", ref self, partes[0], ObjetoDtoTypeDesc, context);
+        }
+    }
+
+    /// <summary>
     /// Writes each field that is not empty() into $xmlVS, booleans and dates in the client's form.
     /// </summary>
     public virtual object toXmlVS(ScriptContext/*!*/ context, object xmlVS) {

@@ -209,7 +209,7 @@ namespace TPV.Tests
         }
 
         /// <summary>
-        /// A saved ticket of caja 1 with two units of the seeded article (10 each, 21 %).
+        /// A saved ticket of caja 1 with the quantity given of the seeded article (10 each, 21 %).
         /// </summary>
         private static ticketDto NuevoTicket(double cantidad = 2)
         {
@@ -346,12 +346,13 @@ namespace TPV.Tests
 
         /// <summary>
         /// A sale paid, and a return (a negative total) refunded: the amount given back is proposed
-        /// and stored as a negative payment; either ticket is confirmed.
+        /// and stored as a negative payment; either ticket is confirmed. More than the total by card
+        /// is refused, with the reason of each.
         /// </summary>
         [Theory]
-        [InlineData(2, 24.2)]
-        [InlineData(-1, -12.1)]
-        public void TicketsPago_ElTicketCobradoSeGuardaConSuPago(double cantidad, double total)
+        [InlineData(2, 24.2, "Sólo se puede dar cambio en efectivo: el importe con Tarjeta no puede pasar de 24,20")]
+        [InlineData(-1, -12.1, "No se puede devolver más que el total de la devolución: 12,10")]
+        public void TicketsPago_ElTicketCobradoSeGuardaConSuPago(double cantidad, double total, string excedido)
         {
             ticketDto ticket = NuevoTicket(cantidad);
             Assert.Equal(total, ticket.Total, 2);
@@ -367,7 +368,10 @@ namespace TPV.Tests
                     using (Dialogo<uc_tickets_pago> d = new Dialogo<uc_tickets_pago>((p, f) =>
                     {
                         Assert.Equal(total.ToString("N2"), Hijo<Label>(p, "LPendiente").Text);
-                        // The whole amount (offered in the box) with the first method.
+                        Hijo<TextBox>(p, "importeTextBox").Text = (2 * total).ToString("N2");
+                        Pulsar(p, "fp2");
+                        Hijo<TextBox>(p, "importeTextBox").Text = total.ToString("N2");
+                        // The whole amount with the first method.
                         Pulsar(p, "fp1");
                         Assert.Equal(0.ToString("N2"), Hijo<Label>(p, "LPendiente").Text);
                         Pulsar(p, "cobrarButton");
@@ -381,7 +385,7 @@ namespace TPV.Tests
                     Assert.Equal(1, ((BindingSource)Campo(uc, "ticketPagoDtoBindingSource")).Count);
                 }
             });
-            Assert.Empty(mensajes);
+            Assert.Equal("TPV: " + excedido, Assert.Single(mensajes));
             ticketPagoDto pago = Assert.Single(new ListasDatos().buscar<ticketPagoDto>(new ticketPagoDto { IdTicket = ticket.Id }));
             Assert.Equal(1, pago.IdFormaPago);
             Assert.Equal(total, pago.Importe, 2);
@@ -469,8 +473,9 @@ namespace TPV.Tests
         public void BuscarClientes_DesdeClientes_SeVaAlElegido()
         {
             string nombre = "Buscado " + Unico();
-            clienteDto cli = new clienteDto { Nombre = nombre };
+            clienteDto cli = new clienteDto { Nombre = nombre }, otro = new clienteDto { Nombre = "Otro " + Unico() };
             Assert.IsType<clienteDto>(new ListasDatos().Nuevo(cli));
+            Assert.IsType<clienteDto>(new ListasDatos().Nuevo(otro));
             try
             {
                 EnUI(delegate
@@ -480,9 +485,15 @@ namespace TPV.Tests
                     {
                         using (Dialogo<uc_buscar_clientes> d = new Dialogo<uc_buscar_clientes>((b, f) =>
                         {
+                            // The whole list with its last row current, then a search that finds one.
+                            DataGridView g = Hijo<DataGridView>(b, "clienteDtoDataGridView");
+                            Pulsar(b, "buscarButton");
+                            g.CurrentCell = g.Rows[g.Rows.Count - 1].Cells[0];
+                            Hijo<TextBox>(b, "textoTextBox").Focus();
                             Hijo<TextBox>(b, "textoTextBox").Text = nombre.ToLowerInvariant();
                             b.uc_buscar_mov_KeyPress(f, new KeyPressEventArgs((char)Keys.Return));
-                            Assert.Equal(1, Hijo<DataGridView>(b, "clienteDtoDataGridView").Rows.Count);
+                            Assert.Equal(1, g.Rows.Count);
+                            Assert.Equal(cli.Id, b.getCurrent().Id);
                             Pulsar(b, "aceptarButton");
                         }))
                         {
@@ -496,6 +507,7 @@ namespace TPV.Tests
             finally
             {
                 new ListasDatos().Eliminar(cli);
+                new ListasDatos().Eliminar(otro);
             }
         }
 

@@ -149,9 +149,9 @@ namespace TPV.Tests
         /// <summary>
         /// One pass of Abrir/Cerrar caja, as the menu opens it: loaded on activation, then Aceptar.
         /// Returns whether it was in closing mode and the result shown; antes, if given, sees the
-        /// loaded screen before Aceptar.
+        /// loaded screen before Aceptar. Without aceptar the screen is left unaccepted (cancelled).
         /// </summary>
-        internal static string PasoCaja(List<string> mensajes, out bool cierre, Action<uc_abrir_cerrar_caja> antes = null)
+        internal static string PasoCaja(List<string> mensajes, out bool cierre, Action<uc_abrir_cerrar_caja> antes = null, bool aceptar = true)
         {
             var uc = new uc_abrir_cerrar_caja();
             using (Form f = EnVentana(uc))
@@ -162,6 +162,8 @@ namespace TPV.Tests
                 cierre = Campo<Control>(uc, "LAbierta").Visible;
                 if (antes != null)
                     antes(uc);
+                if (!aceptar)
+                    return null;
                 Llamar(uc, "button1_Click", null, EventArgs.Empty);
                 ClienteFixture.Esperar(300);
                 Control r = Campo<Control>(uc, "LResultado");
@@ -192,7 +194,7 @@ namespace TPV.Tests
                     resultado = PasoCaja(mensajes, out cierre, siguiente);
                 else
                     cierre = true;
-                PasoCaja(new List<string>(), out reabierta, uc => propuesto = Campo<Control>(uc, "saldoAperturaTextBox").Text);
+                PasoCaja(new List<string>(), out reabierta, uc => propuesto = Campo<Control>(uc, "saldoAperturaTextBox").Text, aceptar: false);
             });
             Assert.Equal(diaSiguiente.ToString(), propuesto);
             Assert.True(cierre, string.Join(" | ", mensajes));

@@ -76,7 +76,7 @@ namespace TPVWS.Tests
         /// Opened with 100 (a second opening is refused), 50 in and 20 out, 15 paid in cash today, 5 of
         /// them for an earlier day's ticket (the card payment and an earlier day's payment do not
         /// count): the open activity shows 145 to close with; closed, it is no longer open and cannot
-        /// be closed again.
+        /// be closed again. Opened again the same day, it counts none of the first opening's payments.
         /// </summary>
         [Fact]
         public void CashRegisterOpensTakesMoneyInAndOutAndClosesWithTheExpectedBalance()
@@ -104,6 +104,9 @@ namespace TPVWS.Tests
 
             Assert.Empty(ActividadesAbiertas(idCaja));
             Assert.Equal("errorDto", Enviar(ws.Cliente.Modificar, "cajaActividadDto", Actividad(idActividad, idCaja, true, false, true, "100", "145", "100")).Name.LocalName);
+
+            Id(Enviar(ws.Cliente.Nuevo, "cajaActividadDto", Actividad(null, idCaja, false, true, false, "100", "0", "0")));
+            Assert.Equal(100, Num(ActividadesAbiertas(idCaja).Single(), "SaldoCierre"), 6);
         }
 
         /// <summary>

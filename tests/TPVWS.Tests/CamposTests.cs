@@ -42,7 +42,7 @@ namespace TPVWS.Tests
         /// <summary>
         /// Unticking a payment method's "cash" and clearing a register's default opening balance are
         /// saved (false and 0 are written), while the fields the request leaves out keep their value, in
-        /// a first-version entity too.
+        /// a first-version entity too. A text and a date that the request carries empty are cleared.
         /// </summary>
         [Fact]
         public void ModificarWritesFalseAndZeroAndKeepsWhatIsNotSent()
@@ -50,6 +50,7 @@ namespace TPVWS.Tests
             string forma = (string)Dto(ws.Cliente.Nuevo("<formaPagoDto><FormaPago>Vale</FormaPago><EsEfectivo>true</EsEfectivo><AccesoRapido>F5</AccesoRapido></formaPagoDto>")).Element("Id");
             string caja = (string)Dto(ws.Cliente.Nuevo("<cajaDto><Caja>Caja de campos</Caja><IdAlmacen>1</IdAlmacen><SaldoAperturaDefecto>50</SaldoAperturaDefecto></cajaDto>")).Element("Id");
             string cliente = (string)Dto(ws.Cliente.Nuevo("<clienteDto><Nombre>Ana</Nombre><Apellido1>Ruiz</Apellido1><IdTratamiento>3</IdTratamiento></clienteDto>")).Element("Id");
+            string cartera = (string)Dto(ws.Cliente.Nuevo("<carteraDto><Concepto>Campos</Concepto><FechaVto>2024-06-06T00:00:00</FechaVto><Observaciones>o</Observaciones></carteraDto>")).Element("Id");
             try
             {
                 Assert.Equal("true", (string)Uno("formaPagoDto", forma).Element("EsEfectivo"));
@@ -73,9 +74,14 @@ namespace TPVWS.Tests
                 Assert.Equal("3", (string)clienteDto.Element("IdTratamiento"));
                 Dto(ws.Cliente.Modificar("<clienteDto><Id>" + cliente + "</Id><IdTratamiento>0</IdTratamiento></clienteDto>"));
                 Assert.Null(Uno("clienteDto", cliente).Element("IdTratamiento"));
+
+                Dto(ws.Cliente.Modificar("<carteraDto" + Xsi + "><Id>" + cartera + "</Id><FechaVto xsi:nil=\"true\" /><Observaciones /></carteraDto>"));
+                XElement carteraDto = Uno("carteraDto", cartera);
+                Assert.Equal(new string[2], new[] { (string)carteraDto.Element("FechaVto"), (string)carteraDto.Element("Observaciones") });
             }
             finally
             {
+                Eliminar("carteraDto", cartera);
                 Eliminar("formaPagoDto", forma);
                 Eliminar("cajaDto", caja);
                 Eliminar("clienteDto", cliente);
@@ -190,10 +196,11 @@ namespace TPVWS.Tests
 
         /// <summary>
         /// The ticket search dialog's date range and warehouse (uc_buscar_tickets, Listado de ventas):
-        /// a ticket of another month is not found, one in the range is, but not in another warehouse.
+        /// a ticket of another month is not found, one in the range is, in its own warehouse but not in
+        /// another.
         /// </summary>
         [Fact]
-        public void TicketSearchKeepsToTheDateRange()
+        public void TicketSearchKeepsToTheDateRangeAndTheWarehouse()
         {
             string enero = (string)Dto(ws.Cliente.Nuevo("<ticketDto><Fecha>2019-01-15T00:00:00</Fecha><IdCaja>1</IdCaja></ticketDto>")).Element("Id");
             string hoy = (string)Dto(ws.Cliente.Nuevo("<ticketDto><Fecha>" + Hoy + "T00:00:00</Fecha><IdCaja>1</IdCaja></ticketDto>")).Element("Id");
@@ -203,6 +210,8 @@ namespace TPVWS.Tests
                     .Elements().Select(t => (string)t.Element("Id")).ToArray();
                 Assert.Contains(enero, encontrados);
                 Assert.DoesNotContain(hoy, encontrados);
+                Assert.Contains(enero, ws.Buscar("ticketDtoFiltro", "<IdAlmacen>1</IdAlmacen><FechaDesde>2019-01-01T00:00:00</FechaDesde><FechaHasta>2019-01-31T00:00:00</FechaHasta><IdEstadoIn />")
+                    .Elements().Select(t => (string)t.Element("Id")));
                 Assert.Empty(ws.Buscar("ticketDtoFiltro", "<IdAlmacen>999</IdAlmacen><FechaDesde>2019-01-01T00:00:00</FechaDesde><FechaHasta>2019-01-31T00:00:00</FechaHasta><IdEstadoIn />").Elements());
             }
             finally

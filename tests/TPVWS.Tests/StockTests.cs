@@ -20,7 +20,7 @@ namespace TPVWS.Tests
         private const string Xsi = " xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"";
         private readonly ServicioFixture ws;
         private readonly List<string> almacenes = new List<string>(), cajas = new List<string>();
-        private readonly List<Tuple<string, string, string>> documentos = new List<Tuple<string, string, string>>();
+        private readonly List<Tuple<string, string>> documentos = new List<Tuple<string, string>>();
 
         public StockTests(ServicioFixture ws)
         {
@@ -63,7 +63,7 @@ namespace TPVWS.Tests
                 c.ToString(CultureInfo.InvariantCulture) + "</Cantidad>" + camposLinea + "</" + linea + ">"));
             string id = (string)Dto(ws.Cliente.Nuevo("<" + entidad + Xsi + "><Id xsi:nil=\"true\" /><Fecha>2031-05-06T00:00:00</Fecha>" + campos +
                 "<Lineas>" + lineas + "</Lineas></" + entidad + ">")).Element("Id");
-            documentos.Add(Tuple.Create(entidad, linea, id));
+            documentos.Add(Tuple.Create(entidad, id));
             return id;
         }
 
@@ -175,7 +175,8 @@ namespace TPVWS.Tests
 
         /// <summary>
         /// Annulling a confirmed document undoes what it did: a count gives back the stock it
-        /// replaced, though the stock moved since; a goods-in takes back what it added.
+        /// replaced, though the stock moved since; a goods-in takes back what it added. A confirmed
+        /// count saved again moves nothing.
         /// </summary>
         [Fact]
         public void AnnullingAConfirmedDocumentUndoesItsStock()
@@ -185,6 +186,8 @@ namespace TPVWS.Tests
             CambiarEstado("inventarioDto", inventario);
             string entrada = Documento("entradaDto", "entradaLineaDto", "<IdAlmacen>" + almacen + "</IdAlmacen>", "<PrecioCoste>4</PrecioCoste><IdImpuesto>1</IdImpuesto>", 5);
             CambiarEstado("entradaDto", entrada);
+            Assert.Equal(11, Stock(almacen));
+            Dto(ws.Cliente.Modificar("<inventarioDto><Id>" + inventario + "</Id></inventarioDto>"));
             Assert.Equal(11, Stock(almacen));
 
             CambiarEstado("inventarioDto", inventario, anular: true);
@@ -213,24 +216,22 @@ namespace TPVWS.Tests
             CambiarEstado("ticketDto", ticket);
             Assert.Equal(9, Stock(almacen));
             Assert.Equal("1", ws.Cliente.Eliminar("<ticketDto><Id>" + ticket + "</Id></ticketDto>"));
-            documentos.RemoveAll(d => d.Item1 == "ticketDto" && d.Item3 == ticket);
+            documentos.RemoveAll(d => d.Item1 == "ticketDto" && d.Item2 == ticket);
             Assert.Equal(12, Stock(almacen));
         }
 
         /// <summary>
         /// Annuls what is still confirmed (which removes what it moved from stock_movimientos), then
-        /// removes the documents with their lines, the tills, the warehouses' stock rows and the
-        /// warehouses.
+        /// removes the documents (their delete takes their lines), the tills, the warehouses' stock
+        /// rows and the warehouses.
         /// </summary>
         public void Dispose()
         {
-            foreach (Tuple<string, string, string> documento in documentos)
+            foreach (Tuple<string, string> documento in documentos)
             {
-                XElement doc = ws.Buscar(documento.Item1, "<Id>" + documento.Item3 + "</Id>").Elements().Single();
-                if ((string)doc.Element("Estado")?.Element("Confirmado") == "true") CambiarEstado(documento.Item1, documento.Item3, anular: true);
-                foreach (XElement linea in doc.Element("Lineas")?.Elements() ?? Enumerable.Empty<XElement>())
-                    ws.Cliente.Eliminar("<" + documento.Item2 + "><Id>" + (string)linea.Element("Id") + "</Id></" + documento.Item2 + ">");
-                ws.Cliente.Eliminar("<" + documento.Item1 + "><Id>" + documento.Item3 + "</Id></" + documento.Item1 + ">");
+                XElement doc = ws.Buscar(documento.Item1, "<Id>" + documento.Item2 + "</Id>").Elements().Single();
+                if ((string)doc.Element("Estado")?.Element("Confirmado") == "true") CambiarEstado(documento.Item1, documento.Item2, anular: true);
+                ws.Cliente.Eliminar("<" + documento.Item1 + "><Id>" + documento.Item2 + "</Id></" + documento.Item1 + ">");
             }
             foreach (string caja in cajas)
                 ws.Cliente.Eliminar("<cajaDto><Id>" + caja + "</Id></cajaDto>");

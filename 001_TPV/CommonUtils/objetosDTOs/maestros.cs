@@ -142,12 +142,14 @@ namespace CommonUtils.objetosDTOs
     public class impuestoDto : objetoDto, IComparable
     {
         private string is_descripcion; public string Descripcion { get { return is_descripcion; } set { is_descripcion = value; } }
+        private double idb_porcentaje; public double Porcentaje { get { return idb_porcentaje; } set { idb_porcentaje = value; } }
 
         public override void iguala(objetoDto o)
         {
             base.iguala(o);
             impuestoDto p = (impuestoDto)o;
             Descripcion = p.Descripcion;
+            Porcentaje = p.Porcentaje;
         }
 
         public override string ToString()

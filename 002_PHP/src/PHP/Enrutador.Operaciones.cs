@@ -74,13 +74,15 @@ namespace PHP
 		/// A Modificar writes only what the request carries: a field whose element it lacks is set to
 		/// null (not sent), whatever empty value loadXmlVS made of the missing element ("" or 0), so
 		/// that its column keeps its value. A value loadXmlVS takes from another element (a document's
-		/// IdEstado from IdEstadoNuevo) and a list (a document's lines) stay as loaded.
+		/// IdEstado from IdEstadoNuevo) and a list (a document's lines) stay as loaded. A text or date
+		/// of Campos that it carries empty is written (objetoDtoPHP.vaciados).
 		/// </summary>
 		private static void NoEnviados(ScriptContext context, DObject dto, SimpleXMLElement xml)
 		{
 			System.Collections.Generic.HashSet<string> enviados = new System.Collections.Generic.HashSet<string>();
 			IDictionaryEnumerator hijo = xml.GetForeachEnumerator(true, false, RouterTypeDesc);
 			while (hijo.MoveNext()) enviados.Add(PHP.Core.Convert.ObjectToString(hijo.Key));
+			((objetoDtoPHP)dto).vaciados(context, enviados);
 			ArrayList campos = new ArrayList();
 			IDictionaryEnumerator campo = ((IPhpEnumerable)dto).GetForeachEnumerator(true, false, RouterTypeDesc);
 			while (campo.MoveNext())
