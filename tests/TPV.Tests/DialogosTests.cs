@@ -580,17 +580,21 @@ namespace TPV.Tests
 
         /// <summary>
         /// Ventas > Pedidos online > shipping label: it prints the order's shipping address (the
-        /// customer's second one here), as the order's print does, not the customer's first.
+        /// customer's second one here), as the order's print does, not the customer's first; an
+        /// order without one, the customer's own address, not an address of someone else.
         /// </summary>
-        [Fact]
-        public void PedidosOnline_EtiquetaDeEnvio_LlevaLaDireccionDeEnvio()
+        [Theory]
+        [InlineData(true, "Segunda ", "Primera ")]
+        [InlineData(false, "Primera ", "Ajena ")]
+        public void PedidosOnline_EtiquetaDeEnvio_LlevaLaDireccionDeEnvio(bool conEnvio, string lleva, string noLleva)
         {
             ListasDatos ld = new ListasDatos();
             string unico = Unico();
+            ld.Nuevo(new direccionDto { Alias = "Ajena " + unico });
             clienteDto cli = Assert.IsType<clienteDto>(ld.Nuevo(new clienteDto { Nombre = "Cliente " + unico, Apellido1 = "Envio" }));
             ld.Nuevo(new direccionDto { IdCliente = cli.Id, Alias = "Primera " + unico });
             direccionDto segunda = Assert.IsType<direccionDto>(ld.Nuevo(new direccionDto { IdCliente = cli.Id, Alias = "Segunda " + unico }));
-            pedidoDto ped = new pedidoDto { Fecha = DateTime.Now, IdAlmacen = 1, IdCliente = cli.Id, IdDireccionEnvio = segunda.Id };
+            pedidoDto ped = new pedidoDto { Fecha = DateTime.Now, IdAlmacen = 1, IdCliente = cli.Id, IdDireccionEnvio = conEnvio ? segunda.Id : null };
             ped.setArticulos(new List<movLineaDto> {
                 new pedidoLineaDto { IdArticulo = 1, IdArticuloDet = 1, Cantidad = 1, PrecioVenta = 10, IdImpuesto = 1 } });
             ped = Assert.IsType<pedidoDto>(ld.Nuevo(ped));
@@ -610,8 +614,8 @@ namespace TPV.Tests
                 }
             });
             Assert.Empty(errores);
-            Assert.Contains("Segunda " + unico, texto);
-            Assert.DoesNotContain("Primera " + unico, texto);
+            Assert.Contains(lleva + unico, texto);
+            Assert.DoesNotContain(noLleva + unico, texto);
         }
 
         /// <summary>

@@ -261,6 +261,7 @@ namespace TPV.Tests
         /// <summary>
         /// A quote's lines keep their article's barcode: one scanned into a quote with no line left
         /// (the line is made for it), one picked in the article search that an unknown code opens.
+        /// Their tax counts in the total before the save.
         /// </summary>
         [Fact]
         public void Presupuestos_LineasEscaneadaYBuscada_GuardanElCodigoDelArticulo()
@@ -269,6 +270,7 @@ namespace TPV.Tests
             clienteDto cli = Assert.IsType<clienteDto>(ld.Nuevo(new clienteDto { Nombre = "Presupuesto " + Guid.NewGuid().ToString("N") }));
             List<string> errores = new List<string>();
             presupuestoDto pre = null;
+            double total = 0;
             try
             {
                 DialogosTests.EnUI(delegate
@@ -293,6 +295,7 @@ namespace TPV.Tests
                                 P.Campo<Button>(b, "aceptarButton").PerformClick();
                             }, errores))
                                 Escanear(uc, "V7ZZZ");
+                            total = ((presupuestoDto)Documentos(uc).Current).Total;
                             uc.tsGuardar_Click(null, null);
                         }
                         finally
@@ -303,6 +306,7 @@ namespace TPV.Tests
                 });
                 Assert.Empty(errores);
                 Assert.Equal(new[] { Codigo, Codigo }, ld.dameObjetoPorIdSinLocal<presupuestoDto>(pre.Id.Value).Lineas.Select(l => l.Codebar));
+                Assert.Equal(24.2, total, 2);
             }
             finally
             {

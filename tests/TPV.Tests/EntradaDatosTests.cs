@@ -37,7 +37,8 @@ namespace TPV.Tests
 
         /// <summary>
         /// Formas de pago, Categorías (its tree shows the seed's General) and Botones por rol list,
-        /// and Añadir gives a row whose bool field follows its check box both ways.
+        /// and Añadir gives a row whose bool field follows its check box both ways; Botones por rol's
+        /// role and button boxes show none, as its new row holds none.
         /// </summary>
         [Fact]
         public void Casillas_LasPantallasListanYAnaden_YLaCasillaSigueAlCampo()
@@ -49,6 +50,7 @@ namespace TPV.Tests
             var errores = new List<string>();
             var leidos = new List<string>();
             List<string> arbol = null;
+            string cajas = null;
             DialogosTests.EnUI(delegate
             {
                 foreach (var caso in casos)
@@ -59,6 +61,8 @@ namespace TPV.Tests
                         if (uc is uc_categorias)
                             arbol = P.Campo<TreeView>(uc, "treeView1").Nodes.Cast<TreeNode>().Select(n => n.Text).ToList();
                         Pulsar(uc, "BAdd");
+                        if (uc is uc_botones_rol)
+                            cajas = P.Campo<ComboBox>(uc, "descripcionComboBox").Text + "|" + P.Campo<ComboBox>(uc, "botonComboBox").Text;
                         CheckBox casilla = P.Campo<CheckBox>(uc, caso.Item2);
                         object fila = Actual(uc);
                         PropertyInfo campo = fila.GetType().GetProperty(caso.Item3);
@@ -72,6 +76,7 @@ namespace TPV.Tests
             });
             Assert.Empty(errores);
             Assert.Contains("General", arbol);
+            Assert.Equal("|", cajas);
             Assert.Equal(new[] { "EsEfectivo=True", "EsEfectivo=False", "Activo=True", "Activo=False", "Visible=True", "Visible=False" }, leidos);
         }
 
