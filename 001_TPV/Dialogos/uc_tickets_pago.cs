@@ -159,8 +159,8 @@ namespace TPV
             double resto = porSaldar();
             if ((!fp.EsEfectivo || signo < 0) && signo * importe > resto)
             {
-                Msg.Show(this, signo < 0 ? "No se puede devolver más que el total de la devolución: " + Math.Max(resto, 0).ToString("N2")
-                    : "Sólo se puede dar cambio en efectivo: el importe con " + fp.FormaPago + " no puede pasar de " + Math.Max(resto, 0).ToString("N2"));
+                Msg.Show(this, (signo < 0 ? "No se puede devolver más que el total de la devolución: "
+                    : "Sólo se puede dar cambio en efectivo: el importe con " + fp.FormaPago + " no puede pasar de ") + Math.Max(resto, 0).ToString("N2"));
                 return;
             }
             pagos.Add(new ticketPagoDto { IdFormaPago = fp.Id, FormaPago = fp.FormaPago, Importe = importe });
