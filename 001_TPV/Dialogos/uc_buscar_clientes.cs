@@ -86,8 +86,8 @@ namespace TPV
             SortableBindingList<clienteDto> datos = new SortableBindingList<clienteDto>();
             foreach (clienteDto c in lista)
                 datos.Add(c);
-            // Emptied first, as uc_buscar_mov does: under mono a shorter list set over a later current
-            // row ended the client (DataGridView.MoveCurrentCell).
+            // Emptied first, as uc_buscar_mov does: under mono, a shorter list set while the current
+            // row lies past its end makes DataGridView.MoveCurrentCell throw.
             clienteDtoBindingSource.Clear();
             clienteDtoBindingSource.DataSource = datos;
             if (datos.Count > 0)

@@ -159,7 +159,7 @@ namespace TPV
             double resto = porSaldar();
             if ((!fp.EsEfectivo || signo < 0) && signo * importe > resto)
             {
-                Msg.Show(this, (signo < 0 ? "No se puede devolver más que el total de la devolución: "
+                Msg.Show(this, (signo < 0 ? "No se puede devolver más de "
                     : "Sólo se puede dar cambio en efectivo: el importe con " + fp.FormaPago + " no puede pasar de ") + Math.Max(resto, 0).ToString("N2"));
                 return;
             }

@@ -22,8 +22,8 @@ namespace TPV
             setObjetosWS(botonRolDtoBindingSource, new botonRolDto(), botonRolDtoDataGridView);
 
             setControles(descripcionComboBox, visibleCheckBox);
-            // A new row holds no role or button: under mono the boxes showed the first ones while
-            // they wrote none. They show only what the row holds, and none writes null.
+            // Each box shows only the row's own role or button, blank for a new row, which holds
+            // none; with nothing selected it writes null back.
             descripcionComboBox.DataBindings["SelectedValue"].DataSourceNullValue = null;
             botonComboBox.DataBindings["SelectedValue"].DataSourceNullValue = null;
             descripcionComboBox.DropDownStyle = botonComboBox.DropDownStyle = ComboBoxStyle.DropDownList;

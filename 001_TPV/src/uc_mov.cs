@@ -337,7 +337,7 @@ namespace TPV {
                     List<movLineaDto> Lineas = new List<movLineaDto>();
                     foreach (movLineaDto linea in LineasDtoBS) {
                         // A line takes its tax's rate, so that its total with tax counts before the save.
-                        impuestoDto impuesto = listaImp == null ? null : listaImp.Find(i => i.Id == linea.IdImpuesto);
+                        impuestoDto impuesto = listaImp.Find(i => i.Id == linea.IdImpuesto);
                         if (impuesto != null) linea.PorIva = impuesto.Porcentaje;
                         Lineas.Add(linea);
                     }

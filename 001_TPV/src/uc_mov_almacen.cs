@@ -23,6 +23,10 @@ namespace TPV
             // Relaciones con los componentes del formulario
             setObjetosWS(movAlmacenDtoBindingSource, new movAlmacenDto(), movAlmacenLineaDtoDataGridView);
             setControles(CBTipo, ucObservaciones1);
+            // A new movement holds no type (IdMovAlmacenTipo 0): the box writes 0 for none and shows
+            // only the type selected.
+            CBTipo.DataBindings["SelectedValue"].DataSourceNullValue = 0;
+            CBTipo.DropDownStyle = ComboBoxStyle.DropDownList;
             setObjetosLin(codebarTextBox, movAlmacenLineaDtoBindingSource,null,cantidadTextBox);
             setObsControls(ucObservaciones1);
         } // constructor

@@ -244,6 +244,7 @@ namespace TPV
             this.importeTextBox.UseSelectable = true;
             this.importeTextBox.WaterMarkColor = System.Drawing.Color.FromArgb(109, 109, 109);
             this.importeTextBox.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
+            this.importeTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.importeTextBox_KeyPress);
             // 
             // fechaDateTimePicker
             // 

@@ -14,6 +14,10 @@ namespace TPV
         public uc_mov_caja()
         {
             InitializeComponent(); LResultado.Visible = false;
+            // A new movement holds no type (IdCajaMovTipo null): the box writes null for none and
+            // shows only the type selected.
+            idCajaMovTipoComboBox.DataBindings["SelectedValue"].DataSourceNullValue = null;
+            idCajaMovTipoComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
         }
         /// <summary>
         /// Atributo que indica el formulario ha sido activado

@@ -29,8 +29,8 @@ public abstract partial class Dao
     /// <summary>
     /// Selects the rows of tablaBuscar() that match every mapped, non-empty field of the filter object.
     /// pre_select may add joins and columns to the query; each row is copied into a fresh getDtoPHP() through
-    /// bd->getValor, as nuevo_post does, and then handed to post_asigna_fila. Returns the array of
-    /// objects.
+    /// bd->getValor, as nuevo_post does (but a text "0" is kept, for toXmlVS to send), and then handed
+    /// to post_asigna_fila. Returns the array of objects.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public virtual object buscar(ScriptContext context, [DTypeSpec(3, 33554439)] object @DtoPHP)
@@ -75,7 +75,7 @@ public abstract partial class Dao
             while (columnas.MoveNext())
             {
                 object v = db.getValor(context, fila, columnas.Key, columnas.Value);
-                if (!PhpVariable.IsEmpty(v))
+                if (!PhpVariable.IsEmpty(v) || "0".Equals(v))
                     Operators.SetProperty(PhpVariable.Copy(v, CopyReason.Assigned), ref dto, PHP.Core.Convert.ObjectToString(columnas.Key), TypeDesc, context);
             }
             this.post_asigna_fila(context, fila, dto);

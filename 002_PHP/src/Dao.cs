@@ -331,8 +331,10 @@ public abstract partial class Dao : PhpObject
 
                 // Left out: null (a field whose element the request lacks, which Enrutador sets to
                 // null, or an empty element that a first-version loadXmlVS reads as null) and an
-                // empty SimpleXMLElement node. A false, 0 or "" is written: "" is a text or date of
-                // Campos that the request carries empty, the date written as NULL.
+                // empty SimpleXMLElement node. A false, 0 or "" is written. A "" is a text or date of
+                // Campos that the request carries empty, or a text that a first-version loadXmlVS
+                // reads from an element written empty (almacén's <Referencia></Referencia>); a ""
+                // date is written as NULL.
                 if (v != null && !(v is PHP.Library.Xml.SimpleXMLElement && PhpComparer.CompareEq(v, null)))
                 {
                     bool mapped;

@@ -142,14 +142,15 @@ public class objetoDtoPHP : PhpObject {
     }
 
     /// <summary>
-    /// Writes each field that is not empty() into $xmlVS, booleans and dates in the client's form.
+    /// Writes each field that is not empty() into $xmlVS, booleans and dates in the client's form; a
+    /// text goes as stored, "0" included, and only a null or "" one is left out.
     /// </summary>
     public virtual object toXmlVS(ScriptContext/*!*/ context, object xmlVS) {
         xmlVS = PhpVariable.Copy(xmlVS, CopyReason.PassedByCopy);
         foreach (string campo in Campos) {
             string[] partes = campo.Split(':');
             object valor = Operators.GetProperty(this, partes[0], ObjetoDtoTypeDesc, true);
-            if (PhpVariable.IsEmpty(valor)) continue;
+            if (partes[1] == "CADENA" ? valor == null || cv.ObjectToString(valor) == "" : PhpVariable.IsEmpty(valor)) continue;
             if (partes[1] == "BOOLEANO") valor = Module.boolToVs(context, valor);
             // A FECHA is a day: one the server sets (the time of the request) goes out at 00:00:00,
             // as the stored day does.

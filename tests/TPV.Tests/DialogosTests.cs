@@ -351,7 +351,7 @@ namespace TPV.Tests
         /// </summary>
         [Theory]
         [InlineData(2, 24.2, "Sólo se puede dar cambio en efectivo: el importe con Tarjeta no puede pasar de 24,20")]
-        [InlineData(-1, -12.1, "No se puede devolver más que el total de la devolución: 12,10")]
+        [InlineData(-1, -12.1, "No se puede devolver más de 12,10")]
         public void TicketsPago_ElTicketCobradoSeGuardaConSuPago(double cantidad, double total, string excedido)
         {
             ticketDto ticket = NuevoTicket(cantidad);
@@ -581,16 +581,15 @@ namespace TPV.Tests
         /// <summary>
         /// Ventas > Pedidos online > shipping label: it prints the order's shipping address (the
         /// customer's second one here), as the order's print does, not the customer's first; an
-        /// order without one, the customer's own address, not an address of someone else.
+        /// order without one, the customer's first address, not another.
         /// </summary>
         [Theory]
         [InlineData(true, "Segunda ", "Primera ")]
-        [InlineData(false, "Primera ", "Ajena ")]
+        [InlineData(false, "Primera ", "Segunda ")]
         public void PedidosOnline_EtiquetaDeEnvio_LlevaLaDireccionDeEnvio(bool conEnvio, string lleva, string noLleva)
         {
             ListasDatos ld = new ListasDatos();
             string unico = Unico();
-            ld.Nuevo(new direccionDto { Alias = "Ajena " + unico });
             clienteDto cli = Assert.IsType<clienteDto>(ld.Nuevo(new clienteDto { Nombre = "Cliente " + unico, Apellido1 = "Envio" }));
             ld.Nuevo(new direccionDto { IdCliente = cli.Id, Alias = "Primera " + unico });
             direccionDto segunda = Assert.IsType<direccionDto>(ld.Nuevo(new direccionDto { IdCliente = cli.Id, Alias = "Segunda " + unico }));

@@ -64,12 +64,16 @@ namespace TPV.Tests
         /// <summary>
         /// Compras > Entradas > Añadir: the supplier box shows no supplier, as the new entry holds
         /// none, and leaving it writes none, 0 (mono refused the empty value and kept the focus there).
+        /// Almacén > Movimientos de almacén > Añadir: the type box shows none either; Guardar at once,
+        /// the focus still in the box: the movement is refused for its type, not saved.
         /// </summary>
         [Fact]
         public void Entradas_Anadir_ElProveedorVacioSeMuestraYSeDeja()
         {
-            string texto = null;
+            string texto = null, tipo = null;
             entradaDto entrada = null;
+            movAlmacenDto movimiento = null;
+            List<string> mensajes = new List<string>();
             DialogosTests.EnUI(delegate
             {
                 using (uc_entrada uc = new uc_entrada())
@@ -81,9 +85,21 @@ namespace TPV.Tests
                     proveedor.DataBindings["SelectedValue"].WriteValue();
                     entrada = (entradaDto)Documentos(uc).Current;
                 }
+                using (ClienteFixture.CerrarMensajes(mensajes))
+                using (uc_mov_almacen uc = new uc_mov_almacen())
+                using (Form pantalla = DialogosTests.Abrir(uc))
+                {
+                    uc.tsNuevo_Click(null, null);
+                    tipo = P.Campo<ComboBox>(uc, "CBTipo").Text;
+                    uc.tsGuardar_Click(null, null);
+                    movimiento = (movAlmacenDto)Documentos(uc).Current;
+                }
             });
             Assert.Equal("", texto);
             Assert.Equal(0, entrada.IdProveedor);
+            Assert.Equal("", tipo);
+            Assert.Contains(mensajes, m => m.Contains("Debe seleccionar el tipo de documento"));
+            Assert.Null(movimiento.Id);
         }
 
         /// <summary>
@@ -261,7 +277,8 @@ namespace TPV.Tests
         /// <summary>
         /// A quote's lines keep their article's barcode: one scanned into a quote with no line left
         /// (the line is made for it), one picked in the article search that an unknown code opens.
-        /// Their tax counts in the total before the save.
+        /// Priced 12,50 and 8,00, the totals shown before the save are those shown after it: their tax
+        /// counted, summed unrounded (24,81, not 24,80), and the one article counted once.
         /// </summary>
         [Fact]
         public void Presupuestos_LineasEscaneadaYBuscada_GuardanElCodigoDelArticulo()
@@ -270,7 +287,7 @@ namespace TPV.Tests
             clienteDto cli = Assert.IsType<clienteDto>(ld.Nuevo(new clienteDto { Nombre = "Presupuesto " + Guid.NewGuid().ToString("N") }));
             List<string> errores = new List<string>();
             presupuestoDto pre = null;
-            double total = 0;
+            string[] antes = null, despues = null;
             try
             {
                 DialogosTests.EnUI(delegate
@@ -295,8 +312,12 @@ namespace TPV.Tests
                                 P.Campo<Button>(b, "aceptarButton").PerformClick();
                             }, errores))
                                 Escanear(uc, "V7ZZZ");
-                            total = ((presupuestoDto)Documentos(uc).Current).Total;
+                            ((presupuestoLineaDto)uc.LineasDtoBS[0]).PrecioVenta = 12.5;
+                            ((presupuestoLineaDto)uc.LineasDtoBS[1]).PrecioVenta = 8;
+                            uc.LineasDtoBS.ResetBindings(false);
+                            antes = new[] { P.Campo<Control>(uc, "LTotalArticulos").Text, P.Campo<Control>(uc, "LTotal").Text };
                             uc.tsGuardar_Click(null, null);
+                            despues = new[] { P.Campo<Control>(uc, "LTotalArticulos").Text, P.Campo<Control>(uc, "LTotal").Text };
                         }
                         finally
                         {
@@ -306,7 +327,8 @@ namespace TPV.Tests
                 });
                 Assert.Empty(errores);
                 Assert.Equal(new[] { Codigo, Codigo }, ld.dameObjetoPorIdSinLocal<presupuestoDto>(pre.Id.Value).Lineas.Select(l => l.Codebar));
-                Assert.Equal(24.2, total, 2);
+                Assert.Equal(new[] { "1", "24,81" }, antes);
+                Assert.Equal(despues, antes);
             }
             finally
             {

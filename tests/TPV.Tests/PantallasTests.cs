@@ -176,7 +176,7 @@ namespace TPV.Tests
         {
             var mensajes = new List<string>();
             string resultado = null, propuesto = null;
-            bool cierre = false, abiertaAlEmpezar = false, reabierta;
+            bool cierre = false, abiertaAlEmpezar = false;
             // Closed with a new balance for the next day, which the next opening of the same run
             // proposes.
             double diaSiguiente = new ListasDatos().dameObjetoPorIdSinLocal<cajaDto>(contexto.terminal.IdCaja).SaldoAperturaDefecto + 1.5;
@@ -194,7 +194,7 @@ namespace TPV.Tests
                     resultado = PasoCaja(mensajes, out cierre, siguiente);
                 else
                     cierre = true;
-                PasoCaja(new List<string>(), out reabierta, uc => propuesto = Campo<Control>(uc, "saldoAperturaTextBox").Text, aceptar: false);
+                PasoCaja(new List<string>(), out _, uc => propuesto = Campo<Control>(uc, "saldoAperturaTextBox").Text, aceptar: abiertaAlEmpezar);
             });
             Assert.Equal(diaSiguiente.ToString(), propuesto);
             Assert.True(cierre, string.Join(" | ", mensajes));

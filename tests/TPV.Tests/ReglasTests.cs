@@ -153,7 +153,8 @@ namespace TPV.Tests
             Assert.Equal(22.99, enPantalla.Total, 2);
         }
 
-        /// One movement made in uc_mov_caja, as the menu opens it; the movement saved.
+        /// One movement made in uc_mov_caja, as the menu opens it; the movement saved. The focus,
+        /// which the screen puts in the type box, leaves it for the amount before a type is picked.
         /// </summary>
         private static cajaMovDto MovCaja(int tipo, double importe, List<string> mensajes)
         {
@@ -163,6 +164,9 @@ namespace TPV.Tests
             {
                 uc.onActivar();
                 P.EsperarA(P.Campo<BackgroundWorker>(uc, "backgroundWorker1"));
+                Control cantidad = P.Campo<Control>(uc, "importeTextBox");
+                cantidad.Focus();
+                Assert.True(cantidad.Focused, "the type box kept the focus");
                 Escribir(P.Campo<Control>(uc, "idCajaMovTipoComboBox"), tipo);
                 Escribir(P.Campo<Control>(uc, "importeTextBox"), importe);
                 P.Llamar(uc, "button1_Click", null, EventArgs.Empty);

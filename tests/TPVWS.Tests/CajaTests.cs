@@ -32,11 +32,11 @@ namespace TPVWS.Tests
             return double.Parse((string)dto.Element(campo), CultureInfo.InvariantCulture);
         }
 
-        private static string Actividad(string id, string idCaja, bool abierta, bool abrir, bool cerrar, string saldoApertura, string saldoCierre, string saldoDiaSiguiente)
+        private static string Actividad(string id, string idCaja, bool abierta, bool abrir, bool cerrar, string saldoApertura, string saldoCierre, string saldoDiaSiguiente, string fechaApertura = null)
         {
             return (id == null ? "<Id xsi:nil=\"true\" />" : "<Id>" + id + "</Id>") + "<IdCaja>" + idCaja + "</IdCaja>"
                 + "<Abierta>" + (abierta ? "true" : "false") + "</Abierta><Abrir>" + (abrir ? "true" : "false") + "</Abrir><Cerrar>" + (cerrar ? "true" : "false") + "</Cerrar>"
-                + "<FechaApertura xsi:nil=\"true\" /><FechaCierre xsi:nil=\"true\" /><IdUsuarioApertura>1</IdUsuarioApertura><IdUsuarioCierre>" + (cerrar ? "1" : "0") + "</IdUsuarioCierre>"
+                + (fechaApertura == null ? "<FechaApertura xsi:nil=\"true\" />" : "<FechaApertura>" + fechaApertura + "</FechaApertura>") + "<FechaCierre xsi:nil=\"true\" /><IdUsuarioApertura>1</IdUsuarioApertura><IdUsuarioCierre>" + (cerrar ? "1" : "0") + "</IdUsuarioCierre>"
                 + "<SaldoApertura>" + saldoApertura + "</SaldoApertura><SaldoCierre>" + saldoCierre + "</SaldoCierre><SaldoDiaSiguiente>" + saldoDiaSiguiente + "</SaldoDiaSiguiente>";
         }
 
@@ -75,8 +75,9 @@ namespace TPVWS.Tests
         /// <summary>
         /// Opened with 100 (a second opening is refused), 50 in and 20 out, 15 paid in cash today, 5 of
         /// them for an earlier day's ticket (the card payment and an earlier day's payment do not
-        /// count): the open activity shows 145 to close with; closed, it is no longer open and cannot
-        /// be closed again. Opened again the same day, it counts none of the first opening's payments.
+        /// count): the open activity shows 145 to close with; closed (the request carrying its opening's
+        /// date, which is kept), it is no longer open and cannot be closed again. Opened again the same
+        /// day, it counts none of the first opening's payments.
         /// </summary>
         [Fact]
         public void CashRegisterOpensTakesMoneyInAndOutAndClosesWithTheExpectedBalance()
@@ -95,8 +96,10 @@ namespace TPVWS.Tests
             XElement abierta = ActividadesAbiertas(idCaja).Single();
             Assert.Equal(145, Num(abierta, "SaldoCierre"), 6);
 
-            XElement cerrada = Enviar(ws.Cliente.Modificar, "cajaActividadDto", Actividad(idActividad, idCaja, true, false, true, "100", "145", "100"));
+            string fechaApertura = (string)abierta.Element("FechaApertura");
+            XElement cerrada = Enviar(ws.Cliente.Modificar, "cajaActividadDto", Actividad(idActividad, idCaja, true, false, true, "100", "145", "100", fechaApertura));
             Assert.Equal(idActividad, Id(cerrada));
+            Assert.Equal(fechaApertura, (string)cerrada.Element("FechaApertura"));
             Assert.NotEqual("true", (string)cerrada.Element("Abierta"));
             Assert.StartsWith(Hoy, (string)cerrada.Element("FechaCierre"));
             Assert.Equal(145, Num(cerrada, "SaldoCierre"), 6);

@@ -42,7 +42,8 @@ namespace TPVWS.Tests
         /// <summary>
         /// Unticking a payment method's "cash" and clearing a register's default opening balance are
         /// saved (false and 0 are written), while the fields the request leaves out keep their value, in
-        /// a first-version entity too. A text and a date that the request carries empty are cleared.
+        /// a first-version entity too. A text and a date that the request carries empty are cleared; a
+        /// text "0" is written and read back as "0".
         /// </summary>
         [Fact]
         public void ModificarWritesFalseAndZeroAndKeepsWhatIsNotSent()
@@ -78,6 +79,8 @@ namespace TPVWS.Tests
                 Dto(ws.Cliente.Modificar("<carteraDto" + Xsi + "><Id>" + cartera + "</Id><FechaVto xsi:nil=\"true\" /><Observaciones /></carteraDto>"));
                 XElement carteraDto = Uno("carteraDto", cartera);
                 Assert.Equal(new string[2], new[] { (string)carteraDto.Element("FechaVto"), (string)carteraDto.Element("Observaciones") });
+                Dto(ws.Cliente.Modificar("<carteraDto><Id>" + cartera + "</Id><Observaciones>0</Observaciones></carteraDto>"));
+                Assert.Equal("0", (string)Uno("carteraDto", cartera).Element("Observaciones"));
             }
             finally
             {

@@ -87,7 +87,9 @@ namespace CommonUtils.objetosDTOs
         }
 
         /// <summary>
-        /// Units, articles (lines with an article), net and total (with tax) of the lines.
+        /// Units, articles (the distinct article details), net and total (with tax) of the lines with
+        /// an article, as the server sums them: the lines' unrounded amounts, the sums rounded to
+        /// cents as the database stores them.
         /// </summary>
         protected void calculaTotales(List<movLineaDto> lineas)
         {
@@ -96,16 +98,18 @@ namespace CommonUtils.objetosDTOs
             TotalNeto = 0;
             Total = 0;
             if (lineas == null) return;
+            HashSet<int> articulos = new HashSet<int>();
             foreach (movLineaDto l in lineas)
             {
                 if (l.IdArticulo <= 0 && l.IdArticuloDet <= 0) continue;
                 TotalUnidades += l.Cantidad;
-                TotalArticulos += 1;
-                TotalNeto += l.getNetoLinea();
-                Total += l.getTotalLinea();
+                articulos.Add(l.IdArticuloDet);
+                TotalNeto += l.getNetoLinea(false);
+                Total += l.getTotalLinea(false);
             }
-            TotalNeto = Math.Round(TotalNeto, 2);
-            Total = Math.Round(Total, 2);
+            TotalArticulos = articulos.Count;
+            TotalNeto = Math.Round(TotalNeto, 2, MidpointRounding.AwayFromZero);
+            Total = Math.Round(Total, 2, MidpointRounding.AwayFromZero);
         }
 
         public override void iguala(objetoDto o)
@@ -166,19 +170,22 @@ namespace CommonUtils.objetosDTOs
         }
 
         /// <summary>
-        /// Quantity by unit price less the discount (PorDes, %).
+        /// Quantity by unit price less the discount (PorDes, %), rounded to cents unless redondear is
+        /// false.
         /// </summary>
-        public double getNetoLinea()
+        public double getNetoLinea(bool redondear = true)
         {
-            return Math.Round(Cantidad * getPrecioUnit() * (1 - PorDes / 100), 2);
+            double neto = getPrecioUnit() * (1 - PorDes / 100) * Cantidad;
+            return redondear ? Math.Round(neto, 2) : neto;
         }
 
         /// <summary>
-        /// The net with the tax (PorIva, %).
+        /// The net with the tax (PorIva, %), rounded to cents unless redondear is false.
         /// </summary>
-        public double getTotalLinea()
+        public double getTotalLinea(bool redondear = true)
         {
-            return Math.Round(getNetoLinea() * (1 + PorIva / 100), 2);
+            double total = getNetoLinea(redondear) * (1 + PorIva / 100);
+            return redondear ? Math.Round(total, 2) : total;
         }
 
         public override void iguala(objetoDto o)
@@ -566,7 +573,7 @@ namespace CommonUtils.objetosDTOs
     [Serializable]
     public class movAlmacenDto : movimientoDto
     {
-        private int? ii_id_mov_almacen_tipo; public int? IdMovAlmacenTipo { get { return ii_id_mov_almacen_tipo; } set { ii_id_mov_almacen_tipo = value; } }
+        private int ii_id_mov_almacen_tipo; public int IdMovAlmacenTipo { get { return ii_id_mov_almacen_tipo; } set { ii_id_mov_almacen_tipo = value; } }
         private List<movAlmacenLineaDto> il_lineas; public List<movAlmacenLineaDto> Lineas { get { return il_lineas; } set { il_lineas = value; } }
         private List<movAlmacenLineaDto> il_lineas_borrar; public List<movAlmacenLineaDto> LineasBorrar { get { return il_lineas_borrar; } set { il_lineas_borrar = value; } }
 
