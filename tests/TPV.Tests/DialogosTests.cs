@@ -347,10 +347,10 @@ namespace TPV.Tests
         /// <summary>
         /// A sale paid, and a return (a negative total) refunded: the amount given back is proposed
         /// and stored as a negative payment; either ticket is confirmed. More than the total by card
-        /// is refused, with the reason of each.
+        /// is refused, with the reason of each. A total of half a cent (3,025) is paid as shown, 3,03.
         /// </summary>
         [Theory]
-        [InlineData(2, 24.2, "Sólo se puede dar cambio en efectivo: el importe con Tarjeta no puede pasar de 24,20")]
+        [InlineData(0.25, 3.025, "Sólo se puede dar cambio en efectivo: el importe con Tarjeta no puede pasar de 3,03")]
         [InlineData(-1, -12.1, "No se puede devolver más de 12,10")]
         public void TicketsPago_ElTicketCobradoSeGuardaConSuPago(double cantidad, double total, string excedido)
         {
@@ -388,7 +388,7 @@ namespace TPV.Tests
             Assert.Equal("TPV: " + excedido, Assert.Single(mensajes));
             ticketPagoDto pago = Assert.Single(new ListasDatos().buscar<ticketPagoDto>(new ticketPagoDto { IdTicket = ticket.Id }));
             Assert.Equal(1, pago.IdFormaPago);
-            Assert.Equal(total, pago.Importe, 2);
+            Assert.Equal(total.ToString("N2"), pago.Importe.ToString("N2"));
             Assert.True(new ListasDatos().dameObjetoPorIdSinLocal<ticketDto>(ticket.Id.Value).Estado.Confirmado);
         }
 
