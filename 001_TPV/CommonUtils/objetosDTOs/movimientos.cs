@@ -88,8 +88,8 @@ namespace CommonUtils.objetosDTOs
 
         /// <summary>
         /// Units, articles (the distinct article details), net and total (with tax) of the lines with
-        /// an article, as the server sums them: the lines' unrounded amounts, the sums rounded to
-        /// cents as the database stores them.
+        /// an article, as the server sums them: the lines' unrounded amounts; the sums rounded to
+        /// cents, half a cent up, as they are shown.
         /// </summary>
         protected void calculaTotales(List<movLineaDto> lineas)
         {
