@@ -68,7 +68,7 @@ namespace TPV.Tests
         /// the focus still in the box: the movement is refused for its type, not saved.
         /// </summary>
         [Fact]
-        public void Entradas_Anadir_ElProveedorVacioSeMuestraYSeDeja()
+        public void EntradasYMovAlmacen_Anadir_ElProveedorOElTipoVacioSeMuestraYSeDeja()
         {
             string texto = null, tipo = null;
             entradaDto entrada = null;
