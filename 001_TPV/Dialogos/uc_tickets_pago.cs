@@ -94,7 +94,7 @@ namespace TPV
             double pagado = 0;
             foreach (ticketPagoDto p in anteriores)
                 pagado += p.Importe;
-            pendiente = ticket == null ? 0 : Math.Round(ticket.Total - pagado, 2, MidpointRounding.AwayFromZero);
+            pendiente = ticket == null ? 0 : movimientoDto.redondea(ticket.Total - pagado);
             LTotal.Text = (ticket == null ? 0 : ticket.Total).ToString("N2");
             LPagado.Text = pagado.ToString("N2");
             pagos.Clear();

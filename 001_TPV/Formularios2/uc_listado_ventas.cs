@@ -71,7 +71,7 @@ namespace TPV
             {
                 ticketDtoBindingSource.Add(t);
                 unidades += t.TotalUnidades;
-                total += t.Total;
+                total += movimientoDto.redondea(t.Total);
             }
             LTickets.Text = tickets.Count.ToString();
             LUnidades.Text = unidades.ToString("N2");

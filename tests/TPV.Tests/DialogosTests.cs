@@ -211,7 +211,7 @@ namespace TPV.Tests
         /// <summary>
         /// A saved ticket of caja 1 with the quantity given of the seeded article (10 each, 21 %).
         /// </summary>
-        private static ticketDto NuevoTicket(double cantidad = 2)
+        internal static ticketDto NuevoTicket(double cantidad = 2)
         {
             ticketDto t = new ticketDto { Fecha = DateTime.Now, IdCaja = 1, IdAlmacen = 1, IdUsuario = contexto.idUsuario };
             t.setArticulos(new List<movLineaDto> {
@@ -347,10 +347,10 @@ namespace TPV.Tests
         /// <summary>
         /// A sale paid, and a return (a negative total) refunded: the amount given back is proposed
         /// and stored as a negative payment; either ticket is confirmed. More than the total by card
-        /// is refused, with the reason of each. A total of half a cent (3,025) is paid as shown, 3,03.
+        /// is refused, with the reason of each. A total of half a cent (9,075) is paid as shown, 9,08.
         /// </summary>
         [Theory]
-        [InlineData(0.25, 3.025, "Sólo se puede dar cambio en efectivo: el importe con Tarjeta no puede pasar de 3,03")]
+        [InlineData(0.75, 9.075, "Sólo se puede dar cambio en efectivo: el importe con Tarjeta no puede pasar de 9,08")]
         [InlineData(-1, -12.1, "No se puede devolver más de 12,10")]
         public void TicketsPago_ElTicketCobradoSeGuardaConSuPago(double cantidad, double total, string excedido)
         {

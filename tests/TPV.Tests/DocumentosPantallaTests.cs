@@ -277,8 +277,9 @@ namespace TPV.Tests
         /// <summary>
         /// A quote's lines keep their article's barcode: one scanned into a quote with no line left
         /// (the line is made for it), one picked in the article search that an unknown code opens.
-        /// Priced 12,50 and 8,00, the totals shown before the save are those shown after it: their tax
-        /// counted, summed unrounded (24,81, not 24,80), and the one article counted once.
+        /// Priced 16,50 and 22,00, the first line's Cantidad typed as 3: the header follows it at once,
+        /// and its totals are those shown after the save: their tax counted, summed unrounded and
+        /// rounded as shown (86,515 gives 86,52, not 86,51), and the one article counted once.
         /// </summary>
         [Fact]
         public void Presupuestos_LineasEscaneadaYBuscada_GuardanElCodigoDelArticulo()
@@ -312,12 +313,18 @@ namespace TPV.Tests
                                 P.Campo<Button>(b, "aceptarButton").PerformClick();
                             }, errores))
                                 Escanear(uc, "V7ZZZ");
-                            ((presupuestoLineaDto)uc.LineasDtoBS[0]).PrecioVenta = 12.5;
-                            ((presupuestoLineaDto)uc.LineasDtoBS[1]).PrecioVenta = 8;
+                            ((presupuestoLineaDto)uc.LineasDtoBS[0]).PrecioVenta = 16.5;
+                            ((presupuestoLineaDto)uc.LineasDtoBS[1]).PrecioVenta = 22;
                             uc.LineasDtoBS.ResetBindings(false);
-                            antes = new[] { P.Campo<Control>(uc, "LTotalArticulos").Text, P.Campo<Control>(uc, "LTotal").Text };
+                            uc.LineasDtoBS.Position = 0;
+                            Control cantidad = P.Campo<Control>(uc, "cantidadTextBox");
+                            cantidad.Focus();
+                            cantidad.Text = "3";
+                            P.Campo<Control>(uc, "codebarTextBox").Focus();
+                            Func<string[]> cabecera = () => new[] { "LTotalArticulos", "LUnidades", "LTotal" }.Select(l => P.Campo<Control>(uc, l).Text).ToArray();
+                            antes = cabecera();
                             uc.tsGuardar_Click(null, null);
-                            despues = new[] { P.Campo<Control>(uc, "LTotalArticulos").Text, P.Campo<Control>(uc, "LTotal").Text };
+                            despues = cabecera();
                         }
                         finally
                         {
@@ -327,7 +334,7 @@ namespace TPV.Tests
                 });
                 Assert.Empty(errores);
                 Assert.Equal(new[] { Codigo, Codigo }, ld.dameObjetoPorIdSinLocal<presupuestoDto>(pre.Id.Value).Lineas.Select(l => l.Codebar));
-                Assert.Equal(new[] { "1", "24,81" }, antes);
+                Assert.Equal(new[] { "1", "4", "86,52" }, antes);
                 Assert.Equal(despues, antes);
             }
             finally

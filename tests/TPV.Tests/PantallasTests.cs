@@ -252,13 +252,19 @@ namespace TPV.Tests
             Assert.Contains("8400000000017", codigos);
         }
 
+        /// <summary>
+        /// The sales listing, opened from the start screen, finds today's tickets; two of 3,025 among
+        /// them, its footer's Total is the sum of the totals as the rows show them (3,03 each).
+        /// </summary>
         [Fact]
         public void Principal_ListadoDeVentas_SeAbreYBusca()
         {
             var errores = new List<string>();
             uc_listado_ventas lv = null;
-            string tickets = null;
+            string tickets = null, total = null, sumaMostrada = null;
             int filas = -1;
+            DialogosTests.NuevoTicket(0.25);
+            DialogosTests.NuevoTicket(0.25);
             ClienteFixture.EnUI(delegate
             {
                 using (Main ap = new Main())
@@ -278,6 +284,8 @@ namespace TPV.Tests
                         EsperarA(Campo<BackgroundWorker>(lv, "backgroundWorker1"));
                         tickets = Campo<Control>(lv, "LTickets").Text;
                         filas = Campo<BindingSource>(lv, "ticketDtoBindingSource").Count;
+                        total = Campo<Control>(lv, "LTotal").Text;
+                        sumaMostrada = Campo<BindingSource>(lv, "ticketDtoBindingSource").Cast<ticketDto>().Sum(t => decimal.Parse(t.Total.ToString("N2"))).ToString("N2");
                     }
                     ap.Close();
                 }
@@ -288,6 +296,7 @@ namespace TPV.Tests
             var hoy = new ticketDtoFiltro { FechaDesde = DateTime.Now.Date, FechaHasta = DateTime.Now.Date, IdAlmacen = contexto.terminal.IdAlmacen };
             Assert.Equal(new ListasDatos().buscar<ticketDto>(hoy).Count, filas);
             Assert.Equal(filas.ToString(), tickets);
+            Assert.Equal(sumaMostrada, total);
         }
 
         [Fact]

@@ -2,6 +2,7 @@
 // that travel to TPVWS as XmlSerializer XML (ListasDatos) and that the screens bind to.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
 
@@ -108,8 +109,17 @@ namespace CommonUtils.objetosDTOs
                 Total += l.getTotalLinea(false);
             }
             TotalArticulos = articulos.Count;
-            TotalNeto = Math.Round(TotalNeto, 2, MidpointRounding.AwayFromZero);
-            Total = Math.Round(Total, 2, MidpointRounding.AwayFromZero);
+            TotalNeto = redondea(TotalNeto);
+            Total = redondea(Total);
+        }
+
+        /// <summary>
+        /// An amount rounded to cents as N2 shows it: half a cent up, on the digits its text
+        /// carries (6.655 summed as 6.6549999999999994 gives 6.66, as the server's "6.655" shows).
+        /// </summary>
+        public static double redondea(double importe)
+        {
+            return (double)Math.Round((decimal)importe, 2, MidpointRounding.AwayFromZero);
         }
 
         public override void iguala(objetoDto o)
@@ -132,7 +142,7 @@ namespace CommonUtils.objetosDTOs
     }
 
     [Serializable]
-    public class movLineaDto : objetoDto
+    public class movLineaDto : objetoDto, INotifyPropertyChanged
     {
         private int ii_id_articulo; public int IdArticulo { get { return ii_id_articulo; } set { ii_id_articulo = value; } }
         private int ii_id_articulo_det; public int IdArticuloDet { get { return ii_id_articulo_det; } set { ii_id_articulo_det = value; } }
@@ -141,10 +151,18 @@ namespace CommonUtils.objetosDTOs
         private string is_opciones; public string Opciones { get { return is_opciones; } set { is_opciones = value; } }
         private string is_codebar; public string Codebar { get { return is_codebar; } set { is_codebar = value; } }
         private string is_referencia; public string Referencia { get { return is_referencia; } set { is_referencia = value; } }
-        private double idb_cantidad; public double Cantidad { get { return idb_cantidad; } set { idb_cantidad = value; } }
+        private double idb_cantidad; public double Cantidad { get { return idb_cantidad; } set { idb_cantidad = value; if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("Cantidad")); } }
         private double idb_por_des; public double PorDes { get { return idb_por_des; } set { idb_por_des = value; } }
         private int? ii_id_impuesto; public int? IdImpuesto { get { return ii_id_impuesto; } set { ii_id_impuesto = value; } }
         private double idb_por_iva; public double PorIva { get { return idb_por_iva; } set { idb_por_iva = value; } }
+
+        /// <summary>
+        /// Raised when Cantidad is set: the line's list (a BindingList) tells of the change, and the
+        /// document's header follows the quantity (mono's BindingSource does not tell of an edit of
+        /// its current line).
+        /// </summary>
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
         /// The article detail this line is of.
