@@ -62,6 +62,17 @@ namespace TPV {
         
         public uc_direccion() {
             this.InitializeComponent();
+            // A new address holds no country or province (IdPais, IdProvincia null): each box writes
+            // null for none and shows only the one selected. Under mono a box, once on its form,
+            // selects its list's current item instead: the address's value is read again then.
+            comboBox1.DataBindings["SelectedValue"].DataSourceNullValue = null;
+            comboBox2.DataBindings["SelectedValue"].DataSourceNullValue = null;
+            comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
+            comboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
+            Load += delegate {
+                comboBox1.DataBindings["SelectedValue"].ReadValue();
+                comboBox2.DataBindings["SelectedValue"].ReadValue();
+            };
         }
         
         /// <summary>

@@ -31,9 +31,8 @@ namespace TPV
             InitializeComponent();
             setObjetosWS(entradaDtoBindingSource, new entradaDto(), entradaLineaDtoDataGridView);
             setControles(idProveedorComboBox, refProvTextBox);
-            // An entry with no supplier (IdProveedor 0): mono writes the empty box back as DBNull,
-            // which IdProveedor refuses, so the focus could not leave the box, and its editable text
-            // kept the first supplier's name. The box writes 0 and shows only the supplier selected.
+            // A new entry holds no supplier (IdProveedor 0): the box writes 0 for none and shows
+            // only the supplier selected.
             idProveedorComboBox.DataBindings["SelectedValue"].DataSourceNullValue = 0;
             idProveedorComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             setObjetosLin(codebarTextBox, entradaLineaDtoBindingSource, impuestoDtoBindingSource, precioCosteTotalIVATextBox);

@@ -93,6 +93,68 @@ namespace TPV.Tests
             }
         }
 
+        /// <summary>
+        /// F9 pressed in c, sent through the message loop as the keyboard sends it.
+        /// </summary>
+        private static void PulsarF9(Control c)
+        {
+            Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            System.Reflection.MethodInfo post = xplat.GetMethods(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Single(m => m.Name == "PostMessage" && m.GetParameters().Length == 4);
+            foreach (int mensaje in new[] { 0x100, 0x101 })
+                post.Invoke(null, new object[] { c.Handle, Enum.ToObject(typeof(Control).Assembly.GetType("System.Windows.Forms.Msg"), mensaje), (IntPtr)(int)Keys.F9, IntPtr.Zero });
+        }
+
+        /// <summary>
+        /// A new customer from ucCliente's "+": the address dialog's País and Provincia show nothing,
+        /// as the new address holds none; Provincia clicked first, its list empty, lets the cursor go
+        /// to Ciudad; F9 pressed in País saves once: one customer, with its one address, and the box
+        /// shows it (a second save, its customer refused, left the box empty).
+        /// </summary>
+        [Fact]
+        public void ClienteNuevo_Direccion_CajasVaciasYF9GuardaUnaVez()
+        {
+            string nombre = "F9 " + Unico();
+            List<string> errores = new List<string>();
+            string[] cajas = null;
+            bool enCiudad = false;
+            int? puesto = null;
+            DialogosTests.EnUI(delegate
+            {
+                using (ucCliente uc = new ucCliente())
+                using (Form pantalla = PantallasTests.EnVentana(uc))
+                using (PantallasTests.EnDialogo<uc_direccion>((f, d) =>
+                {
+                    ComboBox pais = PantallasTests.Campo<ComboBox>(d, "comboBox1"), provincia = PantallasTests.Campo<ComboBox>(d, "comboBox2");
+                    cajas = new[] { pais.Text, provincia.Text };
+                    provincia.Focus();
+                    TextBox ciudad = PantallasTests.Campo<TextBox>(d, "ciudadTextBox");
+                    ciudad.Focus();
+                    enCiudad = ciudad.Focused;
+                    ciudad.Text = "Almería";
+                    TextBox nombreTextBox = PantallasTests.Campo<TextBox>(d, "nombreTextBox");
+                    nombreTextBox.Focus();
+                    nombreTextBox.Text = nombre;
+                    pais.Focus();
+                    PulsarF9(pais);
+                    Esperar(() => f.DialogResult == DialogResult.OK);
+                    ClienteFixture.Esperar(300);
+                }, errores))
+                {
+                    PantallasTests.Llamar(uc, "nuevoButton_Click", null, EventArgs.Empty);
+                    puesto = uc.getIdCliente();
+                }
+            });
+            Assert.Empty(errores);
+            Assert.Equal(new[] { "", "" }, cajas);
+            Assert.True(enCiudad, "the cursor stayed in Provincia");
+            ListasDatos ld = new ListasDatos();
+            clienteDto cli = Assert.Single(ld.buscar<clienteDto>(new clienteDto { Nombre = nombre }));
+            Assert.Equal(cli.Id, puesto);
+            direccionDto dir = Assert.Single(ld.buscar<direccionDto>(new direccionDto { IdCliente = cli.Id }));
+            Assert.Null(dir.IdPais);
+            Assert.Equal("Almería", dir.Ciudad);
+        }
+
         [Fact]
         public void BuscarClientes_EncuentraElCreadoDespuesEnOtroPuesto()
         {

@@ -153,6 +153,7 @@ namespace TPV.Tests
             Assert.Equal(22.99, enPantalla.Total, 2);
         }
 
+        /// <summary>
         /// One movement made in uc_mov_caja, as the menu opens it; the movement saved. The focus,
         /// which the screen puts in the type box, leaves it for the amount before a type is picked.
         /// </summary>
