@@ -131,13 +131,6 @@ namespace TPV {
                 // province can be shown.
                 if(dir.Id.HasValue) {
                     cargaProvincias(dir.IdPais);
-                    // Under Mono the province box, once on its form, shows the list's current
-                    // province rather than the address's: the saved province is made current.
-                    foreach(provinciaDto p in provinciaDtoBindingSource) {
-                        if(p.Id == dir.IdProvincia) {
-                            provinciaDtoBindingSource.Position = provinciaDtoBindingSource.IndexOf(p);
-                        }
-                    }
                 }
                 this.SetTitulo("Dirección de " + cli.NombreCompleto);
             }
