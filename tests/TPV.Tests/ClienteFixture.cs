@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Linq;
 using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
@@ -90,7 +91,13 @@ namespace TPV.Tests
                 finally { hecho.Set(); }
             });
             if (!hecho.Wait(TimeSpan.FromMinutes(3)))
-                throw new TimeoutException("the UI thread did not finish");
+            {
+                // The forms still open tell where it waits (a message box nobody closes, say).
+                string abiertas;
+                try { abiertas = string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " " + f.Text + " " + f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f))); }
+                catch (Exception ex) { abiertas = ex.Message; }
+                throw new TimeoutException("the UI thread did not finish; open: " + abiertas);
+            }
             if (error != null)
                 throw new Exception(error.Message, error);
         }
