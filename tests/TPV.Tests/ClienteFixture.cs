@@ -94,7 +94,7 @@ namespace TPV.Tests
             {
                 // The forms still open tell where it waits (a message box nobody closes, say).
                 string abiertas;
-                try { abiertas = string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " " + f.Text + " " + f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f))); }
+                try { abiertas = string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " " + f.Text + " " + TextoDeMensaje(f))); }
                 catch (Exception ex) { abiertas = ex.Message; }
                 throw new TimeoutException("the UI thread did not finish; open: " + abiertas);
             }
@@ -126,6 +126,13 @@ namespace TPV.Tests
             }
         }
 
+        /// <summary>The text of mono's message box (MessageBoxForm); "" for another form.</summary>
+        private static string TextoDeMensaje(Form f)
+        {
+            var campo = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return campo != null ? campo.GetValue(f)?.ToString() : "";
+        }
+
         /// <summary>
         /// While the timer returned runs (on the calling UI thread, also inside modal loops), the
         /// message boxes shown (Msg) are closed and their captions and texts added to mensajes; other
@@ -142,8 +149,7 @@ namespace TPV.Tests
                 foreach (Form f in abiertos)
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        var campo = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                        mensajes.Add(f.Text + ": " + (campo != null ? campo.GetValue(f) : ""));
+                        mensajes.Add(f.Text + ": " + TextoDeMensaje(f));
                         f.Close();
                     }
                     else if (cerrar != null && f.Modal && cerrar(f))
