@@ -31,6 +31,10 @@ namespace TPV
 
             setObjetosWS(this.fraProDtoBindingSource, new fraProDto(), this.fraProLineaDtoDataGridView);
             setControles(this.idProveedorComboBox, this.refProvTextBox);
+            // A new invoice holds no supplier (IdProveedor 0): the box writes 0 for none and shows
+            // only the supplier selected.
+            this.idProveedorComboBox.DataBindings["SelectedValue"].DataSourceNullValue = 0;
+            this.idProveedorComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             setObjetosLin(this.codebarTextBox, this.fraProLineaDtoBindingSource, this.impuestoDtoBindingSource, this.precioCosteTotalIVATextBox);
             this.fraProLineaDtoDataGridView.StyleManager = this.StyleManager;
             this.setObsControls(this.ucObservaciones1);

@@ -24,6 +24,10 @@ namespace TPV
 
             setObjetosWS(this.traspasoDtoBindingSource, new traspasoDto(), this.traspasoLineaDtoDataGridView);
             setControles(idAlmacenDestinoComboBox, idAlmacenDestinoComboBox);
+            // A new transfer holds no destination (IdAlmacenDestino null): the box writes null for
+            // none and shows only the warehouse selected.
+            idAlmacenDestinoComboBox.DataBindings["SelectedValue"].DataSourceNullValue = null;
+            idAlmacenDestinoComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             setObjetosLin(codebarTextBox, traspasoLineaDtoBindingSource, null, cantidadTextBox);
 
             setObsControls(this.ucObservaciones1);

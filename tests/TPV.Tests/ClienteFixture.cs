@@ -135,10 +135,10 @@ namespace TPV.Tests
 
         /// <summary>
         /// While the timer returned runs (on the calling UI thread, also inside modal loops), the
-        /// message boxes shown (Msg) are closed and their captions and texts added to mensajes; other
-        /// forms for which cerrar is true are closed too.
+        /// message boxes shown (Msg) are closed, or answered respuesta where one is given, and their
+        /// captions and texts added to mensajes; other forms for which cerrar is true are closed too.
         /// </summary>
-        public static IDisposable CerrarMensajes(List<string> mensajes, Predicate<Form> cerrar = null)
+        public static IDisposable CerrarMensajes(List<string> mensajes, Predicate<Form> cerrar = null, DialogResult respuesta = DialogResult.None)
         {
             System.Windows.Forms.Timer temporizador = new System.Windows.Forms.Timer { Interval = 100 };
             temporizador.Tick += delegate
@@ -150,7 +150,8 @@ namespace TPV.Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         mensajes.Add(f.Text + ": " + TextoDeMensaje(f));
-                        f.Close();
+                        if (respuesta != DialogResult.None) f.DialogResult = respuesta;
+                        else f.Close();
                     }
                     else if (cerrar != null && f.Modal && cerrar(f))
                         f.Close();

@@ -103,6 +103,36 @@ namespace TPV.Tests
         }
 
         /// <summary>
+        /// Almacén > Traspasos and Compras > Facturas de proveedores > Añadir: the destination (the
+        /// supplier) box shows none, as the new document holds none; the cursor leaves it for the
+        /// barcode box (mono refused the empty value and kept the focus there), and a scan makes a line.
+        /// </summary>
+        [Fact]
+        public void TraspasosYFraPro_Anadir_SinDestinoNiProveedorElEscaneoHaceUnaLinea()
+        {
+            List<string> errores = new List<string>(), vistos = new List<string>();
+            DialogosTests.EnUI(delegate
+            {
+                using (ClienteFixture.CerrarMensajes(errores))
+                    foreach (Func<uc_mov> pantalla in new Func<uc_mov>[] { () => new uc_traspasos(), () => new uc_fra_pro() })
+                        using (uc_mov uc = pantalla())
+                        using (Form f = DialogosTests.Abrir(uc))
+                        {
+                            uc.tsNuevo_Click(null, null);
+                            ComboBox caja = P.Campo<ComboBox>(uc, uc is uc_traspasos ? "idAlmacenDestinoComboBox" : "idProveedorComboBox");
+                            Control codebar = P.Campo<Control>(uc, "codebarTextBox");
+                            caja.Focus();
+                            codebar.Focus();
+                            bool enCodebar = codebar.Focused;
+                            Escanear(uc, Codigo);
+                            vistos.Add(caja.Text + "|" + enCodebar + "|" + uc.LineasDtoBS.Cast<movLineaDto>().Count(l => l.IdArticuloDet == 1));
+                        }
+            });
+            Assert.Empty(errores);
+            Assert.Equal(new[] { "|True|1", "|True|1" }, vistos);
+        }
+
+        /// <summary>
         /// Añadir, then Deshacer answered No: the edit goes on, and the entry saved holds the lines
         /// scanned afterwards, not Añadir's blank line.
         /// </summary>
@@ -278,8 +308,9 @@ namespace TPV.Tests
         /// A quote's lines keep their article's barcode: one scanned into a quote with no line left
         /// (the line is made for it), one picked in the article search that an unknown code opens.
         /// Priced 16,50 and 22,00, the first line's Cantidad typed as 3: the header follows it at once,
-        /// and its totals are those shown after the save: their tax counted, summed unrounded and
-        /// rounded as shown (86,515 gives 86,52, not 86,51), and the one article counted once.
+        /// its tax counted, summed unrounded and rounded as shown (86,515 gives 86,52, not 86,51), and
+        /// the one article counted once; then its % Dto. typed as 50: the line and the header follow it
+        /// at once, and the header is the one shown after the save.
         /// </summary>
         [Fact]
         public void Presupuestos_LineasEscaneadaYBuscada_GuardanElCodigoDelArticulo()
@@ -288,7 +319,7 @@ namespace TPV.Tests
             clienteDto cli = Assert.IsType<clienteDto>(ld.Nuevo(new clienteDto { Nombre = "Presupuesto " + Guid.NewGuid().ToString("N") }));
             List<string> errores = new List<string>();
             presupuestoDto pre = null;
-            string[] antes = null, despues = null;
+            string[] antes = null, conDescuento = null, despues = null;
             try
             {
                 DialogosTests.EnUI(delegate
@@ -323,6 +354,11 @@ namespace TPV.Tests
                             P.Campo<Control>(uc, "codebarTextBox").Focus();
                             Func<string[]> cabecera = () => new[] { "LTotalArticulos", "LUnidades", "LTotal" }.Select(l => P.Campo<Control>(uc, l).Text).ToArray();
                             antes = cabecera();
+                            Control porDes = P.Campo<Control>(uc, "porDesTextBox");
+                            porDes.Focus();
+                            porDes.Text = "50";
+                            P.Campo<Control>(uc, "codebarTextBox").Focus();
+                            conDescuento = cabecera().Concat(new[] { P.Campo<Control>(uc, "precioVentaTotalTextBox").Text }).ToArray();
                             uc.tsGuardar_Click(null, null);
                             despues = cabecera();
                         }
@@ -335,7 +371,8 @@ namespace TPV.Tests
                 Assert.Empty(errores);
                 Assert.Equal(new[] { Codigo, Codigo }, ld.dameObjetoPorIdSinLocal<presupuestoDto>(pre.Id.Value).Lineas.Select(l => l.Codebar));
                 Assert.Equal(new[] { "1", "4", "86,52" }, antes);
-                Assert.Equal(despues, antes);
+                Assert.Equal(new[] { "1", "4", "56,57", "24,75" }, conDescuento);
+                Assert.Equal(despues, conDescuento.Take(3));
             }
             finally
             {

@@ -108,7 +108,7 @@ namespace TPV.Tests
         /// A new customer from ucCliente's "+": the address dialog's País and Provincia show nothing,
         /// as the new address holds none; Provincia clicked first, its list empty, lets the cursor go
         /// to Ciudad; F9 pressed in País saves once: one customer, with its one address, and the box
-        /// shows it (a second save, its customer refused, left the box empty).
+        /// shows it.
         /// </summary>
         [Fact]
         public void ClienteNuevo_Direccion_CajasVaciasYF9GuardaUnaVez()

@@ -151,18 +151,27 @@ namespace CommonUtils.objetosDTOs
         private string is_opciones; public string Opciones { get { return is_opciones; } set { is_opciones = value; } }
         private string is_codebar; public string Codebar { get { return is_codebar; } set { is_codebar = value; } }
         private string is_referencia; public string Referencia { get { return is_referencia; } set { is_referencia = value; } }
-        private double idb_cantidad; public double Cantidad { get { return idb_cantidad; } set { idb_cantidad = value; if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("Cantidad")); } }
-        private double idb_por_des; public double PorDes { get { return idb_por_des; } set { idb_por_des = value; } }
-        private int? ii_id_impuesto; public int? IdImpuesto { get { return ii_id_impuesto; } set { ii_id_impuesto = value; } }
+        private double idb_cantidad; public double Cantidad { get { return idb_cantidad; } set { idb_cantidad = value; cambia("Cantidad"); } }
+        private double idb_por_des; public double PorDes { get { return idb_por_des; } set { idb_por_des = value; cambia("PorDes"); } }
+        private int? ii_id_impuesto; public int? IdImpuesto { get { return ii_id_impuesto; } set { ii_id_impuesto = value; cambia("IdImpuesto"); } }
         private double idb_por_iva; public double PorIva { get { return idb_por_iva; } set { idb_por_iva = value; } }
 
         /// <summary>
-        /// Raised when Cantidad is set: the line's list (a BindingList) tells of the change, and the
-        /// document's header follows the quantity (mono's BindingSource does not tell of an edit of
-        /// its current line).
+        /// Raised when an amount of the line is set (Cantidad, PorDes, IdImpuesto, the price): the
+        /// line's list (a BindingList) tells of the change, and the line's totals and the document's
+        /// header follow it (mono's BindingSource does not tell of an edit of its current line).
+        /// PorIva, which the screen sets from IdImpuesto, raises nothing.
         /// </summary>
         [field: NonSerialized]
         public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// Tells the line's list that the amount propiedad was set.
+        /// </summary>
+        protected void cambia(string propiedad)
+        {
+            if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs(propiedad));
+        }
 
         /// <summary>
         /// The article detail this line is of.
@@ -538,6 +547,14 @@ namespace CommonUtils.objetosDTOs
         {
             Lineas = lineas == null ? null : lineas.OfType<inventarioLineaDto>().ToList();
             base.setArticulos(lineas);
+            // The units counted, of the lines with an article, as the server sums them.
+            TotalContadas = Lineas == null ? 0 : Lineas.Where(l => l.IdArticulo > 0 || l.IdArticuloDet > 0).Sum(l => l.Contadas);
+        }
+
+        public override void objetoInsertadoLD(objetoDto o)
+        {
+            base.objetoInsertadoLD(o);
+            TotalContadas = ((inventarioDto)o).TotalContadas;
         }
 
         public override void setArticulosBorrar(List<movLineaDto> lineas)
@@ -863,7 +880,7 @@ namespace CommonUtils.objetosDTOs
         private int? ii_id_ticket; public int? IdTicket { get { return ii_id_ticket; } set { ii_id_ticket = value; } }
         private int? ii_id_linea_devolucion; public int? IdLineaDevolucion { get { return ii_id_linea_devolucion; } set { ii_id_linea_devolucion = value; } }
         private int? ii_id_motivo_devolucion; public int? IdMotivoDevolucion { get { return ii_id_motivo_devolucion; } set { ii_id_motivo_devolucion = value; } }
-        private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; } }
+        private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; cambia("PrecioVenta"); } }
 
         public double PrecioVentaTotal
         {
@@ -900,7 +917,7 @@ namespace CommonUtils.objetosDTOs
     public class entradaLineaDto : movLineaDto
     {
         private int? ii_id_entrada; public int? IdEntrada { get { return ii_id_entrada; } set { ii_id_entrada = value; } }
-        private double idb_precio_coste; public double PrecioCoste { get { return idb_precio_coste; } set { idb_precio_coste = value; } }
+        private double idb_precio_coste; public double PrecioCoste { get { return idb_precio_coste; } set { idb_precio_coste = value; cambia("PrecioCoste"); } }
 
         public double PrecioCosteTotal
         {
@@ -934,7 +951,7 @@ namespace CommonUtils.objetosDTOs
     [Serializable]
     public class fraCliLineaDto : movLineaDto
     {
-        private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; } }
+        private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; cambia("PrecioVenta"); } }
 
         public double PrecioVentaTotal
         {
@@ -1029,7 +1046,7 @@ namespace CommonUtils.objetosDTOs
     public class presupuestoLineaDto : movLineaDto
     {
         private int? ii_id_presupuesto; public int? IdPresupuesto { get { return ii_id_presupuesto; } set { ii_id_presupuesto = value; } }
-        private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; } }
+        private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; cambia("PrecioVenta"); } }
 
         public double PrecioVentaTotal
         {
@@ -1063,7 +1080,7 @@ namespace CommonUtils.objetosDTOs
     [Serializable]
     public class pedidoLineaDto : movLineaDto
     {
-        private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; } }
+        private double idb_precio_venta; public double PrecioVenta { get { return idb_precio_venta; } set { idb_precio_venta = value; cambia("PrecioVenta"); } }
 
         public double PrecioVentaTotal
         {
