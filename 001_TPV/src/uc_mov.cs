@@ -335,14 +335,21 @@ namespace TPV {
                 movimientoDto mov = (movimientoDto)movimientoDtoBindingSource.Current;
                 if (mov != null) {
                     List<movLineaDto> Lineas = new List<movLineaDto>();
+                    List<int> otroIva = new List<int>();
                     foreach (movLineaDto linea in LineasDtoBS) {
                         // A line takes its tax's rate, so that its total with tax counts before the save.
                         impuestoDto impuesto = listaImp.Find(i => i.Id == linea.IdImpuesto);
-                        if (impuesto != null) linea.PorIva = impuesto.Porcentaje;
+                        if (impuesto != null && impuesto.Porcentaje != linea.PorIva) {
+                            linea.PorIva = impuesto.Porcentaje;
+                            otroIva.Add(Lineas.Count);
+                        }
                         Lineas.Add(linea);
                     }
                     mov.setArticulos(Lineas);
                     _bs.ResetCurrentItem();
+                    // A line given another rate shows its total with it: its controls read the line
+                    // when its tax was set, before the rate.
+                    foreach (int i in otroIva) LineasDtoBS.ResetItem(i);
                 }
             }
         }

@@ -309,17 +309,19 @@ namespace TPV.Tests
         /// (the line is made for it), one picked in the article search that an unknown code opens.
         /// Priced 16,50 and 22,00, the first line's Cantidad typed as 3: the header follows it at once,
         /// its tax counted, summed unrounded and rounded as shown (86,515 gives 86,52, not 86,51), and
-        /// the one article counted once; then its % Dto. typed as 50: the line and the header follow it
-        /// at once, and the header is the one shown after the save.
+        /// the one article counted once; then its % Dto. typed as 50, and the second line's tax set to
+        /// 10 %: the line and the header follow each at once, and the header is the one shown after the
+        /// save.
         /// </summary>
         [Fact]
         public void Presupuestos_LineasEscaneadaYBuscada_GuardanElCodigoDelArticulo()
         {
             ListasDatos ld = new ListasDatos();
             clienteDto cli = Assert.IsType<clienteDto>(ld.Nuevo(new clienteDto { Nombre = "Presupuesto " + Guid.NewGuid().ToString("N") }));
+            impuestoDto iva10 = Assert.IsType<impuestoDto>(ld.Nuevo(new impuestoDto { Descripcion = "IVA 10 " + Guid.NewGuid().ToString("N"), Porcentaje = 10 }));
             List<string> errores = new List<string>();
             presupuestoDto pre = null;
-            string[] antes = null, conDescuento = null, despues = null;
+            string[] antes = null, conDescuento = null, conIva = null, despues = null;
             try
             {
                 DialogosTests.EnUI(delegate
@@ -359,6 +361,12 @@ namespace TPV.Tests
                             porDes.Text = "50";
                             P.Campo<Control>(uc, "codebarTextBox").Focus();
                             conDescuento = cabecera().Concat(new[] { P.Campo<Control>(uc, "precioVentaTotalTextBox").Text }).ToArray();
+                            uc.LineasDtoBS.Position = 1;
+                            ComboBox iva = P.Campo<ComboBox>(uc, "idImpuestoComboBox");
+                            iva.Focus();
+                            iva.SelectedValue = iva10.Id;
+                            P.Campo<Control>(uc, "codebarTextBox").Focus();
+                            conIva = cabecera().Concat(new[] { P.Campo<Control>(uc, "precioVentaTotalIVATextBox").Text }).ToArray();
                             uc.tsGuardar_Click(null, null);
                             despues = cabecera();
                         }
@@ -372,13 +380,15 @@ namespace TPV.Tests
                 Assert.Equal(new[] { Codigo, Codigo }, ld.dameObjetoPorIdSinLocal<presupuestoDto>(pre.Id.Value).Lineas.Select(l => l.Codebar));
                 Assert.Equal(new[] { "1", "4", "86,52" }, antes);
                 Assert.Equal(new[] { "1", "4", "56,57", "24,75" }, conDescuento);
-                Assert.Equal(despues, conDescuento.Take(3));
+                Assert.Equal(new[] { "1", "4", "54,15", "24,2" }, conIva);
+                Assert.Equal(despues, conIva.Take(3));
             }
             finally
             {
                 if (pre != null && pre.Id.HasValue)
                     ld.Eliminar(pre);
                 ld.Eliminar(cli);
+                ld.Eliminar(iva10);
             }
         }
 
