@@ -92,9 +92,16 @@ namespace TPV.Tests
             });
             if (!hecho.Wait(TimeSpan.FromMinutes(3)))
             {
-                // The forms still open tell where it waits (a message box nobody closes, say).
+                // The forms still open tell where it waits (a message box nobody closes, say). The modal
+                // ones are closed, so that they hold only this test and not the ones after it.
                 string abiertas;
-                try { abiertas = string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " " + f.Text + " " + TextoDeMensaje(f))); }
+                try
+                {
+                    List<Form> formas = Application.OpenForms.Cast<Form>().ToList();
+                    abiertas = string.Join(" | ", formas.Select(f => f.GetType().Name + " " + f.Text + " " + TextoDeMensaje(f)));
+                    foreach (Form f in formas.Where(f => f.Modal))
+                        f.BeginInvoke(new Action(f.Close));
+                }
                 catch (Exception ex) { abiertas = ex.Message; }
                 throw new TimeoutException("the UI thread did not finish; open: " + abiertas);
             }
@@ -124,6 +131,17 @@ namespace TPV.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        /// <summary>
+        /// Pumps until the screens on ap's tabs have loaded their data (uc_mant's worker), at most ten
+        /// seconds each: a screen closed while it loads may show an error that no test closes.
+        /// </summary>
+        public static void EsperarCargas(Main ap)
+        {
+            foreach (uc_mant m in ap.pageCollection1.TabPages.Cast<TabPage>().SelectMany(p => p.Controls.OfType<uc_mant>()))
+                if (m.bw.IsBusy)
+                    PantallasTests.EsperarA(m.bw);
         }
 
         /// <summary>The text of mono's message box (MessageBoxForm); "" for another form.</summary>

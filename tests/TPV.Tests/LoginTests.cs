@@ -129,6 +129,7 @@ namespace TPV.Tests
                             int antes = ap.pageCollection1.TabPages.Count;
                             mainface.abrirUC(b.Control);
                             ClienteFixture.Esperar(300);
+                            ClienteFixture.EsperarCargas(ap);
                             if (b.Control == "uc_auditoria")
                             {
                                 // It reads portalempleado.mdb through Jet OLE DB (DataBase()), which mono

@@ -227,6 +227,7 @@ namespace TPV.Tests
                     foreach (string control in new[] { "uc_cajas", "uc_terminales", "uc_cajas", "uc_almacenes" })
                         mainface.abrirUC(control);
                     ClienteFixture.Esperar(300);
+                    ClienteFixture.EsperarCargas(ap);
                     List<Control> pantallas = pestanas.TabPages.Cast<TabPage>().Select(p => p.Controls[0]).ToList();
 
                     // A right click on a tab not shown offers nothing.
