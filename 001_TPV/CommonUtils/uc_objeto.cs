@@ -147,12 +147,14 @@ namespace CommonUtils
         }
 
         /// <summary>
-        /// Runs a on the control's thread: the screens call the Set* methods from their
-        /// BackgroundWorkers too (uc_mov.cargar_datos).
+        /// Runs a on the control's thread and waits for it: the screens call the Set* methods from
+        /// their BackgroundWorkers too (uc_mov.cargar_datos), and empty there the BindingSources of
+        /// their combo boxes. Mono's controls repaint on the thread that changes them, and a change
+        /// made while the UI thread paints fails (Collection was modified).
         /// </summary>
-        private void EnUI(Action a)
+        protected void EnUI(Action a)
         {
-            if (InvokeRequired) BeginInvoke(a);
+            if (InvokeRequired) Invoke(a);
             else a();
         }
 

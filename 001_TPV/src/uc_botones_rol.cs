@@ -33,8 +33,8 @@ namespace TPV
         {
             // Emptying both lookup sources before reloading keeps the combo boxes from listing
             // each role and button twice on every refresh.
-            rolDtoBindingSource.Clear();
-            botonDtoBindingSource.Clear();
+            EnUI(rolDtoBindingSource.Clear);
+            EnUI(botonDtoBindingSource.Clear);
             
             DM.cargaLista<rolDto>();
             DM.cargaLista<botonDto>();

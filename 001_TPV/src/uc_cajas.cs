@@ -22,8 +22,8 @@ namespace TPV
         {
             // Cleared here because the refresh handler only appends, so reloading would otherwise
             // duplicate warehouses.
-            this.almacenDtoBindingSource.Clear();
-            this.almacenDtoBindingSource1.Clear();
+            EnUI(this.almacenDtoBindingSource.Clear);
+            EnUI(this.almacenDtoBindingSource1.Clear);
             listaAlm = DM.dameLista<almacenDto>(true);
             DM.cargaLista<cajaDto>();
             return DM.dameLista<cajaDto>(true);

@@ -232,7 +232,7 @@ namespace TPV
 
             tocar_alm_fra_pro = Permisos.getPermiso("TOCAR_ALM_EN_FRA_PRO");
 
-            proveedorDtoBindingSource.Clear();
+            EnUI(proveedorDtoBindingSource.Clear);
             listaPro = DM.dameLista<proveedorDto>(true);
             // No documents are preloaded. Invoices are opened through the search or buscarPorId.
             return new List<objetoDto>();

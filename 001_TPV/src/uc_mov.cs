@@ -669,7 +669,7 @@ namespace TPV {
 
         protected override List<objetoDto> cargar_datos() {
             base.SetProgressValue(30);
-            this.almacenDtoBindingSource.Clear();
+            EnUI(this.almacenDtoBindingSource.Clear);
 
 
 

@@ -25,6 +25,43 @@ namespace TPV.Tests
             Assert.True(hecho(), "timed out");
         }
 
+        /// <summary>
+        /// A screen's load empties the lists of its combo boxes on the screen's own thread, not on
+        /// the loader's: there, under mono, it failed now and then while the box was painted
+        /// (Collection was modified), and the load showed an error.
+        /// </summary>
+        [Fact]
+        public void Carga_VaciaLasListasDeSusCajasEnElHiloDeLaPantalla()
+        {
+            var fuera = new List<string>();
+            var errores = new List<string>();
+            DialogosTests.EnUI(delegate
+            {
+                int hilo = System.Threading.Thread.CurrentThread.ManagedThreadId;
+                var pantallas = new Dictionary<uc_mant, string[]>
+                {
+                    { new uc_entrada(), new[] { "almacenDtoBindingSource" } },
+                    { new uc_fra_pro(), new[] { "almacenDtoBindingSource", "proveedorDtoBindingSource" } },
+                    { new uc_cajas(), new[] { "almacenDtoBindingSource", "almacenDtoBindingSource1" } },
+                    { new uc_botones_rol(), new[] { "rolDtoBindingSource", "botonDtoBindingSource" } },
+                };
+                using (ClienteFixture.CerrarMensajes(errores))
+                    foreach (var p in pantallas)
+                    {
+                        foreach (string lista in p.Value)
+                            P.Campo<BindingSource>(p.Key, lista).ListChanged += delegate
+                            {
+                                if (System.Threading.Thread.CurrentThread.ManagedThreadId != hilo)
+                                    fuera.Add(p.Key.GetType().Name + "." + lista);
+                            };
+                        using (p.Key)
+                        using (DialogosTests.Abrir(p.Key)) { }
+                    }
+            });
+            Assert.Empty(errores);
+            Assert.Empty(fuera.Distinct());
+        }
+
         private static BindingSource Documentos(uc_mov uc)
         {
             return (BindingSource)DialogosTests.Campo(uc, "_bs");
