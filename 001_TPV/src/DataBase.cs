@@ -99,7 +99,9 @@ namespace TPV
                 string cadenaConexion = this.cadenaConexion;
                 
 
-                switch (cadenaConexion)
+                // The Jet connection string above is always opened through OLE DB.
+                string providerName = "System.Data.OleDb";
+                switch (providerName)
                 {
                     case "System.Data.SqlClient":
                         factory = SqlClientFactory.Instance;
