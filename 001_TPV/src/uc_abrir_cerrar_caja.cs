@@ -172,6 +172,7 @@ namespace TPV
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (this.cajas != null)
             foreach (objetoDto cajaDto in this.cajas)
             {
                 this.cajaDtoBindingSource.Add(cajaDto);
