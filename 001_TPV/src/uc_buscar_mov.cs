@@ -194,6 +194,12 @@ namespace TPV {
         {
             metroProgressSpinner2.Visible = false;
 
+            if ( e.Error != null )
+            {
+                Msg.Show( this, e.Error.Message );
+                return;
+            }
+
             // A null result, which the base buscar always returns, leaves the previous rows in the
             // grid.
             if ( listaMov != null )
