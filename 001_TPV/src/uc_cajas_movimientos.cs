@@ -468,6 +468,10 @@ namespace TPV
             // throws if the DTOs have no default comparison.
             lclientes.Sort();
             ltipomov.Sort();
+            clienteDtoBindingSource.Clear();
+            clienteDtoBindingSource1.Clear();
+            cajaMovTipoDtoBindingSource.Clear();
+            cajaMovTipoDtoBindingSource1.Clear();
             foreach (clienteDto c in lclientes)
             {
                 clienteDtoBindingSource.Add(c);
