@@ -96,6 +96,7 @@ namespace TPV {
         
         public void ucKeyDown(object sender, KeyEventArgs e) {
             if(e.KeyCode == Keys.F9) {
+                this.button2.Focus();
                 button2_Click(null, null);
             }
         }
@@ -138,7 +139,7 @@ namespace TPV {
         
         private void button2_Click(object sender, EventArgs e) {
             ListasDatos LD = new ListasDatos();
-            if(nuevoCliente) {
+            if(nuevoCliente && _nuevoCliente == null) {
                 _cliente.Apellido1 = direccion.Apellidos;
                 _cliente.Nombre = direccion.Nombre;
                 _nuevoCliente = LD.Nuevo(_cliente);

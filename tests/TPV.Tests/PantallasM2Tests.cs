@@ -78,12 +78,25 @@ namespace TPV.Tests
                         // The grid is read again after the save.
                         Esperar(() => laDireccion() != null && laDireccion() != mostrada);
                         Assert.Equal("Roquetas", laDireccion().Ciudad);
+                        // The city typed again, and F9 pressed with the cursor still in its box.
+                        mostrada = laDireccion();
+                        direcciones.Position = direcciones.IndexOf(mostrada);
+                        using (PantallasTests.EnDialogo<uc_direccion>((f, d) =>
+                        {
+                            TextBox ciudad = PantallasTests.Campo<TextBox>(d, "ciudadTextBox");
+                            ciudad.Focus();
+                            ciudad.Text = "Vícar";
+                            PulsarF9(ciudad);
+                            Esperar(() => f.DialogResult == DialogResult.OK);
+                        }, errores))
+                            PantallasTests.Campo<UcObjetoOperacion>(uc, "tsModificarDireccion").Item.PerformClick();
+                        Esperar(() => laDireccion() != null && laDireccion() != mostrada);
                     }
                 });
                 Assert.Empty(errores);
                 Assert.Equal("Almería", provinciaMostrada);
                 direccionDto guardada = ld.dameObjetoPorIdSinLocal<direccionDto>(dir.Id.Value);
-                Assert.Equal("Roquetas", guardada.Ciudad);
+                Assert.Equal("Vícar", guardada.Ciudad);
                 Assert.Equal(almeria.Id, guardada.IdProvincia);
             }
             finally
