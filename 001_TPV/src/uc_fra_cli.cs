@@ -150,7 +150,10 @@ namespace TPV
             fraCliLineaDto flp = (fraCliLineaDto)fraCliLineaDtoBindingSource.Current;
             if (flp != null)
             {
-                flp.Cantidad = Convert.ToDouble(cantidadTextBox.Text);
+                double cantidad;
+                if (!double.TryParse(cantidadTextBox.Text, out cantidad))
+                    return;
+                flp.Cantidad = cantidad;
 
                 // The quantity goes into the filter, so the article lookup can return a price and
                 // discount that depend on it.
