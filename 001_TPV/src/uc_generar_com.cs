@@ -630,7 +630,7 @@ namespace TPV
                             }
                             // Copies the default variant's codebar, references and prices back
                             // onto the article.
-                            predeterminar(artdet);
+                            EnUI(delegate { predeterminar(artdet); });
                             if (artdetguardado != null)
                                 precioven = artdetguardado.PrecioVenta;
                         }
@@ -665,6 +665,8 @@ namespace TPV
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             this.Enabled = true;
+            if (e.Error != null)
+                CommonUtils.Msg.Show(this, e.Error.Message);
             this.articuloDtoBindingSource.ResetBindings(false);
             this.articuloDetDtoBindingSource.ResetBindings(false);
             // The row left selected by editing is no choice of variants: with none selected,
