@@ -100,10 +100,13 @@ namespace TPV
                         // A failed download leaves bmp null, so the picture is cleared.
                         try
                         {
-                            HttpWebResponse ressd = (HttpWebResponse)_httpWebRequest.GetResponse();
-                            System.IO.Stream streamwebret = ressd.GetResponseStream();
-                            System.IO.StreamReader sr = new System.IO.StreamReader(streamwebret);
-                            elres.bmp = (Bitmap)Image.FromStream(streamwebret);
+                            using (HttpWebResponse ressd = (HttpWebResponse)_httpWebRequest.GetResponse())
+                            {
+                                System.IO.Stream streamwebret = ressd.GetResponseStream();
+                                System.IO.StreamReader sr = new System.IO.StreamReader(streamwebret);
+                                using (Image img = Image.FromStream(streamwebret))
+                                    elres.bmp = new Bitmap(img);
+                            }
                         }
                         catch
                         {
@@ -141,7 +144,7 @@ namespace TPV
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            infohilo res = (infohilo)e.Result; 
+            infohilo res = (e.Error == null) ? (infohilo)e.Result : null; 
 
             //mirar si lineaMov tiene algo, vol dir que durant la espera s'ha actualitzat alguna cosa.
             if (lineaMov.Count > 0)
