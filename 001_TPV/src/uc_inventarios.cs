@@ -110,27 +110,34 @@ namespace TPV
                 }
                 SetProcesando(pendientes);
 
-                articuloDetDto art = new articuloDetDto();
-                art.Codebar = codeProcess;
-                ListasDatos ld = new ListasDatos();
-                List<objetoDto> listA = ld.dameLista<articuloDetDto>(false);
-                // The cached article list is tried first; the slower search runs only when no
-                // cached article has exactly this codebar.
-                List<articuloDetDto> res = listA.FindAll(a => ((articuloDetDto)a).Codebar == art.Codebar).ConvertAll<articuloDetDto>(o => (articuloDetDto)o);
-                if (res.Count == 0)
+                try
                 {
-                    res = ld.buscar<articuloDetDto>(art);
+                    articuloDetDto art = new articuloDetDto();
+                    art.Codebar = codeProcess;
+                    ListasDatos ld = new ListasDatos();
+                    List<objetoDto> listA = ld.dameLista<articuloDetDto>(false);
+                    // The cached article list is tried first; the slower search runs only when no
+                    // cached article has exactly this codebar.
+                    List<articuloDetDto> res = listA.FindAll(a => ((articuloDetDto)a).Codebar == art.Codebar).ConvertAll<articuloDetDto>(o => (articuloDetDto)o);
+                    if (res.Count == 0)
+                    {
+                        res = ld.buscar<articuloDetDto>(art);
+                    }
+                    // Only an unambiguous match is counted; zero or several matches are written to the
+                    // capture log instead, so a scan is never added to the wrong article.
+                    if (res.Count == 1)
+                    {
+                        double stock = GetStock(res[0]);
+                        incluirArticuloEnGrid(res[0], stock);
+                    }
+                    else
+                    {
+                        addLogError(String.Format("El código {0} produjo los siguientes resultados: {1}", codeProcess, res.Count));
+                    }
                 }
-                // Only an unambiguous match is counted; zero or several matches are written to the
-                // capture log instead, so a scan is never added to the wrong article.
-                if (res.Count == 1)
+                catch (Exception ex)
                 {
-                    double stock = GetStock(res[0]);
-                    incluirArticuloEnGrid(res[0], stock);
-                }
-                else
-                {
-                    addLogError(String.Format("El código {0} produjo los siguientes resultados: {1}", codeProcess, res.Count));
+                    addLogError(String.Format("El código {0} produjo un error: {1}", codeProcess, ex.Message));
                 }
             }
         }
