@@ -167,6 +167,11 @@ namespace TPV
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressBar1.Visible = false;
+            if (e.Error != null)
+            {
+                Msg.Show(this, e.Error.Message);
+                return;
+            }
             agregaStock(listaStock);
             listadoStockDtoDataGridView.Focus();
 
