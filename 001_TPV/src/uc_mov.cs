@@ -713,7 +713,7 @@ namespace TPV {
             bool articuloBloqueadao = false;
             uc_generar_com uc = new uc_generar_com(true);
             uc.setArticulo(null);
-            movimientoDto mov = (entradaDto)movimientoDtoBindingSource.Current;
+            movimientoDto mov = (movimientoDto)movimientoDtoBindingSource.Current;
             if(mov != null) {
                 if(mov.Estado != null) {
                     // New articles cannot be added to a document whose state has BloquearDoc.
