@@ -117,6 +117,7 @@ namespace TPV
             catch
             {
                 button1.Enabled = true;
+                Msg.Error(null, "Error al registrar el movimiento", null);
             }
         }
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
@@ -153,6 +154,13 @@ namespace TPV
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Runs on the UI thread, so the binding sources are filled here and not in DoWork.
+            if (e.Error != null)
+            {
+                progressBar1.Visible = false;
+                Activado = false;
+                Msg.Error(null, "Error al cargar los datos de la caja", null);
+                return;
+            }
             foreach (objetoDto o in cajas)
             {
                 cajaDtoBindingSource.Add(o);
@@ -166,7 +174,7 @@ namespace TPV
             cajaMovDto cm = new cajaMovDto();
             // Only an open activity has an Id to link to; on a closed drawer the movement stays
             // unlinked and the form stays disabled.
-            if (cajaActividad.Abierta)
+            if (cajaActividad != null && cajaActividad.Abierta)
                 cm.IdCajaActividad = cajaActividad.Id.Value;
             cm.Fecha = System.DateTime.Now;
             cajaMovDtoBindingSource.Add(cm);
@@ -189,9 +197,10 @@ namespace TPV
         {
             if (e.KeyCode == Keys.F9)
             {
-                // F9 goes through the same handler as the button, so it is not blocked by the
-                // button being disabled.
-                button1_Click(null, null);
+                // F9 goes through the same handler as the button, and only while the button is
+                // enabled.
+                if (button1.Enabled)
+                    button1_Click(null, null);
             }
 
         }

@@ -178,7 +178,8 @@ namespace TPV.Tests
         /// <summary>
         /// The terminal's register opened with 50 in its screen, 30 in, 12 out and a payment on
         /// account of 20 (which makes a voucher, shown) in uc_mov_caja: the closing screen offers
-        /// the balance of the opening (50 and the day's cash payments) + 30 - 12 + 20.
+        /// the balance of the opening (50 and the day's cash payments) + 30 - 12 + 20. Closed, F9 in
+        /// uc_mov_caja saves no movement.
         /// </summary>
         [Fact]
         public void Caja_AperturaMovimientosYCierre_MuestraElSaldoEsperado()
@@ -186,7 +187,7 @@ namespace TPV.Tests
             var mensajes = new List<string>();
             bool cierre = false;
             string saldo = null, reporte = null;
-            cajaMovDto entrega = null;
+            cajaMovDto entrega = null, sinCaja = null;
             cajaActividadDto abierta = null;
             int caja = contexto.terminal.IdCaja;
             Action<uc_abrir_cerrar_caja> abrir = uc => { if (P.Campo<Control>(uc, "LCerrada").Visible) Escribir(P.Campo<Control>(uc, "saldoAperturaTextBox"), 50); };
@@ -203,6 +204,15 @@ namespace TPV.Tests
                 reporte = fr.reportViewer1.Controls[0].Text;
                 fr.Close();
                 P.PasoCaja(mensajes, out cierre, uc => saldo = P.Campo<Control>(uc, "saldoCierreTextBox").Text);
+                var cerrada = new uc_mov_caja();
+                using (Form f = P.EnVentana(cerrada))
+                using (ClienteFixture.CerrarMensajes(mensajes))
+                {
+                    cerrada.onActivar();
+                    P.EsperarA(P.Campo<BackgroundWorker>(cerrada, "backgroundWorker1"));
+                    cerrada.ucKeyDown(null, new KeyEventArgs(Keys.F9));
+                    sinCaja = P.Campo<cajaMovDto>(cerrada, "movimientoCreado");
+                }
             });
             Assert.True(cierre, string.Join(" | ", mensajes));
             Assert.Contains("Id = " + entrega.IdVale, reporte);
@@ -210,6 +220,7 @@ namespace TPV.Tests
             // The server's balance on opening: 50 and the register's cash payments (its own rule).
             Assert.Equal(50, abierta.SaldoApertura);
             Assert.Equal(abierta.SaldoCierre + 30 - 12 + 20, double.Parse(saldo), 2);
+            Assert.Null(sinCaja);
         }
     }
 }
