@@ -17,7 +17,7 @@ namespace TPV {
         public uc_notificacion(avisoDto aviso) {
             _aviso = aviso;
             String origen = aviso.AvisoTipo;
-            String fecha = aviso.Fecha.ToString("dd/MM/yyyy hh:mm");
+            String fecha = aviso.Fecha.ToString("dd/MM/yyyy HH:mm");
             String texto = aviso.Descripcion;
 
             InitializeComponent();
