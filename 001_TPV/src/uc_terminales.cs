@@ -108,6 +108,9 @@ namespace TPV
         {
             ClaveValor<string, string> cv = null;
 
+            _cbListaCodigos.Clear();
+            CBImprCodigos.Items.Clear();
+
             cv = new ClaveValor<string, string>("[PERSONALIZADO]", ""); _cbListaCodigos.Add(cv);
             cv = new ClaveValor<string, string>("Axionhm A715,A756,A794", "27,112,0,48,251"); _cbListaCodigos.Add(cv);
             cv = new ClaveValor<string, string>("Bixolon SRP-275", "27,112,48,55,121"); _cbListaCodigos.Add(cv);
