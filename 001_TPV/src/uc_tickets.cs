@@ -617,7 +617,7 @@ namespace TPV
             {
                 if (masRecientes.Id != null)
                 {
-                    tlin.IdTicket = (int)masRecientes.Id;
+                    tlin.IdTicket = masRecientes.IdTicket;
                 }
             }
             e.NewObject = tlin;
@@ -672,7 +672,12 @@ namespace TPV
                 // Changing the quantity prices the line again. The article query receives the
                 // quantity, and a returned price replaces the line's price and discount only if it
                 // is above zero.
-                tlin.Cantidad = Convert.ToDouble(cantidadTextBox.Text);
+                Double cantidad;
+                if (!Double.TryParse(cantidadTextBox.Text, out cantidad))
+                {
+                    return;
+                }
+                tlin.Cantidad = cantidad;
                 articuloDetDtoFiltro articulo = new articuloDetDtoFiltro();
                 articulo.IdArticulo = tlin.IdArticulo;
                 articulo.Id = tlin.IdArticuloDet;
