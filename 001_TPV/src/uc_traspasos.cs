@@ -85,6 +85,7 @@ namespace TPV
         private void ImprimirClick(object sender, EventArgs e)
         {
             traspasoDto tras = (traspasoDto)traspasoDtoBindingSource.Current;
+            if (tras == null) return;
             var Lineas = new ReportDataSource();
             Lineas.Name = "TraspasosLineas"; // Name of the DataSet we set in .rdlc
             Lineas.Value = tras.Lineas;
