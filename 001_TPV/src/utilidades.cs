@@ -159,6 +159,7 @@ namespace TPV
                 // marker. For example, "a\r\nb" becomes "a[BR]b".
                 valor = valor.Replace("\r\n", "[BR]");
                 valor = valor.Replace("\n", "[BR]");
+                valor = valor.Replace("\"", "\"\"");
             }
             return valor;
         }
