@@ -15,7 +15,7 @@ public class AlmacenesArticulosDAO : DAO
 
         mb.Property("Id").NotNull().Int();
         mb.Property("IdArticulo").Default(PhpVariable.Null).Int();
-        mb.Property("IdCombinacion").Default(PhpVariable.Null).Bool();
+        mb.Property("IdCombinacion").Default(PhpVariable.Null).Int();
         mb.Property("IdAlmacen").Default(PhpVariable.Null).Int();
         mb.Property("Hueco").Default(PhpVariable.Null).VarChar(40);
     }
