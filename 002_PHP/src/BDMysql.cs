@@ -46,12 +46,15 @@ public partial class BDMysql : PhpObject, IDataBean, IPhpDestructable
 	}
 
 	/// <summary>
-	/// int, long, double and bool go into the SQL unquoted. Anything else, including null, is
+	/// int, long, double and bool (as 1 or 0) go into the SQL unquoted. Anything else, including null, is
 	/// converted to a string, escaped and wrapped in single quotes.
 	/// </summary>
 	private static Object ToSqlLiteral(Object value)
 	{
-		if (value is int || value is long || value is double || value is bool) {
+		if (value is bool) {
+			return (bool)value ? 1 : 0;
+		}
+		if (value is int || value is long || value is double) {
 			return value;
 		}
 		return Operators.Concat(new Object[]{"\'", MySql.EscapeString(PHP.Core.Convert.ObjectToString(value)), "\'"});
