@@ -368,7 +368,8 @@ public abstract partial class Dao : PhpObject
         }
 
         // The WHERE clause on the mapped "Id" column is added only when the object's Id is greater
-        // than 0. With an Id of 0 or less, the Update has no WHERE at all.
+        // than 0. With an Id of 0 or less, the Update has no WHERE here: stockArtDao adds its own,
+        // and modificar one on that Id.
         if (PhpComparer.CompareOp(DaoCallSites.IdGetter.Target(DaoCallSites.IdGetter, DtoPHP), 0, false) > 0)
         {
             Valor where = new Valor(context, true);
@@ -466,6 +467,13 @@ public abstract partial class Dao : PhpObject
         if (!(DtoPHP is objetoDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "objetoDtoPHP");
 
         tmp3.value = PhpVariable.Copy(DaoCallSites.ModificarPreFunc.Target(DaoCallSites.ModificarPreFunc, this, context, DtoPHP), CopyReason.ReturnedByCopy);
+        // An Id of 0 or less is compared too, as eliminar does, so that the Update changes no row.
+        if (PhpComparer.CompareOp(DaoCallSites.IdGetter.Target(DaoCallSites.IdGetter, DtoPHP), 0, false) <= 0)
+        {
+            Valor where = new Valor(context, true);
+            where.__construct(context, Operators.GetItemExact(DaoCallSites.MapDtoPhpBdReaderE.Target(DaoCallSites.MapDtoPhpBdReaderE, this), "Id", Operators.GetItemKinds.Get, -840517657), DaoCallSites.IdGetterB.Target(DaoCallSites.IdGetterB, DtoPHP));
+            DaoCallSites.WhereActionB.Target(DaoCallSites.WhereActionB, tmp3.value, context, new PhpReference(where));
+        }
         object tmp4 = DaoCallSites.ModificarFunc.Target(DaoCallSites.ModificarFunc, Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false), context, tmp3);
         var ret = PhpVariable.Copy(DaoCallSites.ModificarPostFunc.Target(DaoCallSites.ModificarPostFunc, this, context, tmp4), CopyReason.ReturnedByCopy);
 

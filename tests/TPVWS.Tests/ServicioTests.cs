@@ -66,7 +66,8 @@ namespace TPVWS.Tests
 
         /// <summary>
         /// Modificar, Buscar and Eliminar hand their values to the query as parameters: quotes,
-        /// backslashes and SQL in a value are stored, found and matched as they are.
+        /// backslashes and SQL in a value are stored, found and matched as they are. A Modificar
+        /// without an Id changes no row.
         /// </summary>
         [Fact]
         public void ValuesWithQuotesAndSqlAreKeptAndMatchedAsTheyAre()
@@ -75,6 +76,7 @@ namespace TPVWS.Tests
             string id = Id(ws.Nuevo("fabricanteDto", "<Nombre>F</Nombre><Activo>true</Activo>"));
             XElement modificado = XElement.Parse(ws.Cliente.Modificar("<fabricanteDto><Id>" + id + "</Id><Nombre>" + System.Security.SecurityElement.Escape(nombre) + "</Nombre></fabricanteDto>"));
             Assert.Equal(nombre, (string)modificado.Element("Nombre"));
+            ws.Cliente.Modificar("<fabricanteDto><Nombre>Sin Id</Nombre></fabricanteDto>");
 
             XElement encontrados = ws.Buscar("fabricanteDto", "<Nombre>" + System.Security.SecurityElement.Escape(nombre) + "</Nombre>");
             Assert.Equal(new[] { id }, encontrados.Elements().Select(f => (string)f.Element("Id")));
