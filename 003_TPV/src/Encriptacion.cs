@@ -58,7 +58,7 @@ namespace TPV
             desCryptoProvider.Padding = System.Security.Cryptography.PaddingMode.Zeros;
             ICryptoTransform desEncrypt = desCryptoProvider.CreateDecryptor();
             DesencryptedMessageBytes = desEncrypt.TransformFinalBlock(byteArray_Texto, 0, byteArray_Texto.Length);
-            return System.Text.Encoding.ASCII.GetString(DesencryptedMessageBytes);
+            return System.Text.Encoding.ASCII.GetString(DesencryptedMessageBytes).TrimEnd('\0');
         }
 
         static string ByteArrayToString(byte[] arrInput)
