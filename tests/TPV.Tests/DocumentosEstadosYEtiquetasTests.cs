@@ -18,7 +18,7 @@ namespace TPV.Tests
     /// supplier invoice as a goods-in. Each test takes away the rows it makes.
     /// </summary>
     [Collection("Cliente")]
-    public class DocumentosD1Tests
+    public class DocumentosEstadosYEtiquetasTests
     {
         private static void Esperar(Func<bool> hecho)
         {

@@ -13,11 +13,11 @@ namespace TPVWS.Tests
     /// templates, the article detail's options and price). Each test takes away the rows it makes.
     /// </summary>
     [Collection("Servicio")]
-    public class DocumentosD1Tests
+    public class DocumentosEstadosYEtiquetasTests
     {
         private readonly ServicioFixture ws;
 
-        public DocumentosD1Tests(ServicioFixture ws)
+        public DocumentosEstadosYEtiquetasTests(ServicioFixture ws)
         {
             this.ws = ws;
         }

@@ -16,7 +16,7 @@ namespace TPV.Tests
     /// in the main window.
     /// </summary>
     [Collection("Cliente")]
-    public class PantallasM2Tests
+    public class ClientesLoginYMainTests
     {
         private static string Unico()
         {
