@@ -462,20 +462,20 @@ public abstract partial class Dao : PhpObject
     [EditorBrowsable(EditorBrowsableState.Never)]
     public virtual object modificar(ScriptContext context, [DTypeSpec(3, 33554439)] object @DtoPHP)
     {
-        var tmp3 = new PhpReference();
+        var sentencia = new PhpReference();
         DtoPHP = PhpVariable.Copy(@DtoPHP, CopyReason.PassedByCopy);
         if (!(DtoPHP is objetoDtoPHP)) PhpException.InvalidArgumentType("DtoPHP", "objetoDtoPHP");
 
-        tmp3.value = PhpVariable.Copy(DaoCallSites.ModificarPreFunc.Target(DaoCallSites.ModificarPreFunc, this, context, DtoPHP), CopyReason.ReturnedByCopy);
+        sentencia.value = PhpVariable.Copy(DaoCallSites.ModificarPreFunc.Target(DaoCallSites.ModificarPreFunc, this, context, DtoPHP), CopyReason.ReturnedByCopy);
         // An Id of 0 or less is compared too, as eliminar does, so that the Update changes no row.
         if (PhpComparer.CompareOp(DaoCallSites.IdGetter.Target(DaoCallSites.IdGetter, DtoPHP), 0, false) <= 0)
         {
             Valor where = new Valor(context, true);
             where.__construct(context, Operators.GetItemExact(DaoCallSites.MapDtoPhpBdReaderE.Target(DaoCallSites.MapDtoPhpBdReaderE, this), "Id", Operators.GetItemKinds.Get, -840517657), DaoCallSites.IdGetterB.Target(DaoCallSites.IdGetterB, DtoPHP));
-            DaoCallSites.WhereActionB.Target(DaoCallSites.WhereActionB, tmp3.value, context, new PhpReference(where));
+            DaoCallSites.WhereActionB.Target(DaoCallSites.WhereActionB, sentencia.value, context, new PhpReference(where));
         }
-        object tmp4 = DaoCallSites.ModificarFunc.Target(DaoCallSites.ModificarFunc, Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false), context, tmp3);
-        var ret = PhpVariable.Copy(DaoCallSites.ModificarPostFunc.Target(DaoCallSites.ModificarPostFunc, this, context, tmp4), CopyReason.ReturnedByCopy);
+        object resultado = DaoCallSites.ModificarFunc.Target(DaoCallSites.ModificarFunc, Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false), context, sentencia);
+        var ret = PhpVariable.Copy(DaoCallSites.ModificarPostFunc.Target(DaoCallSites.ModificarPostFunc, this, context, resultado), CopyReason.ReturnedByCopy);
 
         return ret;
     }
@@ -522,28 +522,28 @@ public abstract partial class Dao : PhpObject
         ret = PhpVariable.Copy(Operators.GetObjectFieldDirect(this, mapDtoPHPBd, "mapDtoPHPBd", TypeDesc, false), CopyReason.Assigned);
 
         // Start from a fresh array so entries from a previous map never survive the rebuild.
-        object methodArg = new PhpArray(0, 0);
+        object mapa = new PhpArray(0, 0);
 
-        var tmp14 = ret as IPhpEnumerable;
-        if (tmp14 == null)
+        var campos = ret as IPhpEnumerable;
+        if (campos == null)
         {
             PhpException.InvalidForeachArgument();
         }
         else
         {
-            IDictionaryEnumerator tmp15 = tmp14.GetForeachEnumerator(true, false, TypeDesc);
-            while (tmp15.MoveNext())
+            IDictionaryEnumerator campo = campos.GetForeachEnumerator(true, false, TypeDesc);
+            while (campo.MoveNext())
             {
-                object val = tmp15.Value;
-                object key = tmp15.Key;
+                object val = campo.Value;
+                object key = campo.Key;
 
-                Columna tmp9 = new Columna(context, true);
-                tmp9.__construct(context, key, DaoCallSites.TipoGetter.Target(DaoCallSites.TipoGetter, val));
-                Operators.SetItem(tmp9, DaoCallSites.CampoGetter.Target(DaoCallSites.CampoGetter, val), ref methodArg);
+                Columna columna = new Columna(context, true);
+                columna.__construct(context, key, DaoCallSites.TipoGetter.Target(DaoCallSites.TipoGetter, val));
+                Operators.SetItem(columna, DaoCallSites.CampoGetter.Target(DaoCallSites.CampoGetter, val), ref mapa);
             }
         }
 
-        Operators.SetObjectFieldDirect(PhpVariable.Copy(methodArg, CopyReason.Assigned), this, mapBdDtoPHP, "mapBdDtoPHP", TypeDesc);
+        Operators.SetObjectFieldDirect(PhpVariable.Copy(mapa, CopyReason.Assigned), this, mapBdDtoPHP, "mapBdDtoPHP", TypeDesc);
 
         return null;
     }
@@ -566,7 +566,7 @@ public abstract partial class Dao : PhpObject
     public virtual object get_proximo_id(ScriptContext context)
     {
         var ret = new PhpReference();
-        var ret3 = new PhpReference();
+        var filas = new PhpReference();
         var fila = new PhpReference();
 
         ret.value = new Query(context, true);
@@ -577,24 +577,24 @@ public abstract partial class Dao : PhpObject
         DaoCallSites.LimitAction.Target(DaoCallSites.LimitAction, ret.value, context, 1);
         DaoCallSites.OrderByAction.Target(DaoCallSites.OrderByAction, ret.value, context, @"id DESC");
 
-        ret3.value = DaoCallSites.BuscarFuncB.Target(DaoCallSites.BuscarFuncB, Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false), context, ret);
+        filas.value = DaoCallSites.BuscarFuncB.Target(DaoCallSites.BuscarFuncB, Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false), context, ret);
 
         // Count of 0 means no rows, which falls through to the starting id of 1.
-        if (PhpComparer.CompareOp(PhpVariables.Count(ret3.value), 0) > 0)
+        if (PhpComparer.CompareOp(PhpVariables.Count(filas.value), 0) > 0)
         {
-            fila.value = DaoCallSites.GetFilaFuncB.Target(DaoCallSites.GetFilaFuncB, Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false), context, ret3, 0);
+            fila.value = DaoCallSites.GetFilaFuncB.Target(DaoCallSites.GetFilaFuncB, Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false), context, filas, 0);
 
             object database = Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false);
 
-            var tmp19 = new Columna(context, true);
+            var columnaId = new Columna(context, true);
             // The id is read as an integer column so that Increment does arithmetic rather than
             // string incrementing.
-            tmp19.__construct(context, @"id", @"ENTERO");
+            columnaId.__construct(context, @"id", @"ENTERO");
 
-            object returnValue10 = DaoCallSites.GetValorFuncD.Target(DaoCallSites.GetValorFuncD, database, context, fila, @"Id", new PhpReference(tmp19));
-            returnValue10 = Operators.Increment(returnValue10);
+            object id = DaoCallSites.GetValorFuncD.Target(DaoCallSites.GetValorFuncD, database, context, fila, @"Id", new PhpReference(columnaId));
+            id = Operators.Increment(id);
 
-            return returnValue10;
+            return id;
         }
         else
         {
@@ -632,9 +632,7 @@ public abstract partial class Dao : PhpObject
         where.__construct(context, Operators.GetItemExact(DaoCallSites.MapDtoPhpBdReaderG.Target(DaoCallSites.MapDtoPhpBdReaderG, this), "Id", Operators.GetItemKinds.Get, -840517657), DaoCallSites.GetIdFunc.Target(DaoCallSites.GetIdFunc, DtoPHP, context));
         DaoCallSites.WhereActionC.Target(DaoCallSites.WhereActionC, query, context, new PhpReference(where));
 
-        var tmp18 = DaoCallSites.EliminarFunc.Target(DaoCallSites.EliminarFunc, Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false), context, ret);
-
-        return tmp18;
+        return DaoCallSites.EliminarFunc.Target(DaoCallSites.EliminarFunc, Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false), context, ret);
     }
 
     [SpecialName]
