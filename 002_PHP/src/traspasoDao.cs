@@ -130,23 +130,20 @@ public class traspasoDao : Dao, IDataAccess
 {
       // Builds a fresh transfer object to use as the search filter, so the caller's object is
       // never changed.
-      traspasoDtoPHP 
-      tmp = new 
-      traspasoDtoPHP(context, true);
-      tmp.__construct(context);
-      object 
-      tmp1 = tmp;
+      traspasoDtoPHP nuevo = new traspasoDtoPHP(context, true);
+      nuevo.__construct(context);
+      object filtro = nuevo;
       // A property is copied only if PHP's empty() is false for it. That means 0, "0", "", null
       // and false are all skipped. For example, Id = 0 with IdAlmacen = 3 gives a filter holding
       // only IdAlmacen = 3, so an Id of 0 cannot be searched for.
-      if (!PhpVariable.IsEmpty(TraspasoDaoBindings.IdGet.Target.Invoke(TraspasoDaoBindings.IdGet, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TraspasoDaoBindings.IdGetSecond.Target.Invoke(TraspasoDaoBindings.IdGetSecond, DtoPHP), CopyReason.Assigned), ref tmp1, "Id", TypeDescriptor, context);
-      if (!PhpVariable.IsEmpty(TraspasoDaoBindings.WarehouseIdGet.Target.Invoke(TraspasoDaoBindings.WarehouseIdGet, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TraspasoDaoBindings.WarehouseIdGetSecond.Target.Invoke(TraspasoDaoBindings.WarehouseIdGetSecond, DtoPHP), CopyReason.Assigned), ref tmp1, "IdAlmacen", TypeDescriptor, context);
-      if (!PhpVariable.IsEmpty(TraspasoDaoBindings.DestinationWarehouseIdGet.Target.Invoke(TraspasoDaoBindings.DestinationWarehouseIdGet, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TraspasoDaoBindings.DestinationWarehouseIdGetSecond.Target.Invoke(TraspasoDaoBindings.DestinationWarehouseIdGetSecond, DtoPHP), CopyReason.Assigned), ref tmp1, "IdAlmacenDestino", TypeDescriptor, context);
+      if (!PhpVariable.IsEmpty(TraspasoDaoBindings.IdGet.Target.Invoke(TraspasoDaoBindings.IdGet, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TraspasoDaoBindings.IdGetSecond.Target.Invoke(TraspasoDaoBindings.IdGetSecond, DtoPHP), CopyReason.Assigned), ref filtro, "Id", TypeDescriptor, context);
+      if (!PhpVariable.IsEmpty(TraspasoDaoBindings.WarehouseIdGet.Target.Invoke(TraspasoDaoBindings.WarehouseIdGet, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TraspasoDaoBindings.WarehouseIdGetSecond.Target.Invoke(TraspasoDaoBindings.WarehouseIdGetSecond, DtoPHP), CopyReason.Assigned), ref filtro, "IdAlmacen", TypeDescriptor, context);
+      if (!PhpVariable.IsEmpty(TraspasoDaoBindings.DestinationWarehouseIdGet.Target.Invoke(TraspasoDaoBindings.DestinationWarehouseIdGet, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TraspasoDaoBindings.DestinationWarehouseIdGetSecond.Target.Invoke(TraspasoDaoBindings.DestinationWarehouseIdGetSecond, DtoPHP), CopyReason.Assigned), ref filtro, "IdAlmacenDestino", TypeDescriptor, context);
       // A transfer object with all four properties empty gives a filter with nothing set. Whatever
       // base.buscar does with that decides the result.
-      if (!PhpVariable.IsEmpty(TraspasoDaoBindings.DateGet.Target.Invoke(TraspasoDaoBindings.DateGet, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TraspasoDaoBindings.DateGetSecond.Target.Invoke(TraspasoDaoBindings.DateGetSecond, DtoPHP), CopyReason.Assigned), ref tmp1, "Fecha", TypeDescriptor, context);
+      if (!PhpVariable.IsEmpty(TraspasoDaoBindings.DateGet.Target.Invoke(TraspasoDaoBindings.DateGet, DtoPHP))) Operators.SetProperty(PhpVariable.Copy(TraspasoDaoBindings.DateGetSecond.Target.Invoke(TraspasoDaoBindings.DateGetSecond, DtoPHP), CopyReason.Assigned), ref filtro, "Fecha", TypeDescriptor, context);
       // The client's document base: a filter's date range and states.
-      return PhpVariable.Copy(movimientoDao.filtra(context, DtoPHP, base.buscar(context, (object)tmp1)), CopyReason.ReturnedByCopy);
+      return PhpVariable.Copy(movimientoDao.filtra(context, DtoPHP, base.buscar(context, filtro)), CopyReason.ReturnedByCopy);
     }
 	}
 
@@ -300,40 +297,35 @@ public class traspasoDao : Dao, IDataAccess
 		// Maps each property name of the transfer object to a Columna that holds the column name
 		// and its type from TiposDatos. For example, "IdAlmacenDestino" maps to the ENTERO column
 		// "id_almacen_destino".
-		object 
-		tmp = new PhpArray(0, 0);
-		Columna 
-		tmp1 = new Columna(context, true);
-		tmp1.__construct(context, (object)("id"), (object)(TiposDatos.ENTERO));
+		object mapa = new PhpArray(0, 0);
+		Columna id = new Columna(context, true);
+		id.__construct(context, "id", TiposDatos.ENTERO);
 		// The integer passed with each key is a precomputed hash of that exact key. If a key is
 		// renamed, its hash must be recomputed with it, or the entry will not match the key.
-		Operators.SetItemExact(tmp1, "Id", ref tmp, -840517657);
-		Columna 
-		tmp2 = new Columna(context, true);
-		tmp2.__construct(context, (object)("id_almacen"), (object)(TiposDatos.ENTERO));
-		Operators.SetItemExact(tmp2, "IdAlmacen", ref tmp, -1435320269);
-		Columna 
-		tmp3 = new Columna(context, true);
-		tmp3.__construct(context, (object)("id_almacen_destino"), (object)(TiposDatos.ENTERO));
-		Operators.SetItemExact(tmp3, "IdAlmacenDestino", ref tmp, -322460388);
-		Columna 
-		tmp4 = new Columna(context, true);
-		tmp4.__construct(context, (object)("fecha"), (object)(TiposDatos.FECHA));
-		Operators.SetItemExact(tmp4, "Fecha", ref tmp, -1608674326);
+		Operators.SetItemExact(id, "Id", ref mapa, -840517657);
+		Columna id_almacen = new Columna(context, true);
+		id_almacen.__construct(context, "id_almacen", TiposDatos.ENTERO);
+		Operators.SetItemExact(id_almacen, "IdAlmacen", ref mapa, -1435320269);
+		Columna id_almacen_destino = new Columna(context, true);
+		id_almacen_destino.__construct(context, "id_almacen_destino", TiposDatos.ENTERO);
+		Operators.SetItemExact(id_almacen_destino, "IdAlmacenDestino", ref mapa, -322460388);
+		Columna fecha = new Columna(context, true);
+		fecha.__construct(context, "fecha", TiposDatos.FECHA);
+		Operators.SetItemExact(fecha, "Fecha", ref mapa, -1608674326);
 		// The client's document base fields that the first version lacks (state, notes, the
 		// document's number among all the documents).
 		Columna id_estado = new Columna(context, true);
 		id_estado.__construct(context, "id_estado", "ENTERO");
-		Operators.SetItem(id_estado, "IdEstado", ref tmp);
+		Operators.SetItem(id_estado, "IdEstado", ref mapa);
 		Columna observaciones = new Columna(context, true);
 		observaciones.__construct(context, "observaciones", "CADENA");
-		Operators.SetItem(observaciones, "Observaciones", ref tmp);
+		Operators.SetItem(observaciones, "Observaciones", ref mapa);
 		Columna id_documento = new Columna(context, true);
 		id_documento.__construct(context, "id_documento", "ENTERO");
-		Operators.SetItem(id_documento, "IdDocumento", ref tmp);
+		Operators.SetItem(id_documento, "IdDocumento", ref mapa);
 		// The map has to be stored in mapDtoPHPBd before the base obtenerMap is called, because
 		// the base method runs after this assignment and may read that field.
-		Operators.SetObjectFieldDirect(PhpVariable.Copy(tmp, CopyReason.Assigned), this, this.mapDtoPHPBd, "mapDtoPHPBd", TypeDescriptor);
+		Operators.SetObjectFieldDirect(PhpVariable.Copy(mapa, CopyReason.Assigned), this, this.mapDtoPHPBd, "mapDtoPHPBd", TypeDescriptor);
 		base.obtenerMap(context);
 		return null;
 	}
