@@ -42,7 +42,7 @@ public class AlmacenesArticulosBean : PhpObject {
     public virtual object __construct(ScriptContext context) {
         // The DAO comes from the factory under the key "almArtDto"; all operations of the bean
         // depend on that key resolving.
-        op.SetObjectFieldDirect((object)PhpVariable.Copy(DaoFactory.getDao(context, (object)"almArtDto"), CopyReason.PassedByCopy), this, this.dao, "dao", AlmacenesBeanTypeDesc);
+        op.SetObjectFieldDirect((object)PhpVariable.Copy(DaoFactory.getDao(context, "almArtDto"), CopyReason.PassedByCopy), this, this.dao, "dao", AlmacenesBeanTypeDesc);
         return null; }
 
     [SpecialName]

@@ -36,7 +36,7 @@ public class AlmacenesBean : PHP.Core.PhpObject {
     {
         // Asks DaoFactory for the object registered under "almacenDto" and stores a copy in "dao".
         // Every other method here reads this field, so it must be set before any of them run.
-        PHP.Core.Operators.SetObjectFieldDirect((object)PHP.Core.PhpVariable.Copy(global::DaoFactory.getDao(context, (object)("almacenDto")), PHP.Core.CopyReason.ReturnedByCopy), (PHP.Core.Reflection.DObject)this, this.dao, "dao", AlmacenesBean.TypeDescriptor);
+        PHP.Core.Operators.SetObjectFieldDirect((object)PHP.Core.PhpVariable.Copy(global::DaoFactory.getDao(context, "almacenDto"), PHP.Core.CopyReason.ReturnedByCopy), (PHP.Core.Reflection.DObject)this, this.dao, "dao", AlmacenesBean.TypeDescriptor);
         return null;
     }
 

@@ -77,7 +77,7 @@ public partial class ArticulosBean : PhpObject {
    public virtual object __construct( ScriptContext/*!*/ @static ) {
       // The DAO for this bean is looked up by the "articuloDto" key and copied on assignment, so
       // later changes to the factory's value do not reach this field.
-      Operators.SetObjectFieldDirect( PhpVariable.Copy( DaoFactory.getDao( @static, (object)"articuloDto" ), CopyReason.Assigned ), this, dao, "dao", TypeDesc );
+      Operators.SetObjectFieldDirect( PhpVariable.Copy( DaoFactory.getDao( @static, "articuloDto" ), CopyReason.Assigned ), this, dao, "dao", TypeDesc );
       return null;
    }
 

@@ -68,7 +68,7 @@ public class ArticulosDetBean : PhpObject {
    public virtual object __construct( ScriptContext/*!*/ @static ) {
       // The DAO for product details is looked up by the "articuloDetDto" key and copied on
       // assignment.
-      Operators.SetObjectFieldDirect( PhpVariable.Copy( DaoFactory.getDao( @static, (object)"articuloDetDto" ), CopyReason.Assigned ), this, dao, "dao", TypeDesc );
+      Operators.SetObjectFieldDirect( PhpVariable.Copy( DaoFactory.getDao( @static, "articuloDetDto" ), CopyReason.Assigned ), this, dao, "dao", TypeDesc );
       return null;
    }
 
@@ -153,7 +153,7 @@ public class ArticulosDetBean : PhpObject {
       object art_det = ArticulosDetBeanCalls.CallNuevo.Target.Invoke( ArticulosDetBeanCalls.CallNuevo, Operators.GetObjectFieldDirect( this, dao, "dao", TypeDesc, false ), @static, DtoPHP_ref );
       // A separate DAO is fetched for option values under the "artDetOpcValDto" key; it is not the
       // bean's own dao field.
-      object opc_val_dao = PhpVariable.Copy( DaoFactory.getDao( @static, (object)"artDetOpcValDto" ), CopyReason.Assigned );
+      object opc_val_dao = PhpVariable.Copy( DaoFactory.getDao( @static, "artDetOpcValDto" ), CopyReason.Assigned );
       artDetOpcValDtoPHP opc_val_dto = new artDetOpcValDtoPHP( @static, true );
       opc_val_dto.__construct( @static );
       art_det_arr_ref.value = opc_val_dto;

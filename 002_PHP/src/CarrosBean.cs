@@ -38,7 +38,7 @@ public class CarrosBean : PhpObject
 		{
 			// The data-access object comes from DaoFactory keyed by "carroDto" and is copied on
 			// return, so the bean holds its own value rather than sharing the factory's reference.
-			Operators.SetObjectFieldDirect((object)PhpVariable.Copy(DaoFactory.getDao(context, (object)"carroDto"), CopyReason.ReturnedByCopy), (DObject)this, dao, "dao", (DTypeDesc)TypeDesc);
+			Operators.SetObjectFieldDirect((object)PhpVariable.Copy(DaoFactory.getDao(context, "carroDto"), CopyReason.ReturnedByCopy), (DObject)this, dao, "dao", (DTypeDesc)TypeDesc);
 			return null;
 		}
 

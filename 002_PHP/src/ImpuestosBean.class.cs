@@ -30,7 +30,7 @@ public class ImpuestosBean : PhpObject {
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public virtual object /*!*/ __construct(ScriptContext /*!*/ context) {
-        Operators.SetObjectFieldDirect((object)PhpVariable.Copy(DaoFactory.getDao(context, (object)"impuestoDto"), CopyReason.ReturnedByCopy), (DObject)this, this.dao, "dao", (Reflection.DTypeDesc)PhpTypeDescriptor);
+        Operators.SetObjectFieldDirect((object)PhpVariable.Copy(DaoFactory.getDao(context, "impuestoDto"), CopyReason.ReturnedByCopy), (DObject)this, this.dao, "dao", (Reflection.DTypeDesc)PhpTypeDescriptor);
         return null;
     }
 

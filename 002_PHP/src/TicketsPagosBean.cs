@@ -133,7 +133,7 @@ public class TicketsPagosBean : PhpObject
 	{
 		// Asks the factory for the DAO registered under "ticketPagoDto" and stores a copy of it in
 		// "dao". Every forwarding method depends on this having run.
-		Operators.SetObjectFieldDirect(PhpVariable.Copy(DaoFactory.getDao(context, (object)("ticketPagoDto")), CopyReason.ReturnedByCopy), this, dao, "dao", TypeDescriptor);
+		Operators.SetObjectFieldDirect(PhpVariable.Copy(DaoFactory.getDao(context, "ticketPagoDto"), CopyReason.ReturnedByCopy), this, dao, "dao", TypeDescriptor);
 		return null;
 	}
 

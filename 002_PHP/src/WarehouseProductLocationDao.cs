@@ -25,7 +25,7 @@ public class WarehouseProductLocationDao : Dao, IDataAccess {
     {
         // The database handle has to be stored before obtenerMap runs, because obtenerMap ends by
         // calling base.obtenerMap, which may depend on it.
-        PHP.Core.Operators.SetObjectFieldDirect((object)PHP.Core.PhpVariable.Copy(global::BDFactory.getBD(context, (object)("almArtDto")), PHP.Core.CopyReason.ReturnedByCopy), (PHP.Core.Reflection.DObject)this, this.bd, "bd", WarehouseProductLocationDao.TypeDescriptor);
+        PHP.Core.Operators.SetObjectFieldDirect((object)PHP.Core.PhpVariable.Copy(global::BDFactory.getBD(context, "almArtDto"), PHP.Core.CopyReason.ReturnedByCopy), (PHP.Core.Reflection.DObject)this, this.bd, "bd", WarehouseProductLocationDao.TypeDescriptor);
         // The map is built during construction, so every instance can serve queries as soon as it
         // exists.
         this.obtenerMap(context);
@@ -164,7 +164,7 @@ public class WarehouseProductLocationDao : Dao, IDataAccess {
     protected override System.Object tabla(global::PHP.Core.ScriptContext context)
     {
         // The table name the base class uses for every statement of this class but buscar.
-        return (object)("warehouse_product_location");
+        return "warehouse_product_location";
     }
 
     /// <summary>
@@ -223,20 +223,20 @@ public class WarehouseProductLocationDao : Dao, IDataAccess {
         // here means changing buscar too.
         object map = new PHP.Core.PhpArray(0, 0);
         Columna idColumn = new Columna(context, true);
-        idColumn.__construct(context, (object)"id_warehouse_product_location", (object)"ENTERO");
+        idColumn.__construct(context, "id_warehouse_product_location", "ENTERO");
         PHP.Core.Operators.SetItemExact((object)idColumn, "Id", ref map, -840517657);
         Columna productColumn = new Columna(context, true);
-        productColumn.__construct(context, (object)"id_product", (object)"ENTERO");
+        productColumn.__construct(context, "id_product", "ENTERO");
         PHP.Core.Operators.SetItemExact((object)productColumn, "IdArticulo", ref map, 1731313996);
         Columna combinationColumn = new Columna(context, true);
-        combinationColumn.__construct(context, (object)"id_product_attribute", (object)"ENTERO");
+        combinationColumn.__construct(context, "id_product_attribute", "ENTERO");
         PHP.Core.Operators.SetItemExact((object)combinationColumn, "IdArticuloDet", ref map, 1348698969);
         Columna warehouseColumn = new Columna(context, true);
-        warehouseColumn.__construct(context, (object)"id_warehouse", (object)"ENTERO");
+        warehouseColumn.__construct(context, "id_warehouse", "ENTERO");
         PHP.Core.Operators.SetItemExact((object)warehouseColumn, "IdAlmacen", ref map, -1435320269);
         Columna locationColumn = new Columna(context, true);
         // location is the only text column. All other columns are tagged ENTERO.
-        locationColumn.__construct(context, (object)"location", (object)"CADENA");
+        locationColumn.__construct(context, "location", "CADENA");
         PHP.Core.Operators.SetItemExact((object)locationColumn, "Hueco", ref map, -366641356);
         // The map is copied into mapDtoPHPBd before the base method runs, so the base sees the
         // finished map.

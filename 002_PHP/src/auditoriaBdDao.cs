@@ -50,7 +50,7 @@ public class auditoriaBdDao : Dao, IDataAccess {
 	[System.Runtime.CompilerServices.SpecialName]
 	protected static object tabla(object @this, PHP.Core.PhpStack/*!*/ stack) { stack.CalleeName = "tabla"; PHP.Core.ScriptContext context = stack.Context; stack.RemoveFrame(); return (@this as auditoriaBdDao).tabla(context); }
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	protected override object/*!*/ tabla(PHP.Core.ScriptContext/*!*/ context) { return ((object)("auditoria_bd")); }
+	protected override object/*!*/ tabla(PHP.Core.ScriptContext/*!*/ context) { return "auditoria_bd"; }
 	[System.Runtime.CompilerServices.SpecialName]
 	public static object getDtoPHP(object @this, PHP.Core.PhpStack/*!*/ stack) { stack.CalleeName = "getDtoPHP"; PHP.Core.ScriptContext context = stack.Context; stack.RemoveFrame(); return (@this as auditoriaBdDao).getDtoPHP(context); }
 	/// <summary>

@@ -30,7 +30,7 @@ using PHP.Core.Reflection;
         // The database handle comes from BDFactory keyed by "categoriaDto". The map has to be
         // built afterwards because obtenerMap finishes by calling the base version, which may rely
         // on the handle.
-        Operators.SetObjectFieldDirect((object)PhpVariable.Copy(BDFactory.getBD(context, (object)"categoriaDto"), CopyReason.ReturnedByCopy), (DObject)this, bd, "bd", (DTypeDesc)TypeDesc5);
+        Operators.SetObjectFieldDirect((object)PhpVariable.Copy(BDFactory.getBD(context, "categoriaDto"), CopyReason.ReturnedByCopy), (DObject)this, bd, "bd", (DTypeDesc)TypeDesc5);
         this.obtenerMap(context);
 		return null;
     }
@@ -178,16 +178,16 @@ using PHP.Core.Reflection;
 		// precomputed hash, so changing a key string means changing that number with it.
 		object map = ((PhpArray)(new PhpArray(0, 0)));
 		Columna objColumna = new Columna(context, true);
-		objColumna.__construct(context, (object)"id", (object)"ENTERO");
+		objColumna.__construct(context, "id", "ENTERO");
 		Operators.SetItemExact((object)objColumna, "Id", ref map, -840517657);
 		Columna objColumna1 = new Columna(context, true);
-		objColumna1.__construct(context, (object)"descripcion", (object)"CADENA");
+		objColumna1.__construct(context, "descripcion", "CADENA");
 		Operators.SetItemExact((object)objColumna1, "Descripcion", ref map, 1628605886);
 		Columna objColumna2 = new Columna(context, true);
-		objColumna2.__construct(context, (object)"activo", (object)"BOOLEANO");
+		objColumna2.__construct(context, "activo", "BOOLEANO");
 		Operators.SetItemExact((object)objColumna2, "Activo", ref map, -1929134039);
 		Columna objColumna3 = new Columna(context, true);
-		objColumna3.__construct(context, (object)"id_depende", (object)"ENTERO");
+		objColumna3.__construct(context, "id_depende", "ENTERO");
 		Operators.SetItemExact((object)objColumna3, "IdDepende", ref map, -674674857);
         // The map is stored before base.obtenerMap runs, so the base sees the category columns.
         Operators.SetObjectFieldDirect((object)PhpVariable.Copy(map, CopyReason.Assigned), (DObject)this, mapDtoPHPBd, "mapDtoPHPBd", (DTypeDesc)TypeDesc5);

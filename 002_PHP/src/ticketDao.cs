@@ -210,7 +210,7 @@ public class ticketDao : Dao, IDataAccess
 	protected override object tabla(PHP.Core.ScriptContext context)
 	{
 		// Table name used by the base class for all queries built by this object.
-		return (object)"tickets";
+		return "tickets";
 	}
 
 	[SpecialName]

@@ -96,7 +96,7 @@ public class traspasoDao : Dao, IDataAccess
 	{
 		// The database object must be stored in "bd" before obtenerMap runs. The base obtenerMap
 		// is called at the end of that method and may rely on it.
-		Operators.SetObjectFieldDirect(PhpVariable.Copy(BDFactory.getBD(context, (object)("traspasoDto")), CopyReason.ReturnedByCopy), this, this.bd, "bd", TypeDescriptor);
+		Operators.SetObjectFieldDirect(PhpVariable.Copy(BDFactory.getBD(context, "traspasoDto"), CopyReason.ReturnedByCopy), this, this.bd, "bd", TypeDescriptor);
 		this.obtenerMap(context);
 		return null;
 	}
