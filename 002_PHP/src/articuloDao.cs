@@ -197,32 +197,32 @@ public class articuloDao : Dao ,IDataAccess {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	protected override object obtenerMap(ScriptContext context) {
 		object map = new PhpArray(0, 0);
-		Columna columna = new Columna(context, true);
+		Columna id = new Columna(context, true);
 		// The first argument is the column name and the second its type tag (ENTERO, CADENA or
 		// BOOLEANO). The key must be spelled exactly as the DTO property.
-		columna.__construct(context, "id", "ENTERO");
-		Operators.SetItemExact((object)columna, "Id", ref map, -840517657);
-		Columna columna1 = new Columna(context, true);
-		columna1.__construct(context, "denominacion", "CADENA");
-		Operators.SetItemExact((object)columna1, "Denominacion", ref map, -125767337);
-		Columna columna2 = new Columna(context, true);
-		columna2.__construct(context, "descripcion", "CADENA");
-		Operators.SetItemExact((object)columna2, "Descripcion", ref map, 1628605886);
-		Columna columna3 = new Columna(context, true);
-		columna3.__construct(context, "id_proveedor", "ENTERO");
-		Operators.SetItemExact((object)columna3, "IdProveedor", ref map, -471911504);
-		Columna columna4 = new Columna(context, true);
-		columna4.__construct(context, "id_fabricante", "ENTERO");
-		Operators.SetItemExact((object)columna4, "IdFabricante", ref map, 1651959597);
-		Columna columna5 = new Columna(context, true);
-		columna5.__construct(context, "id_categoria", "ENTERO");
-		Operators.SetItemExact((object)columna5, "IdCategoria", ref map, 540318342);
-		Columna columna6 = new Columna(context, true);
-		columna6.__construct(context, "id_impuesto", "ENTERO");
-		Operators.SetItemExact((object)columna6, "IdImpuesto", ref map, -804494278);
-		Columna columna7 = new Columna(context, true);
-		columna7.__construct(context, "activo", "BOOLEANO");
-		Operators.SetItemExact((object)columna7, "Activo", ref map, -1929134039);
+		id.__construct(context, "id", "ENTERO");
+		Operators.SetItemExact(id, "Id", ref map, -840517657);
+		Columna denominacion = new Columna(context, true);
+		denominacion.__construct(context, "denominacion", "CADENA");
+		Operators.SetItemExact(denominacion, "Denominacion", ref map, -125767337);
+		Columna descripcion = new Columna(context, true);
+		descripcion.__construct(context, "descripcion", "CADENA");
+		Operators.SetItemExact(descripcion, "Descripcion", ref map, 1628605886);
+		Columna id_proveedor = new Columna(context, true);
+		id_proveedor.__construct(context, "id_proveedor", "ENTERO");
+		Operators.SetItemExact(id_proveedor, "IdProveedor", ref map, -471911504);
+		Columna id_fabricante = new Columna(context, true);
+		id_fabricante.__construct(context, "id_fabricante", "ENTERO");
+		Operators.SetItemExact(id_fabricante, "IdFabricante", ref map, 1651959597);
+		Columna id_categoria = new Columna(context, true);
+		id_categoria.__construct(context, "id_categoria", "ENTERO");
+		Operators.SetItemExact(id_categoria, "IdCategoria", ref map, 540318342);
+		Columna id_impuesto = new Columna(context, true);
+		id_impuesto.__construct(context, "id_impuesto", "ENTERO");
+		Operators.SetItemExact(id_impuesto, "IdImpuesto", ref map, -804494278);
+		Columna activo = new Columna(context, true);
+		activo.__construct(context, "activo", "BOOLEANO");
+		Operators.SetItemExact(activo, "Activo", ref map, -1929134039);
 		// The article's season, which the first version lacks.
 		Columna id_temporada = new Columna(context, true);
 		id_temporada.__construct(context, "id_temporada", "ENTERO");

@@ -177,18 +177,18 @@ using PHP.Core.Reflection;
 		// "IdDepende" maps to column "id_depende" as ENTERO. The integer after each key is its
 		// precomputed hash, so changing a key string means changing that number with it.
 		object map = ((PhpArray)(new PhpArray(0, 0)));
-		Columna objColumna = new Columna(context, true);
-		objColumna.__construct(context, "id", "ENTERO");
-		Operators.SetItemExact((object)objColumna, "Id", ref map, -840517657);
-		Columna objColumna1 = new Columna(context, true);
-		objColumna1.__construct(context, "descripcion", "CADENA");
-		Operators.SetItemExact((object)objColumna1, "Descripcion", ref map, 1628605886);
-		Columna objColumna2 = new Columna(context, true);
-		objColumna2.__construct(context, "activo", "BOOLEANO");
-		Operators.SetItemExact((object)objColumna2, "Activo", ref map, -1929134039);
-		Columna objColumna3 = new Columna(context, true);
-		objColumna3.__construct(context, "id_depende", "ENTERO");
-		Operators.SetItemExact((object)objColumna3, "IdDepende", ref map, -674674857);
+		Columna id = new Columna(context, true);
+		id.__construct(context, "id", "ENTERO");
+		Operators.SetItemExact(id, "Id", ref map, -840517657);
+		Columna descripcion = new Columna(context, true);
+		descripcion.__construct(context, "descripcion", "CADENA");
+		Operators.SetItemExact(descripcion, "Descripcion", ref map, 1628605886);
+		Columna activo = new Columna(context, true);
+		activo.__construct(context, "activo", "BOOLEANO");
+		Operators.SetItemExact(activo, "Activo", ref map, -1929134039);
+		Columna id_depende = new Columna(context, true);
+		id_depende.__construct(context, "id_depende", "ENTERO");
+		Operators.SetItemExact(id_depende, "IdDepende", ref map, -674674857);
         // The map is stored before base.obtenerMap runs, so the base sees the category columns.
         Operators.SetObjectFieldDirect((object)PhpVariable.Copy(map, CopyReason.Assigned), (DObject)this, mapDtoPHPBd, "mapDtoPHPBd", (DTypeDesc)TypeDesc5);
         base.obtenerMap(context);

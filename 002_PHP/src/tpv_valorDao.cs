@@ -199,25 +199,25 @@ public class valorDao : Dao, IDataAccess
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	protected override object/*!*/ obtenerMap (ScriptContext/*!*/__context)
 	{
-		object temp = new PhpArray(0, 0);
+		object mapa = new PhpArray(0, 0);
 		// The map is built fresh on each call and replaces the mapDtoPHPBd field as a whole, so no
 		// entry from an earlier map survives.
-		Columna temp1 = new Columna(__context, true);
-		temp1.__construct(__context, "id", "ENTERO");
+		Columna id = new Columna(__context, true);
+		id.__construct(__context, "id", "ENTERO");
 		// Stores column "id" (integer) under key "Id"; the key must match the DTO property name,
 		// since the base class pairs DTO fields and columns through this map.
-		Operators.SetItemExact(	temp1, "Id", ref temp, -840517657);
-		Columna temp2 = new Columna(__context, true);
-		temp2.__construct(__context, "descripcion", "CADENA");
-		Operators.SetItemExact(	temp2, "Descripcion", ref temp, 1628605886);
-		Columna temp3 = new Columna(__context, true);
-		temp3.__construct(__context, "id_art_opcion", "ENTERO");
+		Operators.SetItemExact(id, "Id", ref mapa, -840517657);
+		Columna descripcion = new Columna(__context, true);
+		descripcion.__construct(__context, "descripcion", "CADENA");
+		Operators.SetItemExact(descripcion, "Descripcion", ref mapa, 1628605886);
+		Columna id_art_opcion = new Columna(__context, true);
+		id_art_opcion.__construct(__context, "id_art_opcion", "ENTERO");
 		// The DTO key "IdOpcion" maps to the column "id_art_opcion"; renaming either side breaks
 		// the pairing between them.
-		Operators.SetItemExact(	temp3, "IdOpcion", ref temp, -1245786468);
+		Operators.SetItemExact(id_art_opcion, "IdOpcion", ref mapa, -1245786468);
 		// The map is stored before base.obtenerMap runs, so the base class works from this table's
 		// columns rather than an empty map.
-		Operators.SetObjectFieldDirect(PhpVariable.Copy(temp, CopyReason.Assigned), this, this.mapDtoPHPBd, "mapDtoPHPBd", DaoTypeDesc6);
+		Operators.SetObjectFieldDirect(PhpVariable.Copy(mapa, CopyReason.Assigned), this, this.mapDtoPHPBd, "mapDtoPHPBd", DaoTypeDesc6);
 		base.obtenerMap ( __context);
 		
 		return   null;
