@@ -88,6 +88,7 @@ namespace TPV.Tests
                             ciudad.Text = "Vícar";
                             PulsarF9(ciudad);
                             Esperar(() => f.DialogResult == DialogResult.OK);
+                            ClienteFixture.Esperar(300);
                         }, errores))
                             PantallasTests.Campo<UcObjetoOperacion>(uc, "tsModificarDireccion").Item.PerformClick();
                         Esperar(() => laDireccion() != null && laDireccion() != mostrada);
