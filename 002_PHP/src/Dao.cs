@@ -371,13 +371,19 @@ public abstract partial class Dao : PhpObject
         // than 0. With an Id of 0 or less, the Update has no WHERE here: stockArtDao adds its own,
         // and modificar one on that Id.
         if (PhpComparer.CompareOp(DaoCallSites.IdGetter.Target(DaoCallSites.IdGetter, DtoPHP), 0, false) > 0)
-        {
-            Valor where = new Valor(context, true);
-            where.__construct(context, Operators.GetItemExact(DaoCallSites.MapDtoPhpBdReaderE.Target(DaoCallSites.MapDtoPhpBdReaderE, this), "Id", Operators.GetItemKinds.Get, -840517657), DaoCallSites.IdGetterB.Target(DaoCallSites.IdGetterB, DtoPHP));
-            DaoCallSites.WhereActionB.Target(DaoCallSites.WhereActionB, query, context, new PhpReference(where));
-        }
+            dondeId(context, query, DtoPHP);
 
         return query;
+    }
+
+    /// <summary>
+    /// Adds to the Update sentencia the WHERE on the mapped "Id" column and the object's Id.
+    /// </summary>
+    private void dondeId(ScriptContext context, object sentencia, object DtoPHP)
+    {
+        Valor where = new Valor(context, true);
+        where.__construct(context, Operators.GetItemExact(DaoCallSites.MapDtoPhpBdReaderE.Target(DaoCallSites.MapDtoPhpBdReaderE, this), "Id", Operators.GetItemKinds.Get, -840517657), DaoCallSites.IdGetterB.Target(DaoCallSites.IdGetterB, DtoPHP));
+        DaoCallSites.WhereActionB.Target(DaoCallSites.WhereActionB, sentencia, context, new PhpReference(where));
     }
 
     [SpecialName]
@@ -469,11 +475,7 @@ public abstract partial class Dao : PhpObject
         sentencia.value = PhpVariable.Copy(DaoCallSites.ModificarPreFunc.Target(DaoCallSites.ModificarPreFunc, this, context, DtoPHP), CopyReason.ReturnedByCopy);
         // An Id of 0 or less is compared too, as eliminar does, so that the Update changes no row.
         if (PhpComparer.CompareOp(DaoCallSites.IdGetter.Target(DaoCallSites.IdGetter, DtoPHP), 0, false) <= 0)
-        {
-            Valor where = new Valor(context, true);
-            where.__construct(context, Operators.GetItemExact(DaoCallSites.MapDtoPhpBdReaderE.Target(DaoCallSites.MapDtoPhpBdReaderE, this), "Id", Operators.GetItemKinds.Get, -840517657), DaoCallSites.IdGetterB.Target(DaoCallSites.IdGetterB, DtoPHP));
-            DaoCallSites.WhereActionB.Target(DaoCallSites.WhereActionB, sentencia.value, context, new PhpReference(where));
-        }
+            dondeId(context, sentencia.value, DtoPHP);
         object resultado = DaoCallSites.ModificarFunc.Target(DaoCallSites.ModificarFunc, Operators.GetObjectFieldDirect(this, bd, "bd", TypeDesc, false), context, sentencia);
         var ret = PhpVariable.Copy(DaoCallSites.ModificarPostFunc.Target(DaoCallSites.ModificarPostFunc, this, context, resultado), CopyReason.ReturnedByCopy);
 
