@@ -334,9 +334,9 @@ INSERT IGNORE INTO roles (id, descripcion) VALUES
 INSERT IGNORE INTO terminales (id, terminal, id_caja, id_almacen) VALUES
   (1, 'localhost', 1, 1);
 
--- usuarios: clave is the client's Encriptacion.md5encrypt("admin"), kept exactly as it produces it
+-- usuarios: clave is the client's Encriptacion.md5encrypt("admin"), the MD5 in upper-case hex
 INSERT IGNORE INTO usuarios (id, usuario, clave, es_admin) VALUES
-  (1, 'admin', '21232F297A57A5A743894A0E4A801F', 1);
+  (1, 'admin', '21232F297A57A5A743894A0E4A801FC3', 1);
 
 -- vales_tipos
 INSERT IGNORE INTO vales_tipos (id, descripcion) VALUES
