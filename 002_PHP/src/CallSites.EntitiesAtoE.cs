@@ -151,8 +151,8 @@ internal static class ArticuloDetDtoGetters
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("Referencia", articuloDetDtoPHP.TypeDesc, false, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> GetterPrecioCompra =
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("PrecioCompra", articuloDetDtoPHP.TypeDesc, false, typeof(object)));
-    public static readonly CallSite<Func<CallSite, object, object>> GetterPrecioVentaAlt =
-        CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("PrecioVenta", articuloDetDtoPHP.TypeDesc, false, typeof(object)));
+    public static readonly CallSite<Func<CallSite, object, object>> GetterDenominacion =
+        CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("Denominacion", articuloDetDtoPHP.TypeDesc, false, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> GetterIdArticulo =
         CallSite<Func<CallSite, object, object>>.Create(Binder.GetProperty("IdArticulo", articuloDetDtoPHP.TypeDesc, false, typeof(object)));
     public static readonly CallSite<Func<CallSite, object, object>> GetterUnico =

@@ -240,10 +240,7 @@ public class articuloDetDtoPHP : objetoDtoPHP
 		Operators.SetObjectFieldDirect(Convert.ObjectToString(ArticuloDetDtoGetters.GetterRefProv.Target(ArticuloDetDtoGetters.GetterRefProv, xml)), this, RefProv, "RefProv", TypeDesc);
 		Operators.SetObjectFieldDirect(Convert.ObjectToString(ArticuloDetDtoGetters.GetterReferencia.Target(ArticuloDetDtoGetters.GetterReferencia, xml)), this, Referencia, "Referencia", TypeDesc);
 		Operators.SetObjectFieldDirect(Convert.ObjectToDouble(ArticuloDetDtoGetters.GetterPrecioCompra.Target(ArticuloDetDtoGetters.GetterPrecioCompra, xml)), this, PrecioCompra, "PrecioCompra", TypeDesc);
-		// The alternate sale-price getter runs after the one above and writes the same PrecioVenta
-		// field, so its value replaces the earlier one. Swapping these two lines changes which
-		// reply value survives.
-		Operators.SetObjectFieldDirect(Convert.ObjectToDouble(ArticuloDetDtoGetters.GetterPrecioVentaAlt.Target(ArticuloDetDtoGetters.GetterPrecioVentaAlt, xml)), this, PrecioVenta, "PrecioVenta", TypeDesc);
+		Operators.SetObjectFieldDirect(Convert.ObjectToString(ArticuloDetDtoGetters.GetterDenominacion.Target(ArticuloDetDtoGetters.GetterDenominacion, xml)), this, Denominacion, "Denominacion", TypeDesc);
 		Operators.SetObjectFieldDirect(Convert.ObjectToInteger(ArticuloDetDtoGetters.GetterIdArticulo.Target(ArticuloDetDtoGetters.GetterIdArticulo, xml)), this, IdArticulo, "IdArticulo", TypeDesc);
 		// Unico goes through boolFromVs, as the article's Activo does: the client sends it as
 		// true or false.
