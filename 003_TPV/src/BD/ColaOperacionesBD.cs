@@ -57,6 +57,7 @@ namespace TPV.BD
                     }
                 }
 
+                resultado = null;
                 try
                 {
                     resultado = bdEsclavo.Sincronizar(kv.Key, kv.Value, "tpv", "ps");
